@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.LibSource;
+using Dapper;
+using Csharp_Elnovan_Muhasebe.Formlar.Setting.Product.Process;
+using Csharp_Elnovan_Muhasebe.Formlar.Setting.Product.Functionality;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class StokKartlarifrm : Form
+    {
+        /// <summary>
+        /// Static, so every instance of this form shares one logger; ClassAdi tags entries with
+        /// this file's name.
+        /// </summary>
+        public static LogNesnesi logNesnesi = new LogNesnesi() { ClassAdi = "StokKartlarifrm.cs" };
+    }
+}
