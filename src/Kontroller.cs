@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using KullaniciKontrolKütüphane;
 
 namespace Csharp_Elnovan_Muhasebe
 {

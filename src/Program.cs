@@ -39,7 +39,7 @@ namespace Csharp_Elnovan_Muhasebe
             }
             UpdateRegionSettings();
 
-            if (args.Length != 0)
+            if (args.Length >= 3)
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
@@ -54,7 +54,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 Csharp_Elnovan_Muhasebe.Properties.Settings.Default.BeniHatirla = false;
                 Application.Run(new KullaniciGirisifrm(kullaniciAdi, sifre, sirketKodu));
-
+                return;
             }
 
 
@@ -204,7 +204,7 @@ namespace Csharp_Elnovan_Muhasebe
                         Application.Run(new KullaniciGirisiAccessfrm());
                     }
 
-                    FreeConsole();
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) FreeConsole();
                 }
             }
 

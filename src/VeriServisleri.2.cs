@@ -16,8 +16,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.Services.Protocols;
 
-using ChreneLib;
-using Csharp_Elnovan_Muhasebe.Helpers;
 using IndikatorCozumleyici;
 using KullaniciKontrolKütüphane;
 using MySql.Data.MySqlClient;

@@ -1,5 +1,4 @@
 using Csharp_Elnovan_Muhasebe.Class;
-using Csharp_Elnovan_Muhasebe.Views;
 using System;
 using System.Runtime.CompilerServices;
 

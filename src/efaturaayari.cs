@@ -1,5 +1,4 @@
 using Csharp_Elnovan_Muhasebe.Class;
-using Csharp_Elnovan_Muhasebe.Controller;
 using System.Windows.Forms;
 
 namespace Csharp_Elnovan_Muhasebe

@@ -42,12 +42,12 @@ namespace Csharp_Elnovan_Muhasebe.UTSClass
 
             IRestResponse response = client.Execute(request);
 
-            var deserializer = new RestSharp.Deserializers.JsonDeserializer();
+            var deserializer = new RestSharp.Serialization.Json.JsonDeserializer();
             var output = deserializer.Deserialize<UTSSonuc>(response);
             UTSSonuc dondurulecekDeger;
             try
             {
-                VeriServisleri.calistir("insert into utslog (IslemTur, UrunBilgiJson, Sonuc, Tarih, kullaniciAdi, subeAdi) values('" + Kacis(islemTur) + "', '" + Kacis(response.Content) + "', '" + Kacis(output.MSJ[0].MET) + "', '" + VeriServisleri.tarihFormatla(DateTime.Now, "bas", false) + "' , '" + Kacis(VeriServisleri.kullaniciAdi) + "', '" + Kacis(VeriServisleri.kullanici_subeAdi) + "')", "", false, true);
+                VeriServisleri.calistir("insert into utslog (IslemTur, UrunBilgiJson, Sonuc, Tarih, kullaniciAdi, subeAdi) values('" + Kacis(islemTur) + "', '" + Kacis(response.Content) + "', '" + Kacis(output.MSJ[0].MET) + "', '" + VeriServisleri.tarihFormatla(DateTime.Now, "bas", false) + "' , '" + Kacis(VeriServisleri.kullanici_kullanici) + "', '" + Kacis(VeriServisleri.kullanici_subeAdi) + "')", "", false, true);
                 dondurulecekDeger = new UTSSonuc() { MSJ = output.MSJ, SNC = "basarili" };
             }
             catch
