@@ -27,6 +27,8 @@ GRANT ALL ON *.* TO 'elnovan'@'localhost';
 CREATE DATABASE IF NOT EXISTS \`$DB\` DEFAULT CHARACTER SET utf8mb4;
 SQL
 if [ -z "$(mysql --socket="$SOCK" -uroot -N -e "show tables" "$DB")" ]; then
-  mysql --socket="$SOCK" -uroot "$DB" < schema.sql
+  for f in schema.sql schema-*.sql; do
+    [ -f "$f" ] && mysql --socket="$SOCK" -uroot "$DB" < "$f"
+  done
 fi
 echo "MariaDB 127.0.0.1:$PORT, database $DB"
