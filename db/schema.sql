@@ -1236,7 +1236,6 @@ CREATE TABLE IF NOT EXISTS hizlisatisayarlari (
   BilgiFisiCiktiAl VARCHAR(10) NULL DEFAULT 'False',
   AyniStokAyniSatirEkleHizli VARCHAR(10) NULL DEFAULT 'False',
   EkranKlavyesiAktifMi VARCHAR(10) NULL DEFAULT 'False',
-  subeAdi VARCHAR(255) NULL DEFAULT NULL,
   PRIMARY KEY (id)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

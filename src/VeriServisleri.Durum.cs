@@ -55,7 +55,7 @@ namespace Csharp_Elnovan_Muhasebe
             { "SatisYapUrunEklefrmKdvDurumVarsayilan", "Kdv Dahil" }, { "SatisYapUrunEklefrmOtvOranVarsayilan", "0" },
             { "SatisYapUrunEklefrmOtvDurumVarsayilan", "Ötv Dahil" }, { "SatisYapUrunEklefrmOivOranVarsayilan", "0" },
             { "SatisYapUrunEklefrmOivDurumVarsayilan", "Öiv Dahil" }, { "SatisYapUrunEklefrmOtvOivSeciliVarsayilan", "ÖTV" },
-            { "SatisYapUrunEklefrmBirimVarsayilan", "ADET" }, { "SatisYapUrunEklefrmBirimFiyatVarsayilan", "0" },
+            { "SatisYapUrunEklefrmBirimVarsayilan", "Adet" }, { "SatisYapUrunEklefrmBirimFiyatVarsayilan", "0" },
         };
 
         static readonly string[] mantiksalAyarlar = { "AlisFiyatiGorme", "AnafrmGenelDurum", "EfaturaMailGonderimToplu", "FaturafrmGayriResmiUyari",
