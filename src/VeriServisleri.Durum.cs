@@ -91,15 +91,10 @@ namespace Csharp_Elnovan_Muhasebe
             calistir("update users set programAyarListe = ?programAyarListe? where id = ?id?", new { programAyarListe = JsonConvert.SerializeObject(ProgramGenelAyarlarListe), id = kullanici_id });
         }
 
-        /// <summary>
-        /// Bir hak sütununu ya da bir modülü ("cari_kart", "stok" ...: önekiyle başlayan haklardan biri) denetler.
-        /// </summary>
+        /// <summary>Bir modülün ("cari_kart", "stok" ...) ya da bir düğmenin hak sütununu denetler.</summary>
         public static bool yetkiKontrol(string tablo)
         {
-            var izin = kullaniciIzni.Tables[0].Rows[0];
-            var onek = tablo.Split('_')[0] + "_";
-            bool varMi = izin.Table.Columns.Contains(tablo) ? izin[tablo].ToString() == "True"
-                : izin.Table.Columns.Cast<DataColumn>().Any(x => x.ColumnName.StartsWith(onek) && izin[x].ToString() == "True");
+            bool varMi = kullaniciIzni.Tables[0].Rows[0][tablo].ToString() == "True";
             if (!varMi)
                 MessageBox.Show("Bu bölüm için yetkiniz bulunmamaktadır.", "Yetki", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return varMi;

@@ -19,7 +19,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Assert.Equal("Merkez", VeriServisleri.kullanici_subeAdi);
                 Assert.Equal("True", VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["cari_btnYeniCari"].ToString());
                 Assert.NotNull(VeriServisleri.AyarGetir("SatisYapfrmIskontoOranMax"));
-                Assert.NotNull(Application.OpenForms["AnaForm"]);
+                Assert.Single(Application.OpenForms.OfType<AnaForm>());
             }
             finally
             {
@@ -35,7 +35,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             var mesajlar = Ortam.Mesajlar(() => giris = Ortam.GirisYap("admin", "yanlis"));
             Assert.Contains(mesajlar, x => x.Contains("hatalı"));
             Assert.Null(VeriServisleri.kullanici_kullanici);
-            Assert.Null(Application.OpenForms["AnaForm"]);
+            Assert.Empty(Application.OpenForms.OfType<AnaForm>());
             giris.Dispose();
         }
 

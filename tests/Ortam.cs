@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Csharp_Elnovan_Muhasebe.Tests
@@ -15,18 +16,30 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         static Ortam()
         {
-            var port = Environment.GetEnvironmentVariable("ELNOVAN_DB_PORT");
-            if (!string.IsNullOrEmpty(port))
-                Properties.Settings.Default.Port = port;
-            Properties.Settings.Default.LocalMi = true;
+            var ayarlar = Properties.Settings.Default;
+            ayarlar.Server = "127.0.0.1";
+            ayarlar.Port = Environment.GetEnvironmentVariable("ELNOVAN_DB_PORT") ?? "3306";
+            ayarlar.VKullanici = ayarlar.VSifre = "elnovan";
+            ayarlar.LocalMi = true;
         }
 
-        /// <summary>Programın giriş formuyla oturum açar; açılan ana formu kapatmadan döner.</summary>
+        /// <summary>
+        /// Programın giriş formunu üç argümanla açar (giriş, gösterildiğinde kendiliğinden yapılır);
+        /// açılan ana formu kapatmadan döner.
+        /// </summary>
         public static KullaniciGirisifrm GirisYap(string kullanici = Kullanici, string sifre = Sifre, string sirket = Sirket)
         {
             var giris = new KullaniciGirisifrm(kullanici, sifre, sirket);
-            giris.btnGiris.PerformClick();
+            Goster(giris);
             return giris;
+        }
+
+        /// <summary>Formu gösterir ve Load/Shown olaylarının işlenmesini bekler (gösterilmemiş formda PerformClick çalışmaz).</summary>
+        public static void Goster(Form form)
+        {
+            form.Show();
+            for (int i = 0; i < 5; i++)
+                Application.DoEvents();
         }
 
         /// <summary>İşlem sırasında açılan mesaj kutularının metinlerini toplar ve her birini kapatır.</summary>
@@ -38,7 +51,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
                 {
-                    mesajlar.Add(string.Join(" ", form.Controls.Cast<Control>().Select(x => x.Text)) + " " + form.Text);
+                    var metinler = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form));
+                    mesajlar.Add(form.Text + ": " + string.Join(" ", metinler));
                     form.Close();
                 }
             };

@@ -59,22 +59,14 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
-        public void YetkiKontrolHakSutunuVeModulOnekiniDener()
+        public void YetkiKontrolHakSutununuOkurVeYetkisizeSoyler()
         {
             var izin = VeriServisleri.kullaniciIzni.Tables[0].Rows[0];
             Assert.True(VeriServisleri.yetkiKontrol("cari_kart"));
-            foreach (System.Data.DataColumn sutun in izin.Table.Columns)
-                if (sutun.ColumnName.StartsWith("cek_")) izin[sutun] = "False";
-            try
-            {
-                var mesajlar = Ortam.Mesajlar(() => Assert.False(VeriServisleri.yetkiKontrol("cek")));
-                Assert.Single(mesajlar);
-            }
-            finally
-            {
-                Ortam.Mesajlar(() => Ortam.GirisYap());
-                Ortam.FormlariKapat();
-            }
+            izin["cek"] = "False";
+            var mesajlar = Ortam.Mesajlar(() => Assert.False(VeriServisleri.yetkiKontrol("cek")));
+            Assert.Single(mesajlar);
+            izin["cek"] = "True";
         }
     }
 }
