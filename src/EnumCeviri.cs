@@ -42,6 +42,13 @@ namespace Csharp_Elnovan_Muhasebe
             return decimal.TryParse(Metin(deger), NumberStyles.Any, CultureInfo.CurrentCulture, out sonuc) ? sonuc : 0;
         }
 
+        public static decimal TryToDecimal(object deger, out bool basarili)
+        {
+            decimal sonuc;
+            basarili = decimal.TryParse(Metin(deger), NumberStyles.Any, CultureInfo.CurrentCulture, out sonuc);
+            return sonuc;
+        }
+
         public static int ToInt(this object deger)
         {
             var metin = Metin(deger);

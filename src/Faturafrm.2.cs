@@ -1,10 +1,7 @@
-using ABS;
-using Csharp_Elnovan_Muhasebe.DB_Sınıfları;
 using Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS;
 using Csharp_Elnovan_Muhasebe.Properties;
 using Ionic.Zip;
 using MySql.Data.MySqlClient;
-using PCPOS;
 using System;
 using System.Drawing.Printing;
 using System.Net.Http;
@@ -16,7 +13,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class Faturafrm : Form
     {
-        public static int sonfaturaid;
 
         /// <summary>
         /// Fills a purchase despatch entry form from a received despatch note. With a null despatch

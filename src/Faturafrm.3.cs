@@ -1,19 +1,13 @@
 using FastReport;
-using FastReport.Export.Email;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Csharp_Elnovan_Muhasebe.UTSForm;
-using Csharp_Elnovan_Muhasebe.Gider;
 
 namespace Csharp_Elnovan_Muhasebe
 {
     public partial class Faturafrm : Form
     {
-        public static LogNesnesi logNesnesi;
-        private static DataSet DSFatura;
-        private static DataSet DSFatIsl;
 
         /// <summary>
         /// Doubles each single quote so the value can sit inside a quoted SQL literal, e.g. a'b
@@ -36,24 +30,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             // SATIŞ is checked first, so a type containing both words is recorded as income. A
             // type containing neither opens nothing and leaves faturaGelirGiderMi unchanged.
-            if (VeriServisleri.faturaTuru.Contains("SATIŞ"))
-            {
-                VeriServisleri.faturaGelirGiderMi = true;
-                FaturaGelirGiderIslefrm frm = new FaturaGelirGiderIslefrm();
-                frm.tip = "GİRİŞ"; //Giriş mi Çıkış mı?
-                frm.btnGiderIsle.Text = "Gelir İşle";
-                frm.odemeSekli = odemeSekli;
-                frm.Show();
-            }
-            else if (VeriServisleri.faturaTuru.Contains("ALIŞ"))
-            {
-                VeriServisleri.faturaGelirGiderMi = true;
-                FaturaGelirGiderIslefrm frm = new FaturaGelirGiderIslefrm();
-                frm.tip = "ÇIKIŞ"; //Giriş mi Çıkış mı?
-                frm.btnGiderIsle.Text = "Gider İşle";
-                frm.odemeSekli = odemeSekli;
-                frm.Show();
-            }
+            GelirGiderIsleAc();
         }
         private void btnSatisDondur_Click(object sender, EventArgs e)
         {
@@ -110,16 +87,7 @@ namespace Csharp_Elnovan_Muhasebe
         {
             // Only one records screen is kept; if it is already open, it is shown and brought to
             // the front.
-            if (Application.OpenForms["UTSKayitlarifrm"] == null)
-            {
-                UTSKayitlarifrm frm = new UTSKayitlarifrm();
-                frm.Show();
-            }
-            else
-            {
-                Application.OpenForms["UTSKayitlarifrm"].Show();
-                Application.OpenForms["UTSKayitlarifrm"].BringToFront();
-            }
+            UTSKayitlariAc();
         }
 
         #region Dispose

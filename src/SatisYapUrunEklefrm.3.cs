@@ -6,8 +6,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapUrunEklefrm : Form
     {
-        private TextBox txtOtv;
-        private RadioButton rbIskontoYuzde;
         private void cbKdvDurumu_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Uses non-short-circuit '&', so every field is read, but recalculation runs only when
@@ -69,13 +67,5 @@ namespace Csharp_Elnovan_Muhasebe
             output[0] = ((ComboboxItem)radComboBox.Items[0]).Adi;
             return output;
         }
-        public TextBox txtIskontoTL;
-        public TextBox txtKdv;
-        public ComboBox cbKdvDurumu;
-        public TextBox txtBirimFiyati;
-        public TextBox txtMiktar;
-        public TextBox txtIskontoYuzde;
-        public TextBox txtIskontoYuzde3;
-        public TextBox txtIskontoYuzde2;
     }
 }

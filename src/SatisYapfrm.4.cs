@@ -883,27 +883,14 @@ namespace Csharp_Elnovan_Muhasebe
                                 Faturafrm info1 = (Faturafrm)Application.OpenForms["Faturafrm"];
                                 info1.DgvGuncelle();
                             }
-                            if (Application.OpenForms["TeklifSiparisfrm"] != null)
-                            {
-                                TeklifSiparisfrm info3 = (TeklifSiparisfrm)Application.OpenForms["TeklifSiparisfrm"];
-                                info3.DgvGuncelle();
-                            }
+                            TeklifSiparisListesiGuncelle();
                             if (Application.OpenForms["CariHesaplarfrm"] != null && (cbOdemeSekli.Text != "Kredi Kartı" && cbOdemeSekli.Text != "Havale"))
                             {
                                 CariHesaplarfrm info1 = (CariHesaplarfrm)Application.OpenForms["CariHesaplarfrm"];
                                 info1.dgvCariGuncelle(true);
                             }
 
-                            #region ETicaret Sipariş Alma
-                            if (chkETicaretAktif.Checked && myOrder != null)
-                            {
-                                if (Application.OpenForms["ETicaretAnafrm"] != null && (cbOdemeSekli.Text != "Kredi Kartı" && cbOdemeSekli.Text != "Havale"))
-                                {
-                                    E_Ticaret.ETicaretAnafrm info1 = (E_Ticaret.ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
-                                    info1.btnSiparisGetir.PerformClick();
-                                }
-                            }
-                            #endregion
+                            ETicaretSiparisleriniGuncelle();
                             Console.WriteLine("bankayaNeredenGeldin: " + VeriServisleri.bankayaNeredenGeldin);
                             // When the bank-selection form was opened for a card or transfer
                             // payment, the save is finished from that form. So e-documents, device

@@ -1,4 +1,3 @@
-using FastReport.Utils;
 using MySql.Data.MySqlClient;
 using System.Linq;
 using System.Windows.Forms;

@@ -256,16 +256,7 @@ namespace Csharp_Elnovan_Muhasebe
         {
             if (chkETicaretAktif.Checked)
             {
-                // An empty ApiCode is treated as not logged in to the e-commerce service.
-                if (E_TicaretServisleri.ApiCode == "")
-                {
-                    DialogResult DR = MessageBox.Show("Satış yapabilmeniz için giriş yapmalısınız. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (DR == DialogResult.OK)
-                    {
-                        E_Ticaret.ETicaretGirisfrm fETicaretGiris = new E_Ticaret.ETicaretGirisfrm();
-                        fETicaretGiris.ShowDialog();
-                    }
-                }
+                ETicaretGirisiIste();
             }
         }
 
@@ -276,17 +267,7 @@ namespace Csharp_Elnovan_Muhasebe
                 DialogResult DR = MessageBox.Show("ÜTS kullanabilmek için ayarlarınızı tamamlamanız gerekmektedir. ÜTS ayar sayfası açılsın mı?", "Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (DR == DialogResult.OK)
                 {
-                    if (Application.OpenForms["UTSAyarfrm"] == null)
-                    {
-                        UTSForm.UTSAyarfrm fUTSAyar = new UTSForm.UTSAyarfrm();
-                        fUTSAyar.Show();
-                        fUTSAyar.BringToFront();
-                    }
-                    else
-                    {
-                        Application.OpenForms["UTSAyarfrm"].Show();
-                        Application.OpenForms["UTSAyarfrm"].BringToFront();
-                    }
+                    UTSAyarAc();
                 }
             }
             // The two notification checkboxes are mutually exclusive. Unchecking the other box
@@ -305,17 +286,7 @@ namespace Csharp_Elnovan_Muhasebe
                 DialogResult DR = MessageBox.Show("ÜTS kullanabilmek için ayarlarınızı tamamlamanız gerekmektedir. ÜTS ayar sayfası açılsın mı?", "Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (DR == DialogResult.OK)
                 {
-                    if (Application.OpenForms["UTSAyarfrm"] == null)
-                    {
-                        UTSForm.UTSAyarfrm fUTSAyar = new UTSForm.UTSAyarfrm();
-                        fUTSAyar.Show();
-                        fUTSAyar.BringToFront();
-                    }
-                    else
-                    {
-                        Application.OpenForms["UTSAyarfrm"].Show();
-                        Application.OpenForms["UTSAyarfrm"].BringToFront();
-                    }
+                    UTSAyarAc();
                 }
             }
             // Mirror of the rule in chkUTSVermeBildirimi_CheckedChanged: the box just checked wins

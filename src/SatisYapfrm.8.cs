@@ -1,7 +1,3 @@
-using ChreneLib;
-using ChreneLib.Message;
-using ChreneLib.Util;
-using Csharp_Elnovan_Muhasebe.Cari;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Text;
@@ -10,15 +6,10 @@ using System.Reflection.Emit;
 using System.Windows.Forms;
 using RestSharp;
 using Newtonsoft.Json;
-using Elnovan_Muhasebe_Models.DataModels.Dashboard;
-using Csharp_Elnovan_Muhasebe.Connection;
-using Csharp_Elnovan_Muhasebe.Ortaklar;
 using System.Collections.Concurrent;
 using System.Diagnostics.Eventing;
 using System.Security.Cryptography.X509Certificates;
 using Csharp_Elnovan_Muhasebe;
-using Elnovan_Muhasebe_Models.DataModels.Fatura;
-using FastReport.Table;
 
 namespace Csharp_Elnovan_Muhasebe
 {

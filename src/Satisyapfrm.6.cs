@@ -1,4 +1,3 @@
-using ChreneLib;
 using KullaniciKontrolKütüphane;
 using System;
 using System.Data;
@@ -8,33 +7,14 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using AppSettings = Csharp_Elnovan_Muhasebe.Properties.Settings;
-using Csharp_Elnovan_Muhasebe.Dtos;
-using Csharp_Elnovan_Muhasebe.KuveytETicaretApiWSX;
-using Csharp_Elnovan_Muhasebe.UBL_TR_1._2;
-using Csharp_Elnovan_Muhasebe.UBL_TR_1._2.TurkishCustomizationExtensionComponents;
-using Csharp_Elnovan_Muhasebe.E_FaturaViewer;
 using System.Drawing.Imaging;
-using PdfiumViewer;
 using System.Data.SqlClient;
 using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
 using Newtonsoft.Json;
-using Csharp_Elnovan_Muhasebe.XERAEFaturaWSX;
-using XMLHelper;
 using MySql.Data.MySqlClient;
 using System.Management;
 using Newtonsoft.Json.Linq;
-using Csharp_Elnovan_Muhasebe.ISETETICARET_SERVICE;
-using Csharp_Elnovan_Muhasebe.MEGAUV_WS;
-using static Csharp_Elnovan_Muhasebe.E_TicaretServisleri;
-using Csharp_Elnovan_Muhasebe.E_Fatura.Tom;
-using Csharp_Elnovan_Muhasebe.Trendyol.Net.My_Class;
-using Csharp_Elnovan_Muhasebe.Trendyol.Net;
 using System.Net.Http.Headers;
-using Csharp_Elnovan_Muhasebe.Pazarama.Net;
-using D = Csharp_Elnovan_Muhasebe.Trendyol.Net.My_Class.D;
-using Csharp_Elnovan_Muhasebe.ÜrünVaryasyonlarıVeriAlma;
-using Csharp_Elnovan_Muhasebe.Pazarama.Net.My_Class;
-using Csharp_Elnovan_Muhasebe.WooCommerceApiService;
 using InvoiceType = Csharp_Elnovan_Muhasebe.EFaturaApiWS.InvoiceType;
 using DayOfWeek = System.DayOfWeek;
 using PartyIdentificationType = Csharp_Elnovan_Muhasebe.EFaturaApiWS.PartyIdentificationType;
@@ -619,14 +599,7 @@ namespace Csharp_Elnovan_Muhasebe
                 #endregion
 
 
-                #region E-Ticaret Siparişini Eşleme
-
-                if (chkETicaretAktif.Checked && myOrder != null)
-                {
-                    string Hstr = "INSERT INTO fatura_etic (faturaId,eticSiparisId) VALUES (" + VeriServisleri.sonKayitId + "," + myOrder.OrderId + ");";
-                    VeriServisleri.calistir(Hstr, "", false, true);
-                }
-                #endregion
+                ETicaretSiparisEsle();
 
 
                 #region Fatura Id'sini Bulma
@@ -1035,15 +1008,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                     if (chkETicaretAktif.Checked)
                     {
-                        int satisStoklarID = VeriServisleri.sonKayitId;
-
-                        string Hstr = "";
-                        if (!string.IsNullOrWhiteSpace(E_TicaretServisleri.entegrasyonTur.ToString()))
-                        {
-                            Hstr = "insert into fat_isl_etic (faturaId, fat_isl_id, stok_id, product_id, product_code, urun_miktar, entegrasyon_tur, durum) select " + VeriServisleri.satisYapUrun_FaturaId.ToString() + ", " + satisStoklarID.ToString() + ", stok_eticaret.stok_id, Trim(stok_eticaret.product_id), Trim(stok_eticaret.product_code), " + VeriServisleri.satisYapUrun_Miktar.ToString().Replace(",", ".") + ", '" + E_TicaretServisleri.entegrasyonTur.ToString() + "', 'Beklemede' from stok_eticaret where stok_eticaret.entegrasyonTur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "' and stok_eticaret.stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString().Trim() + " and not exists (select * from fat_isl_etic where fat_isl_id = " + satisStoklarID.ToString() + " and stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString() + " and entegrasyon_tur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "'); ";
-                            VeriServisleri.calistir(Hstr, "", false, true);
-                            VeriServisleri.trTR();
-                        }
+                        ETicaretStokEsle();
                     }
 
                     #endregion

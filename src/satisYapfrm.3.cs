@@ -2,18 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using System.Linq.Dynamic;
-using Controller.Apiler.Trendyol.Encyrption;
 using Dapper;
 using FastReport;
-using FastReport.Data;
 using Csharp_Elnovan_Muhasebe.Properties;
-using Controller.Connector;
-using Controller.Model;
 using Csharp_Elnovan_Muhasebe;
-using Csharp_Elnovan_Muhasebe.fatura.deneme;
-using Csharp_Elnovan_Muhasebe.ws_JanPOS;
-using Csharp_Elnovan_Muhasebe.fatura.GIB;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace Csharp_Elnovan_Muhasebe

@@ -1,0 +1,1 @@
+-- Satış/alış faturası ekranlarının ek tabloları/sütunları: şimdilik db/schema.sql'de olmayan bir şey gerekmedi.

@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.Gider;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class Faturafrm : Form
+    {
+        // Fatura gelir/gider ekranı (Gider.FaturaGelirGiderIslefrm) derlemeye girince bu dosya da girer.
+        partial void GelirGiderIsleAc()
+        {
+            if (VeriServisleri.faturaTuru.Contains("SATIŞ"))
+            {
+                VeriServisleri.faturaGelirGiderMi = true;
+                FaturaGelirGiderIslefrm frm = new FaturaGelirGiderIslefrm();
+                frm.tip = "GİRİŞ"; //Giriş mi Çıkış mı?
+                frm.btnGiderIsle.Text = "Gelir İşle";
+                frm.odemeSekli = odemeSekli;
+                frm.Show();
+            }
+            else if (VeriServisleri.faturaTuru.Contains("ALIŞ"))
+            {
+                VeriServisleri.faturaGelirGiderMi = true;
+                FaturaGelirGiderIslefrm frm = new FaturaGelirGiderIslefrm();
+                frm.tip = "ÇIKIŞ"; //Giriş mi Çıkış mı?
+                frm.btnGiderIsle.Text = "Gider İşle";
+                frm.odemeSekli = odemeSekli;
+                frm.Show();
+            }
+        }
+    }
+}

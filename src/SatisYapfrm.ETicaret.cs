@@ -1,0 +1,65 @@
+using System;
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.E_TicaretClass.ElnovanEticaretClass;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class SatisYapfrm : Form
+    {
+        // E-ticaret bağlantıları: e-ticaret modülü (E_TicaretServisleri, ETicaretAnafrm, MyOrder) derlemeye girince bu dosya da girer.
+        MyOrder myOrder;
+
+        partial void ETicaretSiparisleriniGuncelle()
+        {
+            #region ETicaret Sipariş Alma
+            if (chkETicaretAktif.Checked && myOrder != null)
+            {
+                if (Application.OpenForms["ETicaretAnafrm"] != null && (cbOdemeSekli.Text != "Kredi Kartı" && cbOdemeSekli.Text != "Havale"))
+                {
+                    E_Ticaret.ETicaretAnafrm info1 = (E_Ticaret.ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
+                    info1.btnSiparisGetir.PerformClick();
+                }
+            }
+            #endregion
+        }
+
+        partial void ETicaretSiparisEsle()
+        {
+            #region E-Ticaret Siparişini Eşleme
+
+            if (chkETicaretAktif.Checked && myOrder != null)
+            {
+                string Hstr = "INSERT INTO fatura_etic (faturaId,eticSiparisId) VALUES (" + VeriServisleri.sonKayitId + "," + myOrder.OrderId + ");";
+                VeriServisleri.calistir(Hstr, "", false, true);
+            }
+            #endregion
+        }
+
+        partial void ETicaretStokEsle()
+        {
+            int satisStoklarID = VeriServisleri.sonKayitId;
+
+            string Hstr = "";
+            if (!string.IsNullOrWhiteSpace(E_TicaretServisleri.entegrasyonTur.ToString()))
+            {
+                Hstr = "insert into fat_isl_etic (faturaId, fat_isl_id, stok_id, product_id, product_code, urun_miktar, entegrasyon_tur, durum) select " + VeriServisleri.satisYapUrun_FaturaId.ToString() + ", " + satisStoklarID.ToString() + ", stok_eticaret.stok_id, Trim(stok_eticaret.product_id), Trim(stok_eticaret.product_code), " + VeriServisleri.satisYapUrun_Miktar.ToString().Replace(",", ".") + ", '" + E_TicaretServisleri.entegrasyonTur.ToString() + "', 'Beklemede' from stok_eticaret where stok_eticaret.entegrasyonTur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "' and stok_eticaret.stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString().Trim() + " and not exists (select * from fat_isl_etic where fat_isl_id = " + satisStoklarID.ToString() + " and stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString() + " and entegrasyon_tur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "'); ";
+                VeriServisleri.calistir(Hstr, "", false, true);
+                VeriServisleri.trTR();
+            }
+        }
+
+        partial void ETicaretGirisiIste()
+        {
+            // An empty ApiCode is treated as not logged in to the e-commerce service.
+            if (E_TicaretServisleri.ApiCode == "")
+            {
+                DialogResult DR = MessageBox.Show("Satış yapabilmeniz için giriş yapmalısınız. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (DR == DialogResult.OK)
+                {
+                    E_Ticaret.ETicaretGirisfrm fETicaretGiris = new E_Ticaret.ETicaretGirisfrm();
+                    fETicaretGiris.ShowDialog();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class SatisYapfrm : Form
+    {
+        // ÜTS ayar ekranı (UTSForm.UTSAyarfrm) derlemeye girince bu dosya da girer.
+        partial void UTSAyarAc()
+        {
+            if (Application.OpenForms["UTSAyarfrm"] == null)
+            {
+                UTSForm.UTSAyarfrm fUTSAyar = new UTSForm.UTSAyarfrm();
+                fUTSAyar.Show();
+                fUTSAyar.BringToFront();
+            }
+            else
+            {
+                Application.OpenForms["UTSAyarfrm"].Show();
+                Application.OpenForms["UTSAyarfrm"].BringToFront();
+            }
+        }
+    }
+}
