@@ -42,6 +42,12 @@ namespace Csharp_Elnovan_Muhasebe
             return decimal.TryParse(Metin(deger), NumberStyles.Any, CultureInfo.CurrentCulture, out sonuc) ? sonuc : 0;
         }
 
+        /// <summary>Veya: değer listedekilerden birine eşit mi; Ve: hepsine eşit mi.</summary>
+        public static bool Contains(string deger, ContainsVeVeya secenek, params string[] degerler)
+        {
+            return secenek == ContainsVeVeya.Veya ? degerler.Any(x => x == deger) : degerler.All(x => x == deger);
+        }
+
         public static decimal TryToDecimal(object deger, out bool basarili)
         {
             decimal sonuc;

@@ -2,6 +2,8 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapUrunEklefrm
     {
+        static LogNesnesi logNesnesi = new LogNesnesi { ClassAdi = "SatisYapUrunEklefrm.cs" };
+
         /// <summary>Vergi, muafiyet, kap cinsi, teslim şartı ve birim seçim kutularının satırı: adı, kodu ve (varsa) oranı.</summary>
         public class ComboboxItem
         {

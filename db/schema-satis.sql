@@ -1,1 +1,0 @@
--- Satış/alış faturası ekranlarının ek tabloları/sütunları: şimdilik db/schema.sql'de olmayan bir şey gerekmedi.
