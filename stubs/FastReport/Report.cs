@@ -55,17 +55,19 @@ namespace FastReport
         public void Show()
         {
             Prepare();
-            PencereAc("Önizleme");
+            PencereAc("ReportPreview", "Önizleme");
         }
 
+        /// <summary>The designer window: the same listing, under the name ReportDesigner.</summary>
         public void Design()
         {
-            PencereAc("Tasarım");
+            PencereAc("ReportDesigner", "Tasarım");
         }
 
+        /// <summary>Printing goes to the preview window, titled with the printer and copy count.</summary>
         public void PrintPrepared()
         {
-            PencereAc("Yazdır - " + (string.IsNullOrEmpty(PrintSettings.Printer) ? "varsayılan yazıcı" : PrintSettings.Printer));
+            PencereAc("ReportPreview", "Yazdır - " + (string.IsNullOrEmpty(PrintSettings.Printer) ? "varsayılan yazıcı" : PrintSettings.Printer) + " x" + PrintSettings.Copies);
         }
 
         public void Dispose()
@@ -88,11 +90,11 @@ namespace FastReport
             return sb.ToString();
         }
 
-        void PencereAc(string baslik)
+        void PencereAc(string ad, string baslik)
         {
             using (var form = new Form())
             {
-                form.Name = "ReportPreview";
+                form.Name = ad;
                 form.Text = baslik + " - " + System.IO.Path.GetFileName(FileName ?? "");
                 form.Tag = this;
                 form.Size = new Size(800, 600);
@@ -148,5 +150,6 @@ namespace FastReport
     {
         public bool ShowDialog { get; set; } = true;
         public string Printer { get; set; } = "";
+        public int Copies { get; set; } = 1;
     }
 }
