@@ -122,11 +122,10 @@ namespace Csharp_Elnovan_Muhasebe
             return ic;
         }
 
-        /// <summary>Rapor tasarımını yükler; dosya yoksa boş tasarımla devam edilir.</summary>
+        /// <summary>Rapor tasarımını yükler; dosya yoksa boş tasarımla devam edilir (tasarımcı onu o yola kaydeder).</summary>
         public static void Load(Report rapor, string dosyaYolu, string raporAdi)
         {
-            if (File.Exists(dosyaYolu))
-                rapor.Load(dosyaYolu);
+            rapor.Load(dosyaYolu);
         }
 
         public static void Show(Report rapor, int kopya)

@@ -49,7 +49,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             DataSet dsKasaKalan = new DataSet();
 
-            string siralamaSeklikasa = "select (IF(ISNULL((select sum(tutar) from kasalar_isl where tip = 'GİRİŞ(+)')),0,(select sum(tutar) from kasalar_isl where tip = 'GİRİŞ(+)'))) - (IF(ISNULL((select sum(tutar) from kasalar_isl where tip = 'ÇIKIŞ(-)')),0,(select sum(tutar) from kasalar_isl where tip = 'ÇIKIŞ(-)'))) as KalanBakiye from kasalar_isl";
+            string siralamaSeklikasa = "select (IF(ISNULL((select sum(tutar) from kasalar_isl where tip = 'GİRİŞ(+)')),0,(select sum(tutar) from kasalar_isl where tip = 'GİRİŞ(+)'))) - (IF(ISNULL((select sum(tutar) from kasalar_isl where tip = 'ÇIKIŞ(-)')),0,(select sum(tutar) from kasalar_isl where tip = 'ÇIKIŞ(-)'))) as KalanBakiye from dual";
             dsKasaKalan = VeriServisleri.goster(siralamaSeklikasa, false);
 
 
@@ -337,7 +337,7 @@ namespace Csharp_Elnovan_Muhasebe
                     wherevar = "where kasalar.id in (" + string.Join(",",kasaidleri) + ")";
                 }
             }
-            DataTable dataTable = VeriServisleri.goster("select * from kasalar inner join (SELECT kasalar.id as tid, SUM(IF(kasalar_isl.tip = 'GİRİŞ(+)',kasalar_isl.tutar,0)) AS giris, SUM(IF(kasalar_isl.tip = 'ÇIKIŞ(-)',kasalar_isl.tutar,0)) AS cikis, SUM(IF(kasalar_isl.tip = 'GİRİŞ(+)',kasalar_isl.tutar,kasalar_isl.tutar*-1)) AS bakiye FROM kasalar INNER JOIN kasalar_isl ON kasalar_isl.kasalar_id = kasalar.id " + wherevar + " group by kasalar.id) as tkasa on tkasa.tid = kasalar.id", false).Tables[0];
+            DataTable dataTable = VeriServisleri.goster("select * from kasalar inner join (SELECT kasalar.id as tid, SUM(IF(kasalar_isl.tip = 'GİRİŞ(+)',kasalar_isl.tutar,0)) AS giris, SUM(IF(kasalar_isl.tip = 'ÇIKIŞ(-)',kasalar_isl.tutar,0)) AS cikis, SUM(IF(kasalar_isl.tip = 'GİRİŞ(+)',kasalar_isl.tutar,kasalar_isl.tutar*-1)) AS bakiye FROM kasalar INNER JOIN kasalar_isl ON kasalar_isl.kasalar_id = kasalar.id and kasalar_isl.tarih between '" + ilkTarih2 + "' and '" + sonTarih2 + "' " + wherevar + " group by kasalar.id) as tkasa on tkasa.tid = kasalar.id", false).Tables[0];
 
 
 
@@ -384,7 +384,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             DataTable dataTable = VeriServisleri.goster("select *,(select sum(IF(tip = 'GİRİŞ(+)',tutar,tutar*-1)) as bakiye from kasalar_isl where kasalar_id = kasalar.id) as bakiye from kasalar "+wherevar, false).Tables[0];
 
-            string siralamaSekli = "SELECT kasalar_isl.id,kasalar_isl.kasalar_id,kasalar_isl.tip,kasalar_isl.tarih,kasalar_isl.tutar,kasalar_isl.cari_id,kasalar_isl.cari_isl_id,kasalar_isl.aciklama  ,kasalar_isl.fatura_id,kasalar_isl.cek_id,kasalar_isl.taksit_id,kasalar_isl.taksit_isl_id,kasalar_isl.evrak_no,kasalar_isl.banka_isl_id,kasalar_isl.subeAdi,kasalar_isl.kullaniciAdi,kasalar_isl.kasaIslemResimYolu,kasalar_isl.kasa_isl_id, cari_kart.id as cari_id, cari_kart.grup as cari_grup , cari_kart.fatura_unvan as unvan,kasalar_isl.unvan as unvan2 FROM (cari_kart RIGHT JOIN cari_isl ON cari_kart.id = cari_isl.cari_id) RIGHT JOIN kasalar_isl ON cari_isl.id = CAST((IF(ISNULL(kasalar_isl.cari_isl_id) or kasalar_isl.cari_isl_id='-',0,kasalar_isl.cari_isl_id)) as UNSIGNED) where (kasalar_isl.id>0 " + wherevar2 + ") and kasalar_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' " + wherevar2 + " order by kasalar_isl.tarih desc,kasalar_isl.id desc";
+            string siralamaSekli = "SELECT kasalar_isl.id,kasalar_isl.kasalar_id,kasalar_isl.tip,kasalar_isl.tarih,kasalar_isl.tutar,kasalar_isl.cari_id,kasalar_isl.cari_isl_id,kasalar_isl.aciklama  ,kasalar_isl.fatura_id,kasalar_isl.cek_id,kasalar_isl.taksit_id,kasalar_isl.taksit_isl_id,kasalar_isl.evrak_no,kasalar_isl.banka_isl_id,kasalar_isl.subeAdi,kasalar_isl.kullaniciAdi,kasalar_isl.kasaIslemResimYolu,kasalar_isl.kasa_isl_id, cari_kart.id as cari_id, cari_kart.grup as cari_grup , cari_kart.fatura_unvan as unvan,kasalar_isl.unvan as unvan2 FROM (cari_kart RIGHT JOIN cari_isl ON cari_kart.id = cari_isl.cari_id) RIGHT JOIN kasalar_isl ON cari_isl.id = CAST((IF(ISNULL(kasalar_isl.cari_isl_id) or kasalar_isl.cari_isl_id='-',0,kasalar_isl.cari_isl_id)) as UNSIGNED) where (kasalar_isl.id>0 " + wherevar2 + ") and kasalar_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by kasalar_isl.tarih desc,kasalar_isl.id desc";
             DataTable kasalar_isl = VeriServisleri.goster(siralamaSekli, false).Tables[0];
 
             DataSet dsFirma = VeriServisleri.goster("select * from firma", false);

@@ -288,9 +288,9 @@ namespace Csharp_Elnovan_Muhasebe
 
             int lastDay = DateTime.DaysInMonth(Convert.ToInt32(hangiYil), (ay+1));
 
-            DateTime ilk_tarih = Convert.ToDateTime("01."+(ay+1)+"."+hangiYil);
+            DateTime ilk_tarih = Convert.ToDateTime("01."+(ay+1)+"."+hangiYil, System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
 
-            DateTime son_tarih = Convert.ToDateTime(lastDay+"."+(ay+1)+"."+hangiYil);
+            DateTime son_tarih = Convert.ToDateTime(lastDay+"."+(ay+1)+"."+hangiYil, System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
 
 
             string ilkTarih = VeriServisleri.tarihFormatla(ilk_tarih, "bas", false);
@@ -425,8 +425,8 @@ namespace Csharp_Elnovan_Muhasebe
             // üretim yapılan stok
             string sqlUretim = "SELECT *, " +
                                "(IF(ISNULL((SELECT SUM(a_fiyat*miktar) " +
-                               "FROM fat_hammadde_isl WHERE id = f1.id)), 0, (SELECT SUM(a_fiyat*miktar) " +
-                               "FROM fat_hammadde_isl WHERE id = f1.id))) AS ToplamMaliyet, (s_fiyat-(IF(ISNULL((SELECT SUM(a_fiyat*miktar)  FROM fat_hammadde_isl WHERE id = f1.id)), 0, (SELECT SUM(a_fiyat*miktar)  FROM fat_hammadde_isl WHERE id = f1.id)))) as Kar" +
+                               "FROM fat_hammadde_isl WHERE fat_hammadde_isl_id = f1.id)), 0, (SELECT SUM(a_fiyat*miktar) " +
+                               "FROM fat_hammadde_isl WHERE fat_hammadde_isl_id = f1.id))) AS ToplamMaliyet, (s_fiyat-(IF(ISNULL((SELECT SUM(a_fiyat*miktar)  FROM fat_hammadde_isl WHERE fat_hammadde_isl_id = f1.id)), 0, (SELECT SUM(a_fiyat*miktar)  FROM fat_hammadde_isl WHERE fat_hammadde_isl_id = f1.id)))) as Kar" +
                                "\r\nFROM fat_hammadde_isl AS f1 " +
                                "WHERE f1.fat_hammadde_isl_id = 0 and tarih  between '" + ilkTarih + "' and '" + sonTarih + "' "+ stokSql;
 
@@ -444,7 +444,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             var s_fiyatSutunu = from x in table1.Rows.Cast<DataRow>()
                          let internalArray = x.ItemArray
-                     select Convert.ToInt32(internalArray[idx]);
+                     select Convert.ToDouble(internalArray[idx]);
 
 
             double gToplamFiyat = s_fiyatSutunu.Sum();
@@ -454,7 +454,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             var ToplamMaliyetSutunu = from x in table1.Rows.Cast<DataRow>()
                                 let internalArray = x.ItemArray
-                                select Convert.ToInt32(internalArray[idx1]);
+                                select Convert.ToDouble(internalArray[idx1]);
 
             double gToplamMaliyet = gToplamMaliyet = ToplamMaliyetSutunu.Sum();
 
@@ -466,8 +466,8 @@ namespace Csharp_Elnovan_Muhasebe
             rapor.RegisterData(table1, "Stok");
             rapor.RegisterData(table2, "Hammadde");
             rapor.RegisterData(dsFirma.Tables[0], "Firma");
-            rapor.SetParameterValue("İlkTarih", ilk);
-            rapor.SetParameterValue("SonTarih", son);
+            rapor.SetParameterValue("İlkTarih", ilktarih.ToShortDateString());
+            rapor.SetParameterValue("SonTarih", sontarih.ToShortDateString());
             rapor.SetParameterValue("UrunAdeti", table1.Rows.Count);
             rapor.SetParameterValue("HammaddeAdeti", table2.Rows.Count);
             rapor.SetParameterValue("gToplamFiyat", gToplamFiyat);
@@ -535,8 +535,8 @@ namespace Csharp_Elnovan_Muhasebe
 
             DataSet dsUretim = VeriServisleri.goster(sqlUretimToplamlari, false);
 
-            double gToplamFiyat = dsUretim.Tables[0].Rows.Cast<DataRow>().Sum(x=> EnumCeviri.TryToDouble( x.ItemArray[4]));//toplamı hesaplar
-            double gToplamMaliyet = dsUretim.Tables[0].Rows.Cast<DataRow>().Sum(x => EnumCeviri.TryToDouble(x.ItemArray[11]));//toplmamı hesaplar
+            double gToplamFiyat = dsUretim.Tables[0].Rows.Cast<DataRow>().Sum(x=> EnumCeviri.TryToDouble( x.ItemArray[5]));//toplamı hesaplar
+            double gToplamMaliyet = dsUretim.Tables[0].Rows.Cast<DataRow>().Sum(x => EnumCeviri.TryToDouble(x.ItemArray[12]));//toplmamı hesaplar
 
             string sqlUretimStoklari = "SELECT *, a_fiyat * adet AS Maliyet FROM stok_hammadde INNER JOIN stok ON stok.id = stok_hammadde.stokhammadde_id WHERE stok_hammadde.stok_id IN (SELECT t1.id FROM(SELECT * FROM stok WHERE stok.id IN (SELECT stok_id FROM stok_hammadde GROUP BY stok_id)) t1 )";
 

@@ -64,7 +64,7 @@ namespace Csharp_Elnovan_Muhasebe
             string tarihbas = string.Format("{0:yyyy-MM-dd 00:00:00}", tarihbas1).Replace(".", "/");
             string tarihbit = string.Format("{0:yyyy-MM-dd 23:59:59}", tarihbit1).Replace(".", "/");
 
-            raporum.Load(Application.StartupPath + "\\Rapor\\FinansRapor.frx");
+            EnumCeviri.Load(raporum, Application.StartupPath + "\\Rapor\\FinansRapor.frx", "FinansRapor");
 
             DataSet potanslar = new DataSet();
             string sorgu = "select tip as Tip, round(ifnull(sum(tutar), 0), 2) as Tutar from kasalar_isl where kasalar_isl.subeAdi = 'Merkez' and cast(tarih as date) between '" + tarihbas + "' and '" + tarihbit + "' group by tip order by tip desc limit 0, 1000000 ;";
@@ -190,7 +190,7 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
 
 
             raporum.SetParameterValue("İlkTarih", tarihbas1.ToShortDateString());
-            raporum.SetParameterValue("SsonTarih", tarihbit1.ToShortDateString());
+            raporum.SetParameterValue("SonTarih", tarihbit1.ToShortDateString());
 
             if (DizaynMi == "Hayir")
             {
@@ -219,10 +219,10 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
 
             List<gider> giderList = VeriServisleri.goster<gider>(gider_sorgu, new { subeAdi = VeriServisleri.kullanici_subeAdi }).ToList();
 
-            tarihbas = Convert.ToDateTime(tarihbas.ToString("dd.MM.yyyy 00:00:00"));
-            tarihbit = Convert.ToDateTime(tarihbit.ToString("dd.MM.yyyy 23:59:59"));
+            tarihbas = Convert.ToDateTime(tarihbas.ToString("dd.MM.yyyy 00:00:00"), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
+            tarihbit = Convert.ToDateTime(tarihbit.ToString("dd.MM.yyyy 23:59:59"), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
 
-            string inClause = string.Join<int>(",", giderList.Select(x => x.id));
+            string inClause = string.Join<int>(",", giderList.Select(x => x.id).DefaultIfEmpty(0));
 
             string sorgu = @"SELECT * FROM gider_isl WHERE subeAdi=?subeAdi? AND (tarih BETWEEN ?bas? AND ?bit?) AND gider_id IN (" + inClause + ")";
             string odemeSekliSorgu = "", odemeDurumSorgu = "";
@@ -265,7 +265,7 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
             DataTable tblMaster = VeriServisleri.goster("SELECT * FROM gider INNER JOIN(SELECT gider.id AS tid, " +
                 "SUM(IF(gider_isl.tip = 'GİRİŞ', gider_isl.tutar, 0)) AS giris, " +
                 "SUM(IF(gider_isl.tip = 'ÇIKIŞ', gider_isl.tutar, 0)) AS cikis, " +
-                "SUM(IF(gider_isl.tip = 'GİRİŞ(+)', gider_isl.tutar, gider_isl.tutar * -1)) AS bakiye FROM gider " +
+                "SUM(IF(gider_isl.tip = 'GİRİŞ', gider_isl.tutar, gider_isl.tutar * -1)) AS bakiye FROM gider " +
                 "INNER JOIN gider_isl ON gider.id = gider_isl.gider_id " +
                 "GROUP BY gider.id) AS tgider ON tgider.tid = gider.id where gider.subeAdi = '" + VeriServisleri.kullanici_subeAdi + "' " + kosul, false).Tables[0];
 
@@ -287,8 +287,8 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
 
         public static void GenelBakiyeRaporu(DateTime tarihbas, DateTime tarihbit)
         {
-            tarihbas = Convert.ToDateTime(tarihbas.ToString("dd.MM.yyyy 00:00:00"));
-            tarihbit = Convert.ToDateTime(tarihbit.ToString("dd.MM.yyyy 23:59:59"));
+            tarihbas = Convert.ToDateTime(tarihbas.ToString("dd.MM.yyyy 00:00:00"), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
+            tarihbit = Convert.ToDateTime(tarihbit.ToString("dd.MM.yyyy 23:59:59"), System.Globalization.CultureInfo.GetCultureInfo("tr-TR"));
 
             string baslangicTarihi = VeriServisleri.tarihFormatla(tarihbas, "bas", false);
             string bitisTarihi = VeriServisleri.tarihFormatla(tarihbit, "bit", false);
@@ -306,7 +306,7 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
             tblMerge.Merge(tblCariler);
 
             Report raporum = new Report();
-            EnumCeviri.Load(raporum, Application.StartupPath + "\\Rapor\\GenelBakiyeRapor.frx", "GiderRapor");
+            EnumCeviri.Load(raporum, Application.StartupPath + "\\Rapor\\GenelBakiyeRapor.frx", "GenelBakiyeRapor");
             raporum.RegisterData(tblMerge, "bakiyeler");
             raporum.SetParameterValue("İlkTarih", tarihbas.ToShortDateString());
             raporum.SetParameterValue("SonTarih", tarihbit.ToShortDateString());
@@ -347,7 +347,7 @@ where cast(fatura.fat_tarih as date) between '" + tarihbas + @"' and '" + tarihb
             raporum.RegisterData(DecimalToDouble(stok), "stok");
             raporum.RegisterData(DecimalToDouble(stoklot), "stoklot");
             raporum.RegisterData(DecimalToDouble(stok_isl), "stok_isl");
-            raporum.RegisterData(DecimalToDouble(fatura), "fat_isl");
+            raporum.RegisterData(DecimalToDouble(fatura), "fatura");
             raporum.RegisterData(firma.Tables[0], "Firma");
             raporum.SetParameterValue("İlkTarih", tarihbas1.ToShortDateString());
             raporum.SetParameterValue("SonTarih", tarihbit1.ToShortDateString());

@@ -57,24 +57,21 @@ namespace Csharp_Elnovan_Muhasebe
                 tarih = tarih.Replace(':', '-'); //Tarih formatındaki " : " -> "-" olarak değişiyor
                 if (File.Exists(frx))
                     File.Copy(frx, Application.StartupPath + "\\Rapor\\Yedek\\" + raporismi.Remove(raporismi.Length - 4, 4) + tarih + ".frx");
-                var fs = File.AppendText(frx);
+                StreamWriter fs = null;
                 var ara = "select * from raporlar where adi='" + raporismi.Remove(raporismi.Length - 4, 4).Replace("'", "''") + "'";
                 var row = new DataSet();
                 row = VeriServisleri.goster(ara, false);
                 if (row.Tables[0].Rows.Count > 0)
 
                 {
-                    if (!File.Exists(frx))
-                    {
-                        File.Create(frx);
-                    }
+                    fs = File.CreateText(frx);
                     fs.Write(row.Tables[0].Rows[0]["frx"].ToString());
                 }
                 else
                 {
                     MessageBox.Show(raporismi.Remove(raporismi.Length - 4, 4) + " tasarımınız mobilde bulunmamaktadır.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
-                fs.Close();
+                fs?.Close();
 
                 MessageBox.Show(raporismi.Remove(raporismi.Length - 4, 4) + " tasarımınız indirilmiştir.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -239,8 +236,8 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     id = id + l["id"].ToString() + ",";
                 }
-                id = id.Substring(0, id.Length - 1);
-                cariislsql = "select cari_isl.id,cari_isl.tarih, cari_isl.vade, cari_isl.odeme_sekli, cari_isl.aciklama, cari_isl.borc, cari_isl.alacak, (cari_isl.borc - cari_isl.alacak) as bakiye, cari_isl.cari_id, cari_isl.fat_id , cari_isl.evrak_no, cari_isl.cek_id, cari_isl.subeAdi from cari_isl  where (cari_isl.tarih between '" + ilkTarih + "' and '" + sonTarih + "') " + VeriServisleri.cariislKosul + VeriServisleri.RaporSubeSartlari + " " + AramaBilgisiAlt.Replace("and (", "and (cari_isl.") + " and cari_isl.cari_id in (select id from cari_kart where cari_id in (" + id + ")) order by cari_isl.tarih asc";
+                id = id.Length > 0 ? id.Substring(0, id.Length - 1) : "0";
+                cariislsql = "select cari_isl.id,cari_isl.tarih, cari_isl.vade, cari_isl.odeme_sekli, cari_isl.aciklama, cari_isl.borc, cari_isl.alacak, (cari_isl.borc - cari_isl.alacak) as bakiye, cari_isl.cari_id, cari_isl.fat_id , cari_isl.evrak_no, cari_isl.cek_id, cari_isl.subeAdi from cari_isl  where (cari_isl.tarih between '" + ilkTarih + "' and '" + sonTarih + "') " + VeriServisleri.cariislKosul + VeriServisleri.RaporSubeSartlari + " " + AramaBilgisiAlt.Replace("and (", "and (cari_isl.") + " and cari_isl.cari_id in (select id from cari_kart where id in (" + id + ")) order by cari_isl.tarih asc";
                 writeCariIsl = VeriServisleri.goster(cariislsql, false);
                 var sfaturasql = "select * from FATURA where CARI_ID in (" + id + ")";
                 writeFatura = VeriServisleri.goster(sfaturasql, false);

@@ -10,7 +10,6 @@ using System.IO.Compression;
 using RestSharp;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using ChreneLib;
 using KullaniciKontrolKütüphane;
 using Dapper;
 

@@ -13,7 +13,7 @@ namespace FastReport
 {
     public class Report : IDisposable
     {
-        /// <summary>The template file given to Load; it is not read (the .frx layout is not rendered).</summary>
+        /// <summary>The template file given to Load (it may not exist yet); it is not read (the .frx layout is not rendered).</summary>
         public string FileName { get; private set; }
 
         /// <summary>Registered data, by the name given to RegisterData (a DataTable or an IEnumerable).</summary>
@@ -123,8 +123,30 @@ namespace FastReport
                     sekmeler.TabPages.Add(sayfa);
                 }
                 form.Controls.Add(sekmeler);
+                if (ad == "ReportDesigner")
+                {
+                    var kaydet = new Button { Name = "btnKaydet", Text = "Kaydet", Dock = DockStyle.Bottom };
+                    kaydet.Click += (s, e) => Kaydet();
+                    form.Controls.Add(kaydet);
+                }
                 form.ShowDialog();
             }
+        }
+
+        /// <summary>The designer's Save: writes a plain .frx naming the data sources and parameters to the loaded file name.</summary>
+        public void Kaydet()
+        {
+            if (string.IsNullOrEmpty(FileName))
+                return;
+            var yol = FileName.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(yol));
+            var sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<Report>\r\n  <Dictionary>\r\n");
+            foreach (var d in DataSources)
+                sb.AppendLine("    <TableDataSource Name=\"" + System.Security.SecurityElement.Escape(d.Key) + "\"/>");
+            foreach (var p in Parameters)
+                sb.AppendLine("    <Parameter Name=\"" + System.Security.SecurityElement.Escape(p.Key) + "\"/>");
+            sb.Append("  </Dictionary>\r\n</Report>\r\n");
+            System.IO.File.WriteAllText(yol, sb.ToString());
         }
 
         /// <summary>A DataTable as it is, or a table made from the public properties of the items of a list.</summary>
