@@ -669,5 +669,42 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
                 return ((string)(this["Elnovan_Online_Ön_Muhasebe_OztekWebServis_OztekSmsWebService"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/EIrsaliyeApi.asmx")]
+        public string Elnovan_Online_Ön_Muhasebe_EIrsaliyeApiWS_ElnovanEirsaliyeApi {
+            get {
+                return ((string)(this["Elnovan_Online_Ön_Muhasebe_EIrsaliyeApiWS_ElnovanEirsaliyeApi"]));
+            }
+        }
+    
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("mail.example")]
+        public string EpostaSunucu {
+            get {
+                return ((string)(this["EpostaSunucu"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("587")]
+        public int EpostaPort {
+            get {
+                return ((int)(this["EpostaPort"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("dogrulama@mail.example")]
+        public string EpostaGonderen {
+            get {
+                return ((string)(this["EpostaGonderen"]));
+            }
+        }
     }
 }
