@@ -1,10 +1,7 @@
 namespace Csharp_Elnovan_Muhasebe
 {
-    using DTOLib;
     using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
-    using Csharp_Elnovan_Muhasebe.EFaturaModel;
     using Csharp_Elnovan_Muhasebe.EfaturaUyumsoft;
-    using Csharp_Elnovan_Muhasebe.Smm;
     using System;
     using System.Data;
     using System.Collections.Generic;
@@ -18,6 +15,7 @@ namespace Csharp_Elnovan_Muhasebe
     using System.Xml.Serialization;
     using IndikatorCozumleyici;
     using static Csharp_Elnovan_Muhasebe.VeriServisleri;
+    using EntegrasyonTur = Csharp_Elnovan_Muhasebe.VeriServisleri.EntegrasyonTur;
 
     public partial class EFaturafrm : Form
     {

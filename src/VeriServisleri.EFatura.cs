@@ -158,6 +158,12 @@ namespace Csharp_Elnovan_Muhasebe
                 form.ShowDialog();
         }
 
+        /// <summary>Izgaraya eklenecek düzenlenebilir onay kutusu sütunu.</summary>
+        public static DataGridViewColumn dgvChecboxEkle(string ad, string baslik)
+        {
+            return new DataGridViewCheckBoxColumn { Name = ad, HeaderText = baslik, FalseValue = false, TrueValue = true, Width = 40 };
+        }
+
         public static bool mailKontrolu(string mail)
         {
             try { return !string.IsNullOrWhiteSpace(mail) && new MailAddress(mail).Address == mail.Trim(); }

@@ -190,6 +190,37 @@ namespace Csharp_Elnovan_Muhasebe.EFaturaApiWS {
         public string ulke { get; set; }
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum InvoiceStatus { Draft, Canceled, Queued, Processing, SentToGib, Approved, WaitingForAprovement, Declined, Return, EArchivedCanceled, Error }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum InvoiceTypes { BaseInvoice, ComercialInvoice, InvoiceWithPassanger, eArchive, Export, Hks }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum InvoiceScenarioType { eArchive, eInvoice }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class InboxInvoiceListItem {
+        public string InvoiceId { get; set; }
+        public string DocumentId { get; set; }
+        public InvoiceStatus Status { get; set; }
+        public InvoiceTypes Type { get; set; }
+        public string TargetTitle { get; set; }
+        public string TargetTcknVkn { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class InvoiceStatusWithLogResponse {
+        public InvoiceStatus Status { get; set; }
+        public string Message { get; set; }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class InvoiceType {
+        public IDType ID { get; set; }
+        public IDType UUID { get; set; }
+    }
+
     // UBL parts of the stylesheet reference sent with an invoice.
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class DocumentReferenceType {
