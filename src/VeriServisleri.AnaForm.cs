@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Dapper;
+using MySql.Data.MySqlClient;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    partial class VeriServisleri
+    {
+        /// <summary>?ad? yer tutuculu SELECT'i parametreleriyle çalıştırır, sonucu tablo olarak verir.</summary>
+        public static DataTable gosterTablo(string sql, object prm = null)
+        {
+            var baglan = (MySqlConnection)baglanti;
+            if (baglan.State == ConnectionState.Open)
+                baglan.Close();
+            var tablo = new DataTable("tablo");
+            using (var okuyucu = baglan.ExecuteReader(ParametreliSql(sql), prm))
+                tablo.Load(okuyucu);
+            baglan.Close();
+            return tablo;
+        }
+
+        /// <summary>Değerleri ad-değer listesinden gelen ?ad? yer tutuculu yazma komutunu çalıştırır.</summary>
+        public static long calistirSozluk(string sql, IDictionary<string, object> degerler)
+        {
+            var prm = new DynamicParameters();
+            foreach (var deger in degerler)
+                prm.Add(deger.Key, deger.Value);
+            var baglan = (MySqlConnection)baglanti;
+            if (baglan.State == ConnectionState.Open)
+                baglan.Close();
+            baglan.Open();
+            baglan.Execute(ParametreliSql(sql), prm);
+            var sonId = baglan.ExecuteScalar<long>("select last_insert_id()");
+            sonKayitId = (int)sonId;
+            baglan.Close();
+            LogKaydet(sql, "");
+            return sonId;
+        }
+
+        /// <summary>Kur Bilgileri'nde tutulan dolar, euro ve sterlin kurlarını okur.</summary>
+        public static void KurlariAl()
+        {
+            foreach (DataRow satir in gosterTablo("select paraBirimi, alis, satis from kurbilgileri").Rows)
+            {
+                switch (satir["paraBirimi"].ToString().ToUpper())
+                {
+                    case "USD": dolarAlis = satir["alis"].ToString(); dolarSatis = satir["satis"].ToString(); break;
+                    case "EUR": euroAlis = satir["alis"].ToString(); euroSatis = satir["satis"].ToString(); break;
+                    case "GBP": poundSatis = satir["satis"].ToString(); break;
+                }
+            }
+        }
+
+        /// <summary>Komutları sırayla çalıştırır, her birinde çubuğu bir ilerletir.</summary>
+        public static void CokluCalistir(string[] sqller, System.Windows.Forms.ProgressBar ilerleme)
+        {
+            foreach (var sql in sqller)
+            {
+                calistir(sql, "", false, true);
+                if (ilerleme.Value < ilerleme.Maximum)
+                    ilerleme.Value++;
+            }
+        }
+
+        /// <summary>Bağlantıları seçili dönemin veritabanına (Database_yıl) yeniden kurar; sunucu ve hesap aynı kalır.</summary>
+        public static void DonemBaglantisiKur()
+        {
+            var cumle = "Server=" + Server + ";Port=" + Port + ";Database=" + Database + "_" + Donem.Replace("_", "") + ";Uid=" + VKullanici + ";Pwd=" + VSifre + ";SslMode=Disabled;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
+            baglanti = new MySqlConnection(cumle);
+            baglanti2 = new MySqlConnection(cumle);
+            vtBaglanti = new MySqlConnection(cumle);
+        }
+    }
+}
