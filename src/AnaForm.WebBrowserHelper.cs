@@ -1,6 +1,6 @@
 namespace Csharp_Elnovan_Muhasebe
 {
-    partial class AnaForm : System.Windows.Forms.Form
+    public partial class AnaForm : System.Windows.Forms.Form
     {
         /// <summary>
         /// WebBrowser denetiminin IE sürümünü Windows kayıt defterinde ayarlar; Windows dışında yapılacak bir şey yoktur.
