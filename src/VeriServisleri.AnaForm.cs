@@ -8,19 +8,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     partial class VeriServisleri
     {
-        /// <summary>?ad? yer tutuculu SELECT'i parametreleriyle çalıştırır, sonucu tablo olarak verir.</summary>
-        public static DataTable gosterTablo(string sql, object prm = null)
-        {
-            var baglan = (MySqlConnection)baglanti;
-            if (baglan.State == ConnectionState.Open)
-                baglan.Close();
-            var tablo = new DataTable("tablo");
-            using (var okuyucu = baglan.ExecuteReader(ParametreliSql(sql), prm))
-                tablo.Load(okuyucu);
-            baglan.Close();
-            return tablo;
-        }
-
         /// <summary>Değerleri ad-değer listesinden gelen ?ad? yer tutuculu yazma komutunu çalıştırır.</summary>
         public static long calistirSozluk(string sql, IDictionary<string, object> degerler)
         {

@@ -134,16 +134,6 @@ namespace Csharp_Elnovan_Muhasebe
             };
         }
 
-        /// <summary>Reddedilen / hatalı e-belgenin stok ve cari hareketlerini geri alır; belge durumuyla kalır.</summary>
-        public static void faturaIptalEt(int id, string faturaTuru)
-        {
-            if (goster<int>("select ID from FATURA where ID = ?id? and FATURA_TURU = ?faturaTuru?", new { id, faturaTuru }).Any())
-            {
-                calistir("delete from stok_isl where fat_id = ?id?", new { id });
-                calistir("delete from cari_isl where fat_id = ?id?", new { id });
-            }
-        }
-
         /// <summary>Taslağın XML'ini XSLT ile HTML'e çevirip EFaturaPdfGosterfrm'de gösterir.</summary>
         public static void EFaturaTaslakGoruntule(string xml, string xslt, bool goster, string baslik)
         {
