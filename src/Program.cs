@@ -31,6 +31,7 @@ namespace Csharp_Elnovan_Muhasebe
         [STAThread]
         static void Main(string[] args)
         {
+            AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
            
 
             if (args.Contains("configYedekle"))

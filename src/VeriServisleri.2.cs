@@ -808,7 +808,7 @@ namespace Csharp_Elnovan_Muhasebe
                         "Uid=" + kullanici + "; " +
                         "Pwd=" + sifre + ";" +
                         "Database=" + veritabani + ";" +
-                        "Encrypt=false; " +
+                        "SslMode=Disabled; " +
                         "AllowUserVariables=True; " +
                         "UseCompression=True; " +
                         "Character Set=latin5;" +
