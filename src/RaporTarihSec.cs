@@ -31,13 +31,19 @@ namespace Csharp_Elnovan_Muhasebe
             cbDepo.SelectedIndex = 0;
         }
 
+        /// <summary>RaporSubeHangiTablo'daki tablonun kullanıcının şubesiyle sınırı (RaporSubeSartlari) ve başlıktaki şube adı.</summary>
+        public static void SubeSartlariniKur()
+        {
+            if (!string.IsNullOrEmpty(VeriServisleri.RaporSubeHangiTablo))
+                VeriServisleri.RaporSubeSartlari = " and " + VeriServisleri.RaporSubeHangiTablo + ".subeAdi like '" + MySqlHelper.EscapeString(VeriServisleri.kullanici_subeAdi ?? "") + "'";
+            VeriServisleri.SubeAdilari = VeriServisleri.kullanici_subeAdi == "%" ? "Tüm Şubeler" : VeriServisleri.kullanici_subeAdi;
+        }
+
         private void btnRaporla_Click(object sender, EventArgs e)
         {
             try
             {
-                if (!string.IsNullOrEmpty(VeriServisleri.RaporSubeHangiTablo))
-                    VeriServisleri.RaporSubeSartlari = " and " + VeriServisleri.RaporSubeHangiTablo + ".subeAdi like '" + MySqlHelper.EscapeString(VeriServisleri.kullanici_subeAdi ?? "") + "'";
-                VeriServisleri.SubeAdilari = VeriServisleri.kullanici_subeAdi == "%" ? "Tüm Şubeler" : VeriServisleri.kullanici_subeAdi;
+                SubeSartlariniKur();
                 VeriServisleri.siralamaSekli = rbZA.Checked ? " desc" : " asc";
                 string depo = cbDepo.Visible && cbDepo.SelectedIndex > 0 ? cbDepo.Text : "";
                 bool hepsi = RaporServisleri.SecilenMi != "Seçilen";
