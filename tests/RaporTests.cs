@@ -30,6 +30,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 {
                     if (form.Tag is Report rapor)
                         raporlar.Add(Tuple.Create(form.Name, rapor));
+                    else
+                        Console.WriteLine("Mesaj: " + string.Join(" ", form.Controls.Cast<Control>().Select(x => x.Text)));
                     form.Close();
                 }
             };
@@ -41,7 +43,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         static DataTable Veri(Report rapor, string ad) => (DataTable)rapor.DataSources[ad];
 
-        static int Ekle(string sql, object prm) => (int)VeriServisleri.calistir(sql, prm);
+        static int Ekle<T>(string sql, T prm) => (int)VeriServisleri.calistir(sql, prm);
 
         [Fact]
         public void TopluStokRaporuDevirGirisCikisVeBakiyeyiHesaplar()
