@@ -6,22 +6,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Csharp_Elnovan_Muhasebe.Arayüzler;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Fatura;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Ticaret_Uyumluluk;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Ticaret.Gurme_Entegrasyon;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Ticaret.Ikas_Entegrasyon;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Ticaret.N11_Entegrasyonu;
-using Csharp_Elnovan_Muhasebe.Arayüzler.E_Ticaret.Shopify_Entegrasyon;
-using Csharp_Elnovan_Muhasebe.Excel_Yardimci_Sinif;
-using Csharp_Elnovan_Muhasebe.Siparisler;
-using Csharp_Elnovan_Muhasebe.Yardimcilar;
 using Dapper;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using FastReport;
 using RestSharp;
-using Csharp_Elnovan_Muhasebe.Arayüzler.GonderiEntegrasyonlari.YurticiKargo;
 using MySql.Data.MySqlClient;
 
 #endregion
@@ -110,7 +99,7 @@ namespace Csharp_Elnovan_Muhasebe
 
 
                 dgvStoklar.Columns["s_fiyat"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
-                dgvStoklar.Columns["barkod"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
+                dgvStoklar.Columns["BARKOD"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
                 dgvStoklar.Columns["kod"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
                 dgvStoklar.Columns["Bakiye"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
 
@@ -142,12 +131,12 @@ namespace Csharp_Elnovan_Muhasebe
                 dgvStoklar.Columns["s_fiyat"].HeaderText = "Satış F.";
                 dgvStoklar.Columns["kod"].HeaderText = "Kod";
                 dgvStoklar.Columns["grup"].HeaderText = "Grup";
-                dgvStoklar.Columns["barkod"].HeaderText = "Barkod";
+                dgvStoklar.Columns["BARKOD"].HeaderText = "Barkod";
                 dgvStoklar.Columns["ad"].HeaderText = "Stok Adı";
                 dgvStoklar.Columns["stokRafi"].HeaderText = "Raf";
                 dgvStoklar.Columns["Bakiye"].HeaderText = "Bakiye";
                 dgvStoklar.Columns["kullaniciAdi"].HeaderText = "Kullanıcı Adı";
-                dgvStoklar.Columns["barkod"].DisplayIndex = 1;
+                dgvStoklar.Columns["BARKOD"].DisplayIndex = 1;
                 dgvStoklar.Columns["grup"].DisplayIndex = 3;
                 dgvStoklar.Columns["stokRafi"].DisplayIndex = 2;
                 // Keeps the user-name column after every other column, whatever the column count
@@ -166,7 +155,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     dgvStoklar.Columns["subeAdi"].HeaderText = "Şube";
                     dgvStoklar.Columns["subeAdi"].DisplayIndex = 0;
-                    dgvStoklar.Columns["barkod"].Width = 65;
+                    dgvStoklar.Columns["BARKOD"].Width = 65;
                     dgvStoklar.Columns["subeAdi"].Width = 50;
                     dgvStoklar.Columns["ad"].Width = 185;
                 }
@@ -267,7 +256,7 @@ namespace Csharp_Elnovan_Muhasebe
             dgvStoklar.Columns["kod"].Width = 65;
             dgvStoklar.Columns["grup"].Width = 75;
             dgvStoklar.Columns["Bakiye"].Width = 75;
-            dgvStoklar.Columns["barkod"].Width = 90;
+            dgvStoklar.Columns["BARKOD"].Width = 90;
             dgvStoklar.Columns["ad"].Width = 280;
             dgvStoklar.Columns["stokRafi"].Width = 80;
             dgvStoklar.HucreBoyutlandir();
@@ -285,7 +274,7 @@ namespace Csharp_Elnovan_Muhasebe
                 dgvStokIslem.Columns["adet"].Width = 70;
                 dgvStokIslem.Columns["aciklama"].Width = 225;
                 dgvStokIslem.Columns["depo"].Width = 99;
-                dgvStokIslem.Columns["unvan"].Width = 150;
+                dgvStokIslem.Columns["UNVAN"].Width = 150;
                 dgvStokIslem.Columns["kullaniciAdi"].Width = 50;
 
                 dgvStokIslem.HucreBoyutlandir();
@@ -460,7 +449,7 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 VeriServisleri.stok_id = Convert.ToInt32(dgvStoklar.Rows[e.RowIndex].Cells["id"].Value.ToString());
 
-                VeriServisleri.stok_barkod = dgvStoklar.Rows[e.RowIndex].Cells["barkod"].Value.ToString();
+                VeriServisleri.stok_barkod = dgvStoklar.Rows[e.RowIndex].Cells["BARKOD"].Value.ToString();
                 VeriServisleri.stok_kodu = dgvStoklar.Rows[e.RowIndex].Cells["kod"].Value.ToString();
                 VeriServisleri.stok_adi = dgvStoklar.Rows[e.RowIndex].Cells["ad"].Value.ToString();
                 VeriServisleri.stok_grup = dgvStoklar.Rows[e.RowIndex].Cells["grup"].Value.ToString();
@@ -530,7 +519,7 @@ namespace Csharp_Elnovan_Muhasebe
                         if (lastIndex > 0)
                         {
                             var slicedPath = VeriServisleri.stok_resimYolu.Substring(lastIndex + 1,
-                                SatisYapfrm.satisStok_resimYolu.Length - lastIndex - 1);
+                                VeriServisleri.stok_resimYolu.Length - lastIndex - 1);
                             picbStokResim.ImageLocation = Application.StartupPath + @"\Resim\" + slicedPath;
                         }
                         else
@@ -585,31 +574,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 #region ETICARET
 
-                // With an e-commerce API code present, the e-commerce tab is cleared for each new
-                // row: text boxes are emptied, combo boxes go to their first item, and pictures
-                // are removed. This keeps the previous item's data from carrying over.
-                if (E_TicaretServisleri.ApiCode != "")
-                {
-                    chEticaret.Checked = false;
-                    foreach (Control cnt in tpETicaret.Controls)
-                    {
-                        if (cnt is TextBox)
-                        {
-                            cnt.Text = "";
-                        }
-                        else if (cnt is ComboBox)
-                        {
-                            if (((ComboBox)cnt).Items.Count > 0)
-                            {
-                                ((ComboBox)cnt).SelectedIndex = 0;
-                            }
-                        }
-                        else if (cnt is PictureBox)
-                        {
-                            ((PictureBox)cnt).Image = null;
-                        }
-                    }
-                }
+                ETicaretSekmesiTemizle();
 
                 #endregion
 

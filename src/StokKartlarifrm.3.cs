@@ -6,11 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using Csharp_Elnovan_Muhasebe.Classlar;
 using Csharp_Elnovan_Muhasebe;
-using ElnovanServis;
-using Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS;
-using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
 
 #endregion
 
@@ -18,66 +14,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class StokKartlarifrm : Form
     {
-        public static LogNesnesi logNesnesi;
-
-        private void btnTopluStokRapor_Click(object sender, EventArgs e)
-        {
-            if (!raporHepsiIlkAcilis)
-                VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd + araStokRaf + " and " + dgvStoklar.KosulCumlesiAl("stok", "id");
-            else
-                VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd + araStokRaf;
-
-            //Or den sonra and arandığı için cümle and ile başlıyor ordan kurtulmak için ()içinde alıyorum.
-            if (VeriServisleri.aramaBilgisiAktarici.Contains("OR ("))
-            {
-                VeriServisleri.aramaBilgisiAktarici = "(" + araBarkod + araKod + araGrup + araAd + araStokRaf + ")";
-                VeriServisleri.aramaBilgisiAktarici = VeriServisleri.aramaBilgisiAktarici.Replace("( OR", " and ( ");
-            }
-
-            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
-
-            if (Application.OpenForms["RaporTarihSec"] == null)
-            {
-                VeriServisleri.RaporSubeHangiTablo = "stok_isl";
-                RaporServisleri.RaporTuru  ="TopluStokRapor";
-                RaporServisleri.DizaynMi  ="Hayir";
-                RaporTarihSec rt = new RaporTarihSec();
-                rt.Show();
-                rt.BringToFront();
-                   
-                ComboBox cb = new ComboBox();
-                cb = (ComboBox)Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["cbSiralama"];
-                cb.Items.Clear();
-                cb.Items.Add("0 Bakiye Göster");
-                cb.Items.Add("0 Bakiye Gösterme");
-                cb.SelectedIndex = 0;
-
-                Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["lblSiralamaTuru"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["lblSiralamaSekli"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbAZ"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbZA"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["lblDepo"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["cbDepo"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["chbkFaturalaraGore"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["chbkHareketGorenStoklar"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["cbUrunBakiye"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["grbBakiyeDurumunaGore"].Visible = false;
-
-                ComboBox cb1 = new ComboBox();
-                cb1 = (ComboBox)Application.OpenForms["RaporTarihSec"].Controls["panel5"].Controls["cbKartSeciniz"];
-                cb1.Items.Clear();
-                cb1.Items.Add("Ürüne Göre");
-                cb1.Items.Add("Gruba Göre");
-                cb1.SelectedIndex = 0;
-
-
-            }
-            else
-            {
-                Application.OpenForms["RaporTarihSec"].Show();
-                Application.OpenForms["RaporTarihSec"].BringToFront();
-            }
-        }
 
         private void StokKartlarifrm_KeyDown(object sender, KeyEventArgs e)
         {
@@ -225,85 +161,6 @@ namespace Csharp_Elnovan_Muhasebe
 
         }
 
-        private void btnDepoStokHareket_Click(object sender, EventArgs e)
-        {
-            if (!raporHepsiIlkAcilis)
-            {
-                VeriServisleri.aramaBilgisiAktarici = araBarkod.Replace("(BARKOD", "(stok.BARKOD") + araKod.Replace("(kod", "(stok.kod") + araGrup.Replace("(grup", "(stok.grup") + araAd.Replace("(ad", "(stok.ad") + araStokRaf.Replace("(stokRafi", "(stok.stokRafi") +" and "+ dgvStoklar.KosulCumlesiAl("stok", "id");
-            }
-            else
-            {
-                VeriServisleri.aramaBilgisiAktarici = araBarkod.Replace("(BARKOD", "(stok.BARKOD") + araKod.Replace("(kod", "(stok.kod") + araGrup.Replace("(grup", "(stok.grup") + araAd.Replace("(ad", "(stok.ad") + araStokRaf.Replace("(stokRafi", "(stok.stokRafi");
-            }
-
-            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
-
-            if (Application.OpenForms["RaporTarihSec"] == null)
-            {
-                VeriServisleri.RaporSubeHangiTablo = "stok_isl";
-                RaporServisleri.RaporTuru = "DepoStokHareketleriRapor";
-                RaporServisleri.DizaynMi = "Hayir";
-                RaporTarihSec rt = new RaporTarihSec();
-
-                rt.Show();
-                rt.BringToFront();
-                Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["cbSiralama"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["lblSiralamaTuru"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["lblSiralamaSekli"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbAZ"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbZA"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["chbkFaturalaraGore"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["lblDepo"].Visible = true;
-                Application.OpenForms["RaporTarihSec"].Controls["cbDepo"].Visible = true;
-                ComboBox cb3 = new ComboBox();
-                cb3 = (ComboBox)Application.OpenForms["RaporTarihSec"].Controls["panel5"].Controls["cbKartSeciniz"];
-                cb3.Items.Clear();
-                DataSet ds = new DataSet();
-                ds = VeriServisleri.goster("select id,depo from stok_depo where subeAdi like '"+(VeriServisleri.kullanici_subeAdi ?? "").ToString().Replace("'", "''")+"' order by id asc",false);
-                cb3.DataSource = ds.Tables["tablo"];
-                cb3.DisplayMember = "depo";
-                cb3.SelectedIndex = 0;
-                Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Text = "Listelemek istediğiniz depoyu seçiniz";
-            }
-            else
-            {
-                Application.OpenForms["RaporTarihSec"].Show();
-                Application.OpenForms["RaporTarihSec"].BringToFront();
-            }
-        }
-
-        private void btnDepoTopluStokRapor_Click(object sender, EventArgs e)
-        {
-            if (!raporHepsiIlkAcilis)
-                VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd + araSatisFiyat + araStokRaf+" and " + dgvStoklar.KosulCumlesiAl("stok", "id");
-            else
-                VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd + araSatisFiyat + araStokRaf;
-
-            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
-
-            if (Application.OpenForms["RaporTarihSec"] == null)
-            {
-                VeriServisleri.RaporSubeHangiTablo = "stok_isl";
-                RaporServisleri.RaporTuru = "DepoAktarimStokRapor";
-                RaporServisleri.DizaynMi = "Hayir";
-                RaporTarihSec rt = new RaporTarihSec();
-
-                rt.Show();
-                rt.BringToFront();
-                Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["cbSiralama"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel3"].Controls["lblSiralamaTuru"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["lblSiralamaSekli"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbAZ"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["panel4"].Controls["rbZA"].Visible = false;
-
-            }
-            else
-            {
-                Application.OpenForms["RaporTarihSec"].Show();
-                Application.OpenForms["RaporTarihSec"].BringToFront();
-            }
-        }
-
         private void btnBirimEkle_Click(object sender, EventArgs e)
         {
             if (Application.OpenForms["StokBirimlerfrm"] == null)
@@ -361,7 +218,7 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 if (Properties.Settings.Default.FormGenislet==true)
                 {
-                    txtAraStokBarkod.Width = dgvStoklar.Columns["barkod"].Width;
+                    txtAraStokBarkod.Width = dgvStoklar.Columns["BARKOD"].Width;
                     txtAraStokRaf.Location = new Point(txtAraStokBarkod.Location.X + (txtAraStokBarkod.Width), txtAraStokRaf.Location.Y);
                     txtAraStokRaf.Width = (dgvStoklar.Columns["stokRafi"].Width);
 
@@ -395,71 +252,6 @@ namespace Csharp_Elnovan_Muhasebe
             catch (Exception)
             {
             }
-        }
-
-        private void faturaGösterToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["fatura_btnFaturaBas"].ToString() == "False")
-                {
-                    MessageBox.Show("Yetkiniz bulunmamaktadır. Lütfen yöneticiniz ile irtibata geçiniz.", "Yetki Yok", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
-                }
-                if (VeriServisleri.stok_isl_fatId == "0")
-                {
-                    MessageBox.Show("Bu işleme ait fatura kaydı bulunmamaktadır.", "Fatura Bulunamadı", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
-                }
-                DataTable ds = VeriServisleri.goster("select id,FATURA_TURU, eFaturaNo, eFaturaSenaryo, eFaturaSenaryoTipi,eFaturaDurum from fatura where id = " + VeriServisleri.stok_isl_fatId, false).Tables[0];
-                if (ds.Rows[0]["eFaturaSenaryo"].ToString() == "Normal" || ds.Rows[0]["eFaturaSenaryo"].ToString() == "")
-                {
-                    VeriServisleri.fatura_cari_id = int.Parse(VeriServisleri.stok_isl_fatId);
-                    VeriServisleri.cariBakiyeHesapla(VeriServisleri.fatura_cari_id);
-
-                    VeriServisleri.fatura_id = int.Parse(VeriServisleri.stok_isl_fatId);
-                    RaporServisleri.DizaynMi = "Hayir";
-                    RaporServisleri.Fatura(VeriServisleri.fatura_id, "TL", Properties.Settings.Default.TanimlananFaturaYazici, 1);
-                }
-                else
-                {
-                    if (ds.Rows[0]["FATURA_TURU"].ToString().Contains("İRSALİYE"))
-                    {
-                        bool gelenGiden = true;
-                        if (ds.Rows[0]["FATURA_TURU"].ToString() == "SATIŞ İRSALİYESİ")
-                        {
-                            gelenGiden = false;
-                        }
-                        bool taslakMi = false;
-                        if (ds.Rows[0]["eFaturaDurum"].ToString() == "Taslak")
-                        {
-                            taslakMi = true;
-                        }
-                        EIrsaliyefrm eIrsFrm = new EIrsaliyefrm();
-                        Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS.SenaryoEnum senaryoEnum = EnumCeviri.ToEnum<Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS.SenaryoEnum>(ds.Rows[0]["eFaturaSenaryoTipi"].ToString());
-                        eIrsFrm.EFaturaYazdir(ds.Rows[0]["eFaturaNo"].ToString(), senaryoEnum, true, gelenGiden, taslakMi);
-                        return;
-                    }
-                    bool gelenGidenn = true;
-                    if (ds.Rows[0]["FATURA_TURU"].ToString() == "SATIŞ FATURASI")
-                    {
-                        gelenGidenn = false;
-                    }
-                    bool taslakMii = false;
-                    if (ds.Rows[0]["eFaturaDurum"].ToString() == "Taslak")
-                    {
-                        taslakMii = true;
-                    }
-                    EFaturafrm eFaturaFrm = new EFaturafrm();
-                    Csharp_Elnovan_Muhasebe.EFaturaApiWS.SenaryoEnum senaryo = EnumCeviri.ToEnum<Csharp_Elnovan_Muhasebe.EFaturaApiWS.SenaryoEnum>(ds.Rows[0]["eFaturaSenaryoTipi"].ToString());
-                    eFaturaFrm.EFaturaYazdir(ds.Rows[0]["eFaturaNo"].ToString(), senaryo, true, gelenGidenn, taslakMii);
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(EnumCeviri.HataCek(ex, logNesnesi).ToString());
-            }
-
         }
 
         private void dgvStokIslem_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
@@ -613,7 +405,7 @@ namespace Csharp_Elnovan_Muhasebe
             }
             else if (hangiPlu == "Densi")
             {
-                dosyaIsmi = "Densi.txt";
+                dosyaIsmi = "DENSI.PLU";
             }
             else if (hangiPlu == "BilKur")
             {

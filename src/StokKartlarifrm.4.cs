@@ -10,9 +10,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using System.Text;
-using Csharp_Elnovan_Muhasebe.E_Ticaret;
 using Newtonsoft.Json;
-using FastReport.Export.Image;
 using Microsoft.Win32;
 using MySql.Data.MySqlClient;
 
@@ -21,7 +19,6 @@ namespace Csharp_Elnovan_Muhasebe
     public partial class StokKartlarifrm : Form
     {
         #region Değişkenler
-        public static LogNesnesi logNesnesi = new LogNesnesi();
 
         #endregion
         #region Olaylar
@@ -128,29 +125,6 @@ namespace Csharp_Elnovan_Muhasebe
                 MessageBox.Show(EnumCeviri.HataCek(ex,logNesnesi).Message);
             }
 
-        }
-        private void etiketBasToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // The active search filters are joined into one condition. When no filter is set, only
-            // the clause built from the grid is used, so the condition never starts with a
-            // dangling "and".
-            VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd;
-            if (string.IsNullOrEmpty(VeriServisleri.aramaBilgisiAktarici))
-            {
-                VeriServisleri.aramaBilgisiAktarici = dgvStoklar.KosulCumlesiAl("stok", "id");
-            }
-            else
-            {
-                VeriServisleri.aramaBilgisiAktarici += " and " + dgvStoklar.KosulCumlesiAl("stok", "id");
-            }
-            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
-            if (dgvStoklar.Rows.Count > 0)
-            {
-                RaporServisleri.DizaynMi = "Hayir";
-                // The label report is run only when the grid has rows, and with design mode set to
-                // "Hayir".
-                RaporServisleri.StokEtiketi("");
-            }
         }
         private void lblozelKod1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -490,7 +464,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     grupcari = dialog.SelectedPath;
-                    // Any GarneNo.txt left from an earlier export is removed before new lines are
+                    // Any BilKur.txt left from an earlier export is removed before new lines are
                     // written.
                     if (System.IO.File.Exists(grupcari + @"\BilKur.txt"))
                     {
@@ -526,7 +500,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 fiyat = dgvStoklar.Rows[i].Cells["s_fiyat"].Value.ToString() + "00";
                             }
                             // Fields are separated by tabs, with two spaces kept after the price.
-                            TxtYaz(barcode + "\t" + product_code + "\t" + fiyat + "  \t" + Product,grupcari, "GarneNo");
+                            TxtYaz(barcode + "\t" + product_code + "\t" + fiyat + "  \t" + Product,grupcari, "BilKur");
                         }
                     }
                 }
@@ -657,38 +631,6 @@ namespace Csharp_Elnovan_Muhasebe
             }
 
         }
-        private void btnEtiketBas_Click_1(object sender, EventArgs e)
-        {
-            VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd;
-            if (string.IsNullOrEmpty(VeriServisleri.aramaBilgisiAktarici))
-            {
-                VeriServisleri.aramaBilgisiAktarici = dgvStoklar.KosulCumlesiAl("stok", "id");
-            }
-            else
-            {
-                VeriServisleri.aramaBilgisiAktarici += " and " + dgvStoklar.KosulCumlesiAl("stok", "id");
-            }
-
-            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
-            if (dgvStoklar.Rows.Count > 0)
-            {
-                // Unlike the menu item, this button leaves RaporServisleri.DizaynMi at whatever
-                // value it already had.
-                RaporServisleri.StokEtiketi("");
-            }
-        }
-        private void lotRaporuToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (Application.OpenForms["StokLotTarihSecfrm"] != null)
-            {
-                Application.OpenForms["StokLotTarihSecfrm"].BringToFront();
-            }
-            else
-            {
-                StokLotTarihSecfrm stokLotTarih = new StokLotTarihSecfrm();
-                stokLotTarih.ShowDialog();
-            }
-        }
         private void btnRaporlar_MouseDown(object sender, MouseEventArgs e)
         {
             try
@@ -708,46 +650,7 @@ namespace Csharp_Elnovan_Muhasebe
                 MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private void chkETicaretMi_CheckedChanged(object sender, EventArgs e)
-        {
-            if (chEticaret.Checked)
-            {
-                // An empty ApiCode means there is no online-store session yet, so the login is
-                // offered before the store data is loaded.
-                if (E_TicaretServisleri.ApiCode == "")
-                {
-                    DialogResult dr = MessageBox.Show("Stok ekleyebilmeniz için giriş yapmalısınız. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.OK)
-                    {
-                        ETicaretGirisfrm eGiris = new ETicaretGirisfrm();
-                        eGiris.ShowDialog();
-                        eGiris.Close();
-                        // The store lists are filled after the login dialog closes.
-                        ETicaretBilgiDoldur();
-                    }
-                }
-            }
-
-        }
         #endregion
 
-        private void cbKaynak_MouseLeave(object sender, EventArgs e)
-        {
-            if (E_TicaretServisleri.ApiCode == "")
-            {
-                DialogResult dr = MessageBox.Show("Giriş yapmadan durumlar listelenemez. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (dr == DialogResult.OK)
-                {
-                    ETicaretGirisfrm eGiris = new ETicaretGirisfrm();
-                    eGiris.ShowDialog();
-                    eGiris.Close();
-                    ETicaretBilgiDoldur();
-                }
-            }
-            else if (cbKaynak.Items.Count == 0)
-            {
-                ETicaretBilgiDoldur();
-            }
-        }
     }
 }

@@ -6,7 +6,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class StokKartlarifrm : Form
     {
-        public static LogNesnesi logNesnesi = null;
 
 
         private void btnETicaretResimEkle_Click(object sender, EventArgs e)

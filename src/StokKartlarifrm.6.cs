@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using Csharp_Elnovan_Muhasebe.LibSource;
 using Dapper;
-using Csharp_Elnovan_Muhasebe.Formlar.Setting.Product.Process;
-using Csharp_Elnovan_Muhasebe.Formlar.Setting.Product.Functionality;
 
 namespace Csharp_Elnovan_Muhasebe
 {

@@ -9,10 +9,9 @@ using System.Drawing.Printing;
 using PCPOSOKC;
 using Csharp_Elnovan_Muhasebe;
 using static KullaniciKontrolKütüphane.Enum.Enums;
+using KullaniciKontrolKütüphane;
 using Ionic.Zip;
 using static Csharp_Elnovan_Muhasebe.VeriServisleri;
-using ElnovanDipHesaplama;
-using Bilge;
 using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
 
@@ -213,7 +212,14 @@ namespace Csharp_Elnovan_Muhasebe
         public StokKartlarifrm()
         {
             InitializeComponent();
+            RaporOlaylariniBagla();
+            FaturaOlaylariniBagla();
+            ETicaretOlaylariniBagla();
         }
+        partial void RaporOlaylariniBagla();
+        partial void FaturaOlaylariniBagla();
+        partial void ETicaretOlaylariniBagla();
+        partial void ETicaretSekmesiTemizle();
         private static string tirnakKacir(string deger)
         {
             if (deger == null) return deger;
@@ -243,11 +249,11 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Mysql)
                     {
-                        sqlCumlesiStokIsl = "select stok_isl.*,stok_depo.depo,IFNULL(FATURA.UNVAN,ts_isemri.UNVAN) AS UNVAN from (stok_isl  left join stok_depo on stok_isl.depo_id = stok_depo.id) left join FATURA on stok_isl.fat_id = FATURA.ID LEFT JOIN ts_isemri ON stok_isl.ts_isemri_id = ts_isemri.ID where stok_isl.stok_id = " + VeriServisleri.stok_id + " " + depoSorguStokIslem + "  and stok_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by tarih desc, id desc";
+                        sqlCumlesiStokIsl = "select stok_isl.*,stok_depo.depo,IFNULL(FATURA.UNVAN,ts_isemri.UNVAN) AS UNVAN from (stok_isl  left join stok_depo on stok_isl.depo_id = stok_depo.id) left join FATURA on stok_isl.fat_id = FATURA.ID LEFT JOIN ts_isemri ON stok_isl.ts_isemri_id = ts_isemri.ID where stok_isl.stok_id = " + VeriServisleri.stok_id + " " + depoSorguStokIslem + "  and stok_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by tarih desc, stok_isl.id desc";
                     }
                     else
                     {
-                        sqlCumlesiStokIsl = "select stok_isl.*,stok_depo.depo, IIF(FATURA.UNVAN Is Null, ts_isemri.UNVAN, FATURA.UNVAN) AS UNVAN from (stok_isl  left join stok_depo on stok_isl.depo_id = stok_depo.id) left join FATURA on stok_isl.fat_id = FATURA.ID LEFT JOIN ts_isemri ON stok_isl.ts_isemri_id = ts_isemri.ID where stok_isl.stok_id = " + VeriServisleri.stok_id + " " + depoSorguStokIslem + "  and stok_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by tarih desc, id desc";
+                        sqlCumlesiStokIsl = "select stok_isl.*,stok_depo.depo, IIF(FATURA.UNVAN Is Null, ts_isemri.UNVAN, FATURA.UNVAN) AS UNVAN from (stok_isl  left join stok_depo on stok_isl.depo_id = stok_depo.id) left join FATURA on stok_isl.fat_id = FATURA.ID LEFT JOIN ts_isemri ON stok_isl.ts_isemri_id = ts_isemri.ID where stok_isl.stok_id = " + VeriServisleri.stok_id + " " + depoSorguStokIslem + "  and stok_isl.subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by tarih desc, stok_isl.id desc";
                     }
                 }
                 DataSet ds = new DataSet();
@@ -301,7 +307,7 @@ namespace Csharp_Elnovan_Muhasebe
             DataSet ds = new DataSet();
             ds = VeriServisleri.goster(arama, false);
             dgvStoklar.DataSource = ds.Tables["tablo"];
-            dgvStoklar.Columns["barkod"].DisplayIndex = 1;
+            dgvStoklar.Columns["BARKOD"].DisplayIndex = 1;
             dgvStoklar.Columns["grup"].DisplayIndex = 4;
             lblStokSayisi.Text = ds.Tables[0].Rows.Count.ToString();
             
@@ -398,31 +404,5 @@ namespace Csharp_Elnovan_Muhasebe
             if (global::Csharp_Elnovan_Muhasebe.Properties.Settings.Default.VarsayilanDepoStok != "")
                 cbDepo.Text = global::Csharp_Elnovan_Muhasebe.Properties.Settings.Default.VarsayilanDepoStok;
         }//depo combobox setlenmesi
-        private void ETicaretBilgiDoldur()
-        {
-            cbKaynak.Items.Clear();
-            cbDurum.Items.Clear();
-            cbDurum.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = "Değişmemiş", Kodu = 0 });
-            cbDurum.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = "Yeni", Kodu = 1 });
-            cbDurum.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = "Değişmiş", Kodu = 2 });
-            cbDurum.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = "Silinmiş", Kodu = 3 });
-            cbDurum.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = "Yeniden Eklenmiş", Kodu = 4 });
-            cbDurum.DisplayMember = "adi";
-            cbDurum.ValueMember = "kodu";
-
-            E_TicaretClass.Sonuc sonuc = new E_TicaretClass.Sonuc();
-            E_TicaretClass.Stores stores = new E_TicaretClass.Stores { ApiCode = E_TicaretServisleri.ApiCode };
-            sonuc = E_TicaretServisleri.GetStores(stores);
-            if (sonuc.Result == true)
-            {
-                List<E_TicaretClass.Stores> tempStores = (List<E_TicaretClass.Stores>)sonuc.Response;
-                for (int i = 0; i < tempStores.Count; i++)
-                {
-                    cbKaynak.Items.Add(new SatisYapUrunEklefrm.ComboboxItem { Adi = tempStores[i].IntegrationName, Kodu = tempStores[i].IntegrationId, Oran = tempStores[i].StoreId }); // Oran = store id
-                }
-                cbKaynak.DisplayMember = "Adi";
-                cbKaynak.ValueMember = "Oran";
-            }
-        }
     }
 }
