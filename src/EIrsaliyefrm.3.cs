@@ -24,7 +24,6 @@ namespace Csharp_Elnovan_Muhasebe
         DataGridView dgvGelenIrsaliyeler;
         CheckBox chbOnaylananFaturalariGonder;
         public Dictionary<DespatchStatus, string> faturaDurum;
-        public static LogNesnesi logNesnesi;
 
         #region Giden İrsaliye
         private void btnGidenIrsaliyeDurumKontrol_Click(object sender, EventArgs e)

@@ -3,22 +3,10 @@ using System.Management;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
 using System.Net.Sockets;
-using Microsoft.Office.Interop.Excel;
 using Ionic.Zip;
 using Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS;
-using Csharp_Elnovan_Muhasebe.GvnCollectionTableAdapters;
-using Csharp_Elnovan_Muhasebe.CariTableAdapters;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
-using PCPOSOKC;
-using FastReport;
-using Bilge_Ak.Siniflar;
-using Bilge_Ak.FormlarR2;
-using static Csharp_Elnovan_Muhasebe.Siniflar;
-using static Csharp_Elnovan_Muhasebe.EIrsaliyeClass;
-using static Csharp_Elnovan_Muhasebe.ProgramSabit;
 using static Csharp_Elnovan_Muhasebe.Faturafrm;
-using FastReportMe;
 
 namespace Csharp_Elnovan_Muhasebe
 {

@@ -65,7 +65,7 @@ namespace Csharp_Elnovan_Muhasebe
             return metin == "1" || metin.Equals("true", StringComparison.OrdinalIgnoreCase);
         }
 
-        public static T ToEnum<T>(string deger)
+        public static T ToEnum<T>(this string deger)
         {
             return (T)Enum.Parse(typeof(T), deger, true);
         }
@@ -87,7 +87,7 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
         /// <summary>Aynı adlı özellikleri JSON üzerinden bir türden ötekine taşır.</summary>
-        public static THedef NesneDonustur<TKaynak, THedef>(TKaynak kaynak)
+        public static THedef NesneDonustur<THedef, TKaynak>(TKaynak kaynak)
         {
             return JsonConvert.DeserializeObject<THedef>(JsonConvert.SerializeObject(kaynak));
         }
