@@ -652,6 +652,18 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
             }
         }
 
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://utsuygulama.saglik.gov.tr/")]
+        public string UTSServisAdresi {
+            get {
+                return ((string)(this["UTSServisAdresi"]));
+            }
+            set {
+                this["UTSServisAdresi"] = value;
+            }
+        }
+
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/EFaturaApi.asmx")]

@@ -33,7 +33,7 @@ namespace Csharp_Elnovan_Muhasebe.UTSClass
             // .NET Framework 4.5 does not enable TLS 1.2 by default. This setting is process-wide
             // and affects every later connection.
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-            var client = new RestClient(URL);
+            var client = new RestClient(Properties.Settings.Default.UTSServisAdresi);
             var request = new RestRequest(bildirimServisAdresi, Method.POST);
             request.AddHeader("Content-type", "application/json; charset=utf-8");
             // systemToken must be set before any notice is sent.
