@@ -179,6 +179,7 @@ namespace Csharp_Elnovan_Muhasebe
                 int dgv_satirId = 0;
 
                 //Ayni stok satıra ekleme ayarı ve kontorolu aktif ise stok var mı diye bakıyoruz.
+                barkodVar = "hayır";
                 if (AyniStokAyniSatirEkleHizli == true)
                 {
                     for (int i = 0; i < dgvSatisUrun.Rows.Count; i++)
@@ -227,11 +228,11 @@ namespace Csharp_Elnovan_Muhasebe
                     {
                         if (HizliSatisCariGrup == null) HizliSatisCariGrup = "";
                         // When the product has price definitions for sales invoices, the price
-                        // picked for the customer's group replaces s_fiyat. An empty group is
-                        // passed when no customer group is set.
+                        // picked for the customer's group replaces s_fiyat when it is above zero
+                        // (as in SatisYapfrm). An empty group is passed when no customer group is set.
                         string[] fiyat_adi_sec = VeriServisleri.FindByValueAciklamaFiyat(comboF, HizliSatisCariGrup, 0);
                         string adi = fiyat_adi_sec[0];
-                        fiyat = Convert.ToDouble(fiyat_adi_sec[1]);
+                        if (Convert.ToDouble(fiyat_adi_sec[1]) > 0) fiyat = Convert.ToDouble(fiyat_adi_sec[1]);
                     }
 
                     //Fiyat Hesaplama

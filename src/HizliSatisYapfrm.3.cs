@@ -74,7 +74,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     // Every device command follows the same pattern: send, start the background
                     // read on frmAna, then block in IslemBekle until the reply is in rspMem.
-                    frmAna.RunWorkAsync();
+                    YazarKasaKomutGonder();
                     IslemBekle();
                 }
             }
@@ -82,12 +82,12 @@ namespace Csharp_Elnovan_Muhasebe
             //FİŞ BAŞLATMA İŞLEMİ
             if (vrfn.FisBaslangıcYap_MX915())
             {
-                frmAna.RunWorkAsync();
+                YazarKasaKomutGonder();
                 if (IslemBekle())
                 {
                     // The receipt counts as started only when the reply tag is TAG_BASLA and
                     // InternalErrNum is "0". Any other reply falls to the error branches below.
-                    if (frmAna.gelenIslem.Equals(Tags.TAG_BASLA.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
+                    if (YazarKasaGelenIslem().Equals(Tags.TAG_BASLA.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
                     {
                         // The receipt and Z numbers come from this reply and are kept for later
                         // steps.
@@ -100,12 +100,12 @@ namespace Csharp_Elnovan_Muhasebe
                             //FATURA BAS KOMUTU GÖNDERİLİYOR.
                             if (vrfn.FaturaBas_MX915())
                             {
-                                frmAna.RunWorkAsync();
+                                YazarKasaKomutGonder();
                                 //FATURA BASTIRILMASI SEVERE BEKLENİYOR...
                                 if (IslemBekle())
                                 {
                                     //FATURA BAŞARILI BİR ŞEKİLDE OLUŞTURULDUĞU İÇİN İŞLEMLERE BAŞLANILIYOR.
-                                    if (frmAna.gelenIslem.Equals(Tags.TAG_BASARI.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
+                                    if (YazarKasaGelenIslem().Equals(Tags.TAG_BASARI.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
                                     {
                                         //PESİN ÖDEME İŞLEMİ
                                         if (satisMod == "00")
@@ -115,10 +115,10 @@ namespace Csharp_Elnovan_Muhasebe
                                             // this receipt.
                                             if (vrfn.PesinOdemeYap_MX915(""))
                                             {
-                                                frmAna.RunWorkAsync();
+                                                YazarKasaKomutGonder();
                                                 if (IslemBekle())
                                                 {
-                                                    if (frmAna.gelenIslem.Equals(Tags.TAG_ODEMESONUC.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
+                                                    if (YazarKasaGelenIslem().Equals(Tags.TAG_ODEMESONUC.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
                                                     {
                                                         // The payment is recorded before the receipt is
                                                         // closed. If the closing step fails, it stays in the
@@ -126,7 +126,7 @@ namespace Csharp_Elnovan_Muhasebe
                                                         OdemeEkle();
                                                         if (vrfn.FisSonlandir_MX915(""))
                                                         {
-                                                            frmAna.RunWorkAsync();
+                                                            YazarKasaKomutGonder();
                                                             //FİŞİN SONLANMASI SEVERE BEKLENİYOR...
                                                             if (IslemBekle())
                                                             {
@@ -164,17 +164,17 @@ namespace Csharp_Elnovan_Muhasebe
                                         {
                                             if (vrfn.KrediKartOdemeYap_MX915("", ""))
                                             {
-                                                frmAna.RunWorkAsync();
+                                                YazarKasaKomutGonder();
                                                 if (IslemBekle())
                                                 {
-                                                    if (frmAna.gelenIslem.Equals(Tags.TAG_KREDI.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0")) // KK ÖDEMESİ BAŞARILI BİR ŞEKİLDE TAMAMLANDIĞI İÇİN KREDI KARTI TAMAMLANMA İŞLEMİNE BAŞLANILIYOR.
+                                                    if (YazarKasaGelenIslem().Equals(Tags.TAG_KREDI.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0")) // KK ÖDEMESİ BAŞARILI BİR ŞEKİLDE TAMAMLANDIĞI İÇİN KREDI KARTI TAMAMLANMA İŞLEMİNE BAŞLANILIYOR.
                                                     {
                                                         // The installment field must hold an integer. An
                                                         // empty or non-numeric value throws here after the
                                                         // card has already been read.
                                                         if (vrfn.KrediKartTamamla_MX915(Convert.ToInt32(txtTaksitTutar.Text)))
                                                         {
-                                                            frmAna.RunWorkAsync();
+                                                            YazarKasaKomutGonder();
                                                             //KK ODEME TAMAMLAMA SEVERE BEKLENİYOR...
                                                             if (IslemBekle())
                                                             {
@@ -188,7 +188,7 @@ namespace Csharp_Elnovan_Muhasebe
                                                                 {
                                                                     if (vrfn.FisSonlandir_MX915(""))
                                                                     {
-                                                                        frmAna.RunWorkAsync();
+                                                                        YazarKasaKomutGonder();
                                                                         //FİŞ SONLANMA İŞLEMİ SEVERE BEKLENİYOR...
                                                                         if (IslemBekle())
                                                                         {
@@ -208,7 +208,7 @@ namespace Csharp_Elnovan_Muhasebe
                                                                     //SEVERE FATURAYI IPTAL ET
                                                                     if (vrfn.FisIptal_MX915())
                                                                     {
-                                                                        frmAna.RunWorkAsync();
+                                                                        YazarKasaKomutGonder();
                                                                         if (IslemBekle())
                                                                         {
                                                                             //Iptal işleminden sonra liste içerisindeki tüm ödemeler temizleniyor
@@ -277,17 +277,17 @@ namespace Csharp_Elnovan_Muhasebe
                                             // cash branch.
                                             if (vrfn.AcikHesapOdemeYap_MX915(""))
                                             {
-                                                frmAna.RunWorkAsync();
+                                                YazarKasaKomutGonder();
                                                 if (IslemBekle())
                                                 {
-                                                    if (frmAna.gelenIslem.Equals(Tags.TAG_ODEMESONUC.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
+                                                    if (YazarKasaGelenIslem().Equals(Tags.TAG_ODEMESONUC.ToString()) && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
                                                     {
                                                         //AÇIK HESAP ÖDEME BAŞARIYLA TAMAMLANDI
                                                         OdemeEkle();
                                                         //Bu kısıma geliyorsa sıkıntı yok demek...
                                                         if (vrfn.FisSonlandir_MX915(""))
                                                         {
-                                                            frmAna.RunWorkAsync();
+                                                            YazarKasaKomutGonder();
 
                                                             if (IslemBekle())
                                                             {
@@ -431,7 +431,7 @@ namespace Csharp_Elnovan_Muhasebe
                 Application.DoEvents();
                 if (vrfn.PingAt())
                 {
-                    frmAna.RunWorkAsync();
+                    YazarKasaKomutGonder();
                     if (IslemBekle())
                     {
                         if (Parametre.TranParams.rspMem.ResponsedTag == Tags.TAG_STS_DATA && Parametre.TranParams.rspMem.InternalErrNum.Equals("0"))
@@ -490,7 +490,7 @@ namespace Csharp_Elnovan_Muhasebe
             Application.DoEvents();
             // There is no timeout. If islemTamamlandiMi never turns true, the method never
             // returns.
-            while (!frmAna.islemTamamlandiMi) { Application.DoEvents(); }
+            while (!YazarKasaIslemTamamlandiMi()) { Application.DoEvents(); }
             return true;
         }
     }

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Csharp_Elnovan_Muhasebe.Classes.SatisFonksiyonlar;
-using PCPOSOKC.XuPOS;
 
 namespace Csharp_Elnovan_Muhasebe
 {
@@ -160,7 +158,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     // The current row's quantity seeds the dialog. On OK, dgvBilgiGuncelle
                     // rewrites that row with the new quantity.
-                    decimal miktar = System.Convert.ToDecimal(dgvSatisUrun.CurrentRow.Cells["Miktar"].Value);
+                    decimal miktar = System.Convert.ToDecimal(dgvSatisUrun.CurrentRow.Cells["MIKTAR"].Value);
                     HizliSatisYapMiktarDegistirfrm hizliSatisMiktarDegistirfrm = new HizliSatisYapMiktarDegistirfrm();
                     hizliSatisMiktarDegistirfrm.txtMiktar.Text = miktar.ToString();
                     if (hizliSatisMiktarDegistirfrm.ShowDialog() == DialogResult.OK)

@@ -171,8 +171,7 @@ namespace Csharp_Elnovan_Muhasebe
                                                 // This assumes the main form is open. If it is not,
                                                 // the cast gives null and the next call throws into
                                                 // the outer catch.
-                                                AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                                                af.GenelAnalizBilgiGoster();
+                                                AnaFormBilgiGuncelle();
 
                                                 // The sale is cleared only after every entry is
                                                 // written. A failure before this point leaves the
@@ -219,8 +218,7 @@ namespace Csharp_Elnovan_Muhasebe
                         //BILGI FISI AL
                         BilgiFisiAl(cariId, faturaId);
 
-                        AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                        af.GenelAnalizBilgiGoster();
+                        AnaFormBilgiGuncelle();
 
                         SatisTemizle();
                         txtBarkod.Focus();
@@ -276,7 +274,7 @@ namespace Csharp_Elnovan_Muhasebe
         {
             if (vrfn.FisIptal_MX915())
             {
-                frm.RunWorkAsync();
+                YazarKasaKomutGonder();
                 if (IslemBekle2())
                 {
                     Application.DoEvents();
@@ -285,7 +283,7 @@ namespace Csharp_Elnovan_Muhasebe
         }
         /// <summary>
         /// Busy-waits without blocking the message loop. It always waits about 0.9 seconds first,
-        /// then spins until frm.islemTamamlandiMi turns true. If the flag never turns true, it
+        /// then spins until YazarKasaIslemTamamlandiMi() turns true. If the flag never turns true, it
         /// never returns. It always returns true.
         /// </summary>
         private bool IslemBekle2()
@@ -302,7 +300,7 @@ namespace Csharp_Elnovan_Muhasebe
             }
             Sure.Stop();
             Application.DoEvents();
-            while (frm.islemTamamlandiMi == false)
+            while (YazarKasaIslemTamamlandiMi() == false)
             {
                 Application.DoEvents();
             }
@@ -432,8 +430,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     //BILGI FISI AL
                                     BilgiFisiAl(cariId, faturaId);
 
-                                    AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                                    af.GenelAnalizBilgiGoster();
+                                    AnaFormBilgiGuncelle();
 
                                     SatisTemizle();
 
@@ -477,8 +474,7 @@ namespace Csharp_Elnovan_Muhasebe
                         //BILGI FISI AL
                         BilgiFisiAl(cariId, faturaId);
 
-                        AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                        af.GenelAnalizBilgiGoster();
+                        AnaFormBilgiGuncelle();
 
                         SatisTemizle();
                         txtBarkod.Focus();
@@ -610,8 +606,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 //BılGİ FİSİ AL
                                 BilgiFisiAl(cariId, faturaId);
 
-                                AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                                af.GenelAnalizBilgiGoster();
+                                AnaFormBilgiGuncelle();
 
                                 SatisTemizle();
                                 txtBarkod.Focus();
@@ -637,8 +632,7 @@ namespace Csharp_Elnovan_Muhasebe
                         Cari_isl_IslemleriYap(OdemeSekli, 0, Convert.ToDouble(txtGenelToplamTL.Text));
                         //BILGI FISI AL
                         BilgiFisiAl(cariId, faturaId);
-                        AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                        af.GenelAnalizBilgiGoster();
+                        AnaFormBilgiGuncelle();
 
                         SatisTemizle();
                         txtBarkod.Focus();
@@ -773,8 +767,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 Bildirimfrm.Goster("Fatura ekleme işlemi başarılı", Bildirimfrm.BildirimTip.Basari);
                                 //BILGI FISI AL
                                 BilgiFisiAl(cariId, faturaId);
-                                AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                                af.GenelAnalizBilgiGoster();
+                                AnaFormBilgiGuncelle();
 
                                 SatisTemizle();
                                 txtBarkod.Focus();
@@ -839,8 +832,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     Bildirimfrm.Goster("Fatura ekleme işlemi başarılı", Bildirimfrm.BildirimTip.Basari);
                                     //BILGI FISI AL
                                     BilgiFisiAl(cariId, faturaId);
-                                    AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];
-                                    af.GenelAnalizBilgiGoster();
+                                    AnaFormBilgiGuncelle();
 
                                     SatisTemizle();
                                     txtBarkod.Focus();

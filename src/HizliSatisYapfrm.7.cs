@@ -797,7 +797,7 @@ namespace Csharp_Elnovan_Muhasebe
                 IkinciEkranDoldur();
                 // The column is looked up as "miktar" here and as "MIKTAR" elsewhere; the grid's
                 // column lookup is case-insensitive, so both find the same column.
-                txtMiktar.Text = dgvSatisUrun.CurrentRow.Cells["miktar"].Value.ToString();
+                txtMiktar.Text = dgvSatisUrun.CurrentRow.Cells["MIKTAR"].Value.ToString();
             }
         }
 

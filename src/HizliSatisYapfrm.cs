@@ -13,7 +13,6 @@ using System.ServiceModel.Configuration;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Management;
-using ChreneLib;
 using Csharp_Elnovan_Muhasebe.Verifone;
 
 namespace Csharp_Elnovan_Muhasebe
