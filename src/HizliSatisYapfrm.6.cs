@@ -521,9 +521,9 @@ namespace Csharp_Elnovan_Muhasebe
                     lblVerilenTutar.Text = Tutar.ToString("N");
                     lblVTutar.Text = lblVerilenTutar.Text;
                     OdemeSekli = "Açık Hesap";
-                    satisRiskIslemi = VeriServisleri.risk_islemi;
-                    satisRiskLimiti = VeriServisleri.risk_limiti;
-                    VeriServisleri.cariBakiyeHesapla(VeriServisleri.secilencari);
+                    satisRiskIslemi = VeriServisleri.IstenilenBilgiVer("cari_kart", "id", "risk_islemi", cariId.ToString(), " = ");
+                    satisRiskLimiti = VeriServisleri.IstenilenBilgiVer("cari_kart", "id", "risk_limiti", cariId.ToString(), " = ");
+                    VeriServisleri.cariBakiyeHesapla(cariId);
                     cari_son_bakiye = Convert.ToDouble(VeriServisleri.fatura_son_bakiye);
 
                     // A sale passes when the limit covers the current balance plus this total. For
