@@ -34,7 +34,7 @@ namespace Csharp_Elnovan_Muhasebe
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
             // A new RestClient is built for each request. No cookies or connection settings carry
             // over between calls.
-            RestClient client = new RestClient("https://eticaretapi.example/");
+            RestClient client = new RestClient(Properties.Settings.Default.ETicaretApiAdresi);
 
             return client;
         }
@@ -318,8 +318,8 @@ namespace Csharp_Elnovan_Muhasebe
         public static RestClient GetClientEntegra()
         {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-            // Entegra calls go to a fixed public host, separate from the ElnovanEticaret base.
-            RestClient client = new RestClient("https://api.entegrabilisim.com/");
+            // Entegra calls go to their own host, separate from the ElnovanEticaret base.
+            RestClient client = new RestClient(Properties.Settings.Default.EntegraApiAdresi);
 
             return client;
         }
@@ -509,7 +509,7 @@ namespace Csharp_Elnovan_Muhasebe
         public static HttpClient GetClient()
         {
             HttpClient client = new HttpClient();
-            client.BaseAddress = new Uri("https://out.stockmount.com/api/");
+            client.BaseAddress = new Uri(Properties.Settings.Default.StockMountApiAdresi);
             // Basic authentication is "user:password" encoded as Base64 and placed after "Basic ".
             string authKey = "demo" + ":" + "demo";
             authKey = Convert.ToBase64String(

@@ -147,6 +147,8 @@ namespace Csharp_Elnovan_Muhasebe.ETicaret
                     default:
                         break;
                 }
+                // The chosen integration is the session's: every route and link filter reads it.
+                E_TicaretServisleri.entegrasyonTur = eTicaretEntegrasyonTur;
                 kullaniciAdi = dt.Rows[0]["kullaniciAdi"].ToString();
                 sifre = dt.Rows[0]["sifre"].ToString();
                 ClientId = dt.Rows[0]["clientId"].ToString();

@@ -1,3 +1,5 @@
+using KullaniciKontrolKütüphane;
+
 namespace Csharp_Elnovan_Muhasebe.E_Ticaret
 {
     partial class ETicaretUrunIslemlerifrm

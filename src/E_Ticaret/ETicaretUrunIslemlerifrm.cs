@@ -227,6 +227,9 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
         }
         async Task<bool> GetProducts()
         {
+            // Only StockMount lists by product source; the other integrations refresh their own list.
+            if (E_TicaretServisleri.entegrasyonTur != eTicaretEntegrasyonTur.StockMount)
+                return await GetProductsElnovan();
             bool product = await Task.Run(() =>
              {
                  E_TicaretClass.Sonuc result = new Sonuc();
@@ -528,7 +531,7 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                 if (sonuc == DialogResult.OK)
                 {
                     GetProducts();
-                    E_TicaretServisleri.KaynakId = ((ProductSources)cbKaynaklar.SelectedItem).ProductSourceId;
+                    E_TicaretServisleri.KaynakId = (cbKaynaklar.SelectedItem as ProductSources)?.ProductSourceId ?? 0;
                 }
             }
         }

@@ -706,5 +706,41 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
                 return ((string)(this["EpostaGonderen"]));
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://eticaretapi.example/")]
+        public string ETicaretApiAdresi {
+            get {
+                return ((string)(this["ETicaretApiAdresi"]));
+            }
+            set {
+                this["ETicaretApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.entegrabilisim.com/")]
+        public string EntegraApiAdresi {
+            get {
+                return ((string)(this["EntegraApiAdresi"]));
+            }
+            set {
+                this["EntegraApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://out.stockmount.com/api/")]
+        public string StockMountApiAdresi {
+            get {
+                return ((string)(this["StockMountApiAdresi"]));
+            }
+            set {
+                this["StockMountApiAdresi"] = value;
+            }
+        }
     }
 }
