@@ -38,8 +38,10 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                 siparisler.AddRange(sonuc.data);
             }
             dgvSiparisler.DataSource = siparisler;
-            dgvSiparisler.Columns["OrderLines"].Visible = false;
-            dgvSiparisler.Columns["MyExtraPay"].Visible = false;
+            // The lines are shown in their own grid.
+            foreach (string sutun in new[] { "OrderLines", "MyExtraPay" })
+                if (dgvSiparisler.Columns.Contains(sutun))
+                    dgvSiparisler.Columns[sutun].Visible = false;
             lblSiparisSayi.Text = siparisler.Count.ToString();
         }
 

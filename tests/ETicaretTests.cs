@@ -1,0 +1,211 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.E_Ticaret;
+using Csharp_Elnovan_Muhasebe.ETicaret;
+using Csharp_Elnovan_Muhasebe.E_TicaretClass.EntegraClass;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Csharp_Elnovan_Muhasebe.Tests
+{
+    /// <summary>
+    /// E-ticaret işleri, programın kendi formlarıyla, stubs/ETicaretServisi'ndeki mağaza yerine geçen sunucuya karşı.
+    /// </summary>
+    [Collection("Program")]
+    public class ETicaretTests : IDisposable
+    {
+        readonly ETicaretServisi.Sunucu sunucu;
+
+        public ETicaretTests()
+        {
+            var bosPort = new TcpListener(IPAddress.Loopback, 0);
+            bosPort.Start();
+            int port = ((IPEndPoint)bosPort.LocalEndpoint).Port;
+            bosPort.Stop();
+            string dosya = Path.GetTempFileName();
+            File.WriteAllText(dosya, @"{ ""kullanici"": ""demo"", ""sifre"": ""demo"", ""sonId"": 3,
+                ""stores"": [ { ""StoreId"": 7, ""IntegrationId"": 2, ""StoreName"": ""Mağaza"", ""IntegrationName"": ""Web"" } ],
+                ""products"": [
+                  { ""id"": ""1"", ""productCode"": ""A1"", ""name"": ""Kalem"", ""barcode"": ""111"", ""quantity"": ""40"", ""price1WithVAT"": ""10"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
+                  { ""id"": ""2"", ""productCode"": ""B2"", ""name"": ""Defter"", ""barcode"": ""222"", ""quantity"": ""25"", ""price1WithVAT"": ""30"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
+                  { ""id"": ""3"", ""productCode"": ""C3"", ""name"": ""Silgi"", ""barcode"": ""333"", ""quantity"": ""9"", ""price1WithVAT"": ""5"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" } ],
+                ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
+            sunucu = new ETicaretServisi.Sunucu("http://127.0.0.1:" + port + "/", dosya) { SayfaBoyutu = 2 };
+            sunucu.Baslat();
+            var ayarlar = Properties.Settings.Default;
+            ayarlar.ETicaretApiAdresi = "http://127.0.0.1:" + port + "/eticaret/";
+            ayarlar.EntegraApiAdresi = "http://127.0.0.1:" + port + "/entegra/";
+            ayarlar.StockMountApiAdresi = "http://127.0.0.1:" + port + "/stockmount/api/";
+            E_TicaretServisleri.ApiCode = "";
+            Ortam.GirisYap();
+            VeriServisleri.calistir("delete from eticaretayarlar", "", false, false);
+            VeriServisleri.calistir("delete from stok_eticaret", "", false, false);
+        }
+
+        public void Dispose()
+        {
+            Ortam.FormlariKapat();
+            sunucu.Durdur();
+        }
+
+        static T Alan<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
+        }
+
+        static void Bekle(Func<bool> kosul)
+        {
+            for (int i = 0; i < 200 && !kosul(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(kosul());
+        }
+
+        static void AyarKaydet(string sifre)
+        {
+            var ayar = new ETicaretAyalarifrm();
+            Ortam.Goster(ayar);
+            ayar.cbEntegrasyonTur.SelectedItem = "Entegra";
+            ayar.txtKullaniciAdi.Text = "demo";
+            ayar.txtSifre.Text = sifre;
+            Ortam.Mesajlar(() => ayar.btnKaydet.PerformClick());
+        }
+
+        static void MagazayaGir()
+        {
+            AyarKaydet("demo");
+            var giris = new ETicaretGirisifrm();
+            Ortam.Goster(giris);
+            Alan<Button>(giris, "btnEntegra").PerformClick();
+            Assert.NotEqual("", E_TicaretServisleri.ApiCode);
+        }
+
+        JObject Urun(string kod)
+        {
+            return sunucu.Veri["products"].OfType<JObject>().FirstOrDefault(u => (string)u["productCode"] == kod);
+        }
+
+        [Fact]
+        public void MagazaGirisiAyarlardakiHesaplaYapilirYanlisSifreAyarlariAcar()
+        {
+            AyarKaydet("yanlis");
+            var giris = new ETicaretGirisifrm();
+            Ortam.Goster(giris);
+            var mesajlar = Ortam.Mesajlar(() => Alan<Button>(giris, "btnEntegra").PerformClick());
+            Assert.Contains(mesajlar, x => x.Contains("Kullanıcı adı veya şifrenizi kontrol ediniz"));
+            Assert.Equal("", E_TicaretServisleri.ApiCode);
+            Assert.NotNull(Application.OpenForms["ETicaretAyalarifrm"]);
+
+            MagazayaGir();
+            Assert.Equal(eTicaretEntegrasyonTur.Entegra, E_TicaretServisleri.entegrasyonTur);
+            Assert.NotNull(Application.OpenForms["ETicaretAnafrm"]);
+        }
+
+        [Fact]
+        public void UrunListesiSayfaSayfaGelirVeStokKartinaBagliOlanIsaretlenir()
+        {
+            MagazayaGir();
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (1, ?urun_bilgi?, 'Entegra', '2', 'B2')", new { urun_bilgi = "{\"id\":\"2\",\"productCode\":\"B2\"}" });
+            var liste = new ETicaretUrunIslemlerifrm();
+            Ortam.Goster(liste);
+            var dgv = Alan<DataGridView>(liste, "dgvUrunler");
+            Bekle(() => dgv.Rows.Count == 2 && Convert.ToBoolean(dgv.Rows[1].Cells["EslestirildiMi"].Value));
+            Assert.False(Convert.ToBoolean(dgv.Rows[0].Cells["EslestirildiMi"].Value));
+
+            Alan<KullaniciKontrolKütüphane.ucSayfalama>(liste, "ucSayfalama").Controls[0].Controls.OfType<Button>().First(b => b.Text == ">").PerformClick();
+            Bekle(() => dgv.Rows.Count == 1 && (string)dgv.Rows[0].Cells["productCode"].Value == "C3");
+        }
+
+        [Fact]
+        public void UrunEklenirDuzenlenirStoguDegisirVeSilinir()
+        {
+            MagazayaGir();
+            var ekle = new ETicaretUrunEklefrm(false);
+            Ortam.Goster(ekle);
+            ekle.txtKod.Text = "D4";
+            ekle.txtAd.Text = "Cetvel";
+            ekle.txtMiktar.Text = "12";
+            Ortam.Mesajlar(() => ekle.btnKaydet.PerformClick());
+            Assert.Equal(DialogResult.OK, ekle.DialogResult);
+            Assert.Equal("Cetvel", (string)Urun("D4")["name"]);
+            string id = (string)Urun("D4")["id"];
+
+            var duzenle = new ETicaretUrunEklefrm(int.Parse(id)) { productEntegra = Urun("D4").ToObject<PorductList>() };
+            Ortam.Goster(duzenle);
+            Assert.Equal("Cetvel", duzenle.txtAd.Text);
+            duzenle.txtAciklama.Text = "30 cm";
+            Ortam.Mesajlar(() => duzenle.btnKaydet.PerformClick());
+            Assert.Equal("30 cm", (string)Urun("D4")["description"]);
+
+            var cikis = new ETicaretUrunGirisCikisfrm { _productId = int.Parse(id), _quantity = 12, _productCode = "D4" };
+            cikis.cbIslemTuru.SelectedIndex = 1;
+            Ortam.Goster(cikis);
+            cikis.nudMiktar.Value = 5;
+            Ortam.Mesajlar(() => cikis.btnKaydet.PerformClick());
+            Assert.Equal("7", (string)Urun("D4")["quantity"]);
+
+            var liste = new ETicaretUrunIslemlerifrm();
+            Ortam.Goster(liste);
+            var dgv = Alan<DataGridView>(liste, "dgvUrunler");
+            Bekle(() => dgv.Rows.Count == 2);
+            dgv.CurrentCell = dgv.Rows[0].Cells["productCode"];
+            Application.DoEvents();
+            var mesajlar = Ortam.Mesajlar(() => Assert.True(liste.DeleteProduct()));
+            Assert.Contains(mesajlar, x => x.Contains("Ürün silinmiştir"));
+            Assert.Null(Urun("A1"));
+        }
+
+        [Fact]
+        public void BilinmeyenUrununStokDegisikligiHataVerir()
+        {
+            MagazayaGir();
+            var giris = new ETicaretUrunGirisCikisfrm { _productId = 99, _quantity = 1, _productCode = "YOK" };
+            giris.cbIslemTuru.SelectedIndex = 0;
+            Ortam.Goster(giris);
+            var mesajlar = Ortam.Mesajlar(() => giris.btnKaydet.PerformClick());
+            Assert.Contains(mesajlar, x => x.Contains("Stok güncellenemedi"));
+            Assert.NotEqual(DialogResult.OK, giris.DialogResult);
+        }
+
+        [Fact]
+        public void UrunIceriAktarilincaStokKartiVeBaglantisiOlusur()
+        {
+            MagazayaGir();
+            var aktar = new ETicaretUrunEklefrm(true) { productEntegra = Urun("C3").ToObject<PorductList>() };
+            Ortam.Goster(aktar);
+            Ortam.Mesajlar(() => aktar.btnKaydet.PerformClick());
+            Assert.Equal(DialogResult.OK, aktar.DialogResult);
+            var bag = VeriServisleri.goster("select stok.ad, stok.BARKOD, stok_eticaret.product_id, stok_eticaret.entegrasyonTur from stok_eticaret join stok on stok.id = stok_eticaret.stok_id", false).Tables[0];
+            Assert.Equal(1, bag.Rows.Count);
+            Assert.Equal("Silgi", bag.Rows[0]["ad"].ToString());
+            Assert.Equal("3", bag.Rows[0]["product_id"].ToString());
+            Assert.Equal("Entegra", bag.Rows[0]["entegrasyonTur"].ToString());
+        }
+
+        [Fact]
+        public void SiparislerGelirVeSatirlariGorunur()
+        {
+            MagazayaGir();
+            var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
+            Bekle(() => ana.dgvSiparisler.Rows.Count == 1);
+            Assert.Equal("Ayşe Yılmaz", ana.dgvSiparisler.Rows[0].Cells["Fullname"].Value);
+            Assert.Equal("A1", ana.dgvSiparisSatirlari.Rows[0].Cells["ProductCode"].Value);
+        }
+
+        [Fact]
+        public void MagazalarListelenir()
+        {
+            MagazayaGir();
+            var sonuc = E_TicaretServisleri.GetStores(new E_TicaretClass.Stores { ApiCode = E_TicaretServisleri.ApiCode });
+            Assert.True(sonuc.Result);
+            Assert.Equal("Mağaza", ((System.Collections.Generic.List<E_TicaretClass.Stores>)sonuc.Response).Single().StoreName);
+        }
+    }
+}
