@@ -42,6 +42,19 @@ namespace Csharp_Elnovan_Muhasebe
             return decimal.TryParse(Metin(deger), NumberStyles.Any, CultureInfo.CurrentCulture, out sonuc) ? sonuc : 0;
         }
 
+        /// <summary>Veya: değer listedekilerden birine eşit mi; Ve: hepsine eşit mi.</summary>
+        public static bool Contains(string deger, ContainsVeVeya secenek, params string[] degerler)
+        {
+            return secenek == ContainsVeVeya.Veya ? degerler.Any(x => x == deger) : degerler.All(x => x == deger);
+        }
+
+        public static decimal TryToDecimal(object deger, out bool basarili)
+        {
+            decimal sonuc;
+            basarili = decimal.TryParse(Metin(deger), NumberStyles.Any, CultureInfo.CurrentCulture, out sonuc);
+            return sonuc;
+        }
+
         public static int ToInt(this object deger)
         {
             var metin = Metin(deger);
@@ -122,11 +135,10 @@ namespace Csharp_Elnovan_Muhasebe
             return ic;
         }
 
-        /// <summary>Rapor tasarımını yükler; dosya yoksa boş tasarımla devam edilir.</summary>
+        /// <summary>Rapor tasarımını yükler; dosya yoksa boş tasarımla devam edilir (tasarımcı onu o yola kaydeder).</summary>
         public static void Load(Report rapor, string dosyaYolu, string raporAdi)
         {
-            if (File.Exists(dosyaYolu))
-                rapor.Load(dosyaYolu);
+            rapor.Load(dosyaYolu);
         }
 
         public static void Show(Report rapor, int kopya)
