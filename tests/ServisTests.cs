@@ -1,0 +1,125 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.Sanal_Santral.WSClient;
+using Csharp_Elnovan_Muhasebe.UTSClass;
+using Csharp_Elnovan_Muhasebe.UTSForm;
+using Xunit;
+
+namespace Csharp_Elnovan_Muhasebe.Tests
+{
+    [Collection("Program")]
+    public class ServisTests
+    {
+        public ServisTests()
+        {
+            Ortam.Mesajlar(() => Ortam.GirisYap());
+            Ortam.FormlariKapat();
+        }
+
+        static void Bekle(Func<bool> kosul)
+        {
+            for (int i = 0; i < 100 && !kosul(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void UTSBildirimiServiseGiderLogaYazilirVeKayitlardaGorunur()
+        {
+            var servis = UTSServisi.Sunucu.Baslat("http://127.0.0.1:18087/");
+            try
+            {
+                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18087/";
+                UTSServisleri.systemToken = "tok-servis";
+                var urun = "UR" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+                var sonuc = UTSServisleri.VermeBildirimiYap(urun, "SN1", "FTR1", 12345678901L, 2);
+
+                Assert.Equal("basarili", sonuc.SNC);
+                var bildirim = servis.Bildirimler.Single();
+                Assert.Equal("verme", bildirim.Tur);
+                Assert.Equal("tok-servis", bildirim.Token);
+                Assert.Equal(urun, bildirim.Icerik["urunNumarasi"]);
+                var log = VeriServisleri.goster("select * from utslog where UrunBilgiJson like '%" + urun + "%'").Tables[0];
+                Assert.Equal("VermeBildirimi", log.Rows[0]["IslemTur"]);
+                Assert.Equal(sonuc.MSJ[0].MET, log.Rows[0]["Sonuc"]);
+                Assert.Equal("admin", log.Rows[0]["kullaniciAdi"]);
+
+                var frm = new UTSKayitlarifrm();
+                Ortam.Goster(frm);
+                var dgv = (DataGridView)frm.Controls["dgvUTSKayitlari"];
+                Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => r.Cells["UrunBilgiJson"].Value.ToString().Contains(urun));
+            }
+            finally
+            {
+                servis.Durdur();
+                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+                Ortam.FormlariKapat();
+            }
+        }
+
+        [Fact]
+        public void UTSTokeniYoksaServisinReddiLogaYazilir()
+        {
+            var servis = UTSServisi.Sunucu.Baslat("http://127.0.0.1:18088/");
+            try
+            {
+                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18088/";
+                UTSServisleri.systemToken = null;
+                var lot = "LOT" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+                UTSServisleri.AlmaBildirimiYap("UR1", lot, 1);
+
+                Assert.Empty(servis.Bildirimler);
+                var log = VeriServisleri.goster("select * from utslog where UrunBilgiJson like '%utsToken%' order by id desc").Tables[0];
+                Assert.Equal("AlmaBildirimi", log.Rows[0]["IslemTur"]);
+                Assert.Contains("utsToken", log.Rows[0]["Sonuc"].ToString());
+            }
+            finally
+            {
+                servis.Durdur();
+                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+            }
+        }
+
+        [Fact]
+        public void SantraldenGelenAramaCariyiTelefonlaAcar()
+        {
+            var klasor = Path.Combine(Path.GetTempPath(), "elnovan-santral");
+            Directory.CreateDirectory(klasor);
+            var santral = SanalSantralServisi.Santral.Baslat(18443, klasor);
+            var istemci = new WsClient();
+            try
+            {
+                var tel = "0555" + new Random().Next(1000000, 9999999);
+                var unvan = "Arayan " + tel;
+                VeriServisleri.calistir("insert into cari_kart (fatura_unvan, tel, subeAdi) values (?unvan?, ?tel?, 'Merkez')", new { unvan, tel });
+                VeriServisleri.cariKartNo = "";
+
+                istemci.ConnectAsync("wss://127.0.0.1:18443/?user=2120000000&apicode=abc");
+                Bekle(() => santral.Hatlar.Count > 0);
+                Assert.Equal(1, santral.AramaGonder("2120000000", tel));
+                Bekle(() => !string.IsNullOrEmpty(VeriServisleri.cariKartNo));
+                Assert.Equal(tel, VeriServisleri.cariKartNo);
+
+                var cari = new CariHesaplarfrm();
+                cari._cariTelefon = VeriServisleri.cariKartNo;
+                Ortam.Goster(cari);
+                var dgv = (DataGridView)cari.Controls.Find("dgvCari", true)[0];
+                Assert.Equal(unvan, dgv.Rows.Cast<DataGridViewRow>().Single().Cells["fatura_unvan"].Value);
+            }
+            finally
+            {
+                santral.Durdur();
+                VeriServisleri.cariKartNo = "";
+                Ortam.FormlariKapat();
+            }
+        }
+    }
+}
