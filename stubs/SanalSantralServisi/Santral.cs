@@ -36,7 +36,7 @@ namespace SanalSantralServisi
 
         /// <summary>
         /// wss needs a certificate the client trusts: on first start one is made for 127.0.0.1 with openssl
-        /// in the given folder and added (beside the others) to the user's Mono TLS trust folder.
+        /// in the given folder; each start puts it (beside the others) in the user's Mono TLS trust folder.
         /// </summary>
         public static Santral Baslat(int port, string klasor)
         {
@@ -47,10 +47,10 @@ namespace SanalSantralServisi
                 var anahtar = Path.Combine(klasor, "santral.key");
                 Calistir("openssl", "req -x509 -newkey rsa:2048 -nodes -days 3650 -subj \"/CN=127.0.0.1/O=Sanal Santral " + Guid.NewGuid().ToString("N") + "\" -addext subjectAltName=IP:127.0.0.1 -keyout \"" + anahtar + "\" -out \"" + pem + "\"");
                 Calistir("openssl", "pkcs12 -export -in \"" + pem + "\" -inkey \"" + anahtar + "\" -out \"" + pfx + "\" -passout pass: -keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
-                var guven = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "new-certs", "Trust");
-                Directory.CreateDirectory(guven);
-                File.Copy(pem, Path.Combine(guven, Calistir("openssl", "x509 -subject_hash -noout -in \"" + pem + "\"").Trim() + ".0"), true);
             }
+            var guven = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", ".mono", "new-certs", "Trust");
+            Directory.CreateDirectory(guven);
+            File.Copy(pem, Path.Combine(guven, Calistir("openssl", "x509 -subject_hash -noout -in \"" + pem + "\"").Trim() + ".0"), true);
             var s = new Santral(port, new X509Certificate2(pfx, ""));
             s.dinleyici.Start();
             new Thread(s.Dinle) { IsBackground = true }.Start();
