@@ -681,5 +681,78 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
                 return ((string)(this["Elnovan_Online_Ön_Muhasebe_OztekWebServis_OztekSmsWebService"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/EIrsaliyeApi.asmx")]
+        public string Elnovan_Online_Ön_Muhasebe_EIrsaliyeApiWS_ElnovanEirsaliyeApi {
+            get {
+                return ((string)(this["Elnovan_Online_Ön_Muhasebe_EIrsaliyeApiWS_ElnovanEirsaliyeApi"]));
+            }
+        }
+    
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("mail.example")]
+        public string EpostaSunucu {
+            get {
+                return ((string)(this["EpostaSunucu"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("587")]
+        public int EpostaPort {
+            get {
+                return ((int)(this["EpostaPort"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("dogrulama@mail.example")]
+        public string EpostaGonderen {
+            get {
+                return ((string)(this["EpostaGonderen"]));
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://eticaretapi.example/")]
+        public string ETicaretApiAdresi {
+            get {
+                return ((string)(this["ETicaretApiAdresi"]));
+            }
+            set {
+                this["ETicaretApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.entegrabilisim.com/")]
+        public string EntegraApiAdresi {
+            get {
+                return ((string)(this["EntegraApiAdresi"]));
+            }
+            set {
+                this["EntegraApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://out.stockmount.com/api/")]
+        public string StockMountApiAdresi {
+            get {
+                return ((string)(this["StockMountApiAdresi"]));
+            }
+            set {
+                this["StockMountApiAdresi"] = value;
+            }
+        }
     }
 }
