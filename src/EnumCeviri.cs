@@ -99,6 +99,12 @@ namespace Csharp_Elnovan_Muhasebe
             return Activator.CreateInstance<T>();
         }
 
+        /// <summary>Null gelen dizinin yerine boş dizi verir.</summary>
+        public static T[] NullsamTuret<T>(T[] dizi)
+        {
+            return dizi ?? new T[0];
+        }
+
         /// <summary>Aynı adlı özellikleri JSON üzerinden bir türden ötekine taşır.</summary>
         public static THedef NesneDonustur<TKaynak, THedef>(TKaynak kaynak)
         {

@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Csharp_Elnovan_Muhasebe.Gider;
 
 namespace Csharp_Elnovan_Muhasebe
 {
     public partial class Faturafrm : Form
     {
-        // Fatura gelir/gider ekranı (Gider.FaturaGelirGiderIslefrm) derlemeye girince bu dosya da girer.
         partial void GelirGiderIsleAc()
         {
             if (VeriServisleri.faturaTuru.Contains("SATIŞ"))

@@ -687,7 +687,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // sees the final values. Filling fields in a different order would not change the
                 // result.
                 hesapla(false);
-                if (VeriServisleri.ProgramTuru == ProgramTuru.Ucretsiz)  VeriServisleri.LoadFormU(this);
+                if (VeriServisleri.ProgramTuru == ProgramTuru.Ucretsiz)  UcretsizFormYukle();
             } catch (Exception hata) {
                 // The culture is switched back to Turkish before the error is shown, so that any
                 // number parsing after the failure uses Turkish formats.

@@ -4,6 +4,9 @@ namespace Csharp_Elnovan_Muhasebe
     {
         static LogNesnesi logNesnesi = new LogNesnesi { ClassAdi = "SatisYapUrunEklefrm.cs" };
 
+        // Stok modülüne giden iş (SatisYapUrunEklefrm.Stok.cs).
+        partial void UcretsizFormYukle();
+
         /// <summary>Vergi, muafiyet, kap cinsi, teslim şartı ve birim seçim kutularının satırı: adı, kodu ve (varsa) oranı.</summary>
         public class ComboboxItem
         {

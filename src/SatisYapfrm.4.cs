@@ -899,55 +899,7 @@ namespace Csharp_Elnovan_Muhasebe
                             if (VeriServisleri.bankayaNeredenGeldin != "satış yap")
                             {
                                 #region e_islemler
-                                if (Csharp_Elnovan_Muhasebe.Properties.Settings.Default.eFaturaAktif && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EFatura))
-                                {
-                                    Console.WriteLine("eFaturaAktif");
-                                    EFaturafrm form = (EFaturafrm)Application.OpenForms["EFaturafrm"];
-                                    if (chbEFaturaOlarakIsle.Checked && fatura_turu.Contains("FATURA"))
-                                    {
-                                        Console.WriteLine("chbEFaturaOlarakIsle");
-                                        if (form != null)
-                                        {
-                                            if (form.taslakGuid != null)
-                                            {
-                                                Console.WriteLine("taslakGuid != null");
-                                                var sc = EFaturafrm.CreateElnovanApiClient();
-                                                Console.WriteLine("Fatura iptal ediliyor...");
-                                                // An existing draft is cancelled before the final
-                                                // e-invoice is sent. If cancelling fails, the
-                                                // invoice is not sent but the draft reference is
-                                                // still cleared.
-                                                Sonuc snc = sc.iptalEtGidenEfatura(form.taslakGuid[0], "", false, true);
-                                                if (snc.basariliMi)
-                                                {
-                                                    Console.WriteLine("Fatura iptal edildi.");
-                                                    EfaturaIsle();
-                                                }
-                                                else
-                                                {
-                                                    MessageBox.Show("Taslak fatura silinemedi: " + snc.mesaj, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                                }
-                                                form.taslakGuid = null;
-                                            }
-                                            else
-                                            {
-                                                Console.WriteLine("taslakGuid == null");
-                                                EfaturaIsle();
-                                            }
-                                            form.DgvTaslakGuncelle();
-                                        }
-                                        else
-                                            EfaturaIsle();
-                                    }
-                                    else if (chbEFaturaOlarakIsle.Checked && fatura_turu == "MÜSTAHSİL" && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EMustahsil))
-                                    {
-                                        EMustahsilIsle();
-                                    }
-                                    else if (chbEFaturaOlarakIsle.Checked && fatura_turu == "SATIŞ İRSALİYESİ" && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EIrsaliye))
-                                    {
-                                        EfaturaIsle();
-                                    }
-                                }
+                                EIslemleriYap();
 
                                 #endregion
 
@@ -1039,12 +991,11 @@ namespace Csharp_Elnovan_Muhasebe
                                 FormuKapat();
                                 VeriServisleri.faturaTuru = "";
                                 fatura_turu = "";
-                                Bildirimfrm.Goster("Faturanız kayıt edildi.", Bildirimfrm.BildirimTip.Basari);
+                                BildirimGoster("Faturanız kayıt edildi.", true);
 
                             }
 
-                            AnaForm aForm = (AnaForm)Application.OpenForms["AnaForm"];
-                            aForm.GenelAnalizBilgiGoster();
+                            AnaFormBilgiGuncelle();
                             satisStok_alisFiyat = "0";
                         }
                         VeriServisleri.IrsaliyeFaturalandırMi = "Hayır";
@@ -1057,7 +1008,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // The culture is reset here because an exception between enGB() and trTR()
                         // would otherwise leave the English culture active.
                         VeriServisleri.trTR();
-                        Bildirimfrm.Goster("Fatura kayıt edilirken hata oluştu.", Bildirimfrm.BildirimTip.Hata);
+                        BildirimGoster("Fatura kayıt edilirken hata oluştu.", false);
                         MessageBox.Show("Faturanız veya düzenlenen faturanız silinmiş olabilir. Lütfen kontrol ediniz.");
                         // Deletes whatever id was recorded for deletion during the save. The
                         // message above warns the user that the invoice being saved or edited may

@@ -39,13 +39,17 @@ namespace Csharp_Elnovan_Muhasebe
         private long cariIslId;
         #endregion
 
-        // Henüz derlemeye girmemiş modüllere giden işler (SatisYapfrm.ETicaret.cs, .Teklif.cs, .UTS.cs).
+        // Henüz derlemeye girmemiş modüllere giden işler (SatisYapfrm.ETicaret.cs, .Teklif.cs, .UTS.cs, .EFatura.cs, .Stok.cs, .AnaForm.cs).
         partial void ETicaretSiparisleriniGuncelle();
         partial void ETicaretSiparisEsle();
         partial void ETicaretStokEsle();
         partial void ETicaretGirisiIste();
         partial void TeklifSiparisListesiGuncelle();
         partial void UTSAyarAc();
+        partial void EIslemleriYap();
+        partial void BildirimGoster(string mesaj, bool basarili);
+        partial void HizliStokEkle();
+        partial void AnaFormBilgiGuncelle();
 
         public SatisYapfrm() : this(false)
         {

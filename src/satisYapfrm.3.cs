@@ -431,12 +431,7 @@ namespace Csharp_Elnovan_Muhasebe
                     DialogResult dialogResult = MessageBox.Show("Ürün bulunamadı. Ürünü 'Hızlı Ürün Ekleme' modülünden eklemek ister misiniz.\nBu mesajı görmek istemiyoranız 'ALIŞ / SATIŞ PANEL AYARLARI' panelinden 'Bulunmayan Ürünü Hızlı Ekle' özelliğini kapatabilirsiniz.", "Ürün Hızlı Ekle", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     if (dialogResult == DialogResult.OK)
                     {
-                        // The quick-add form opens modally, and only if one is not already open.
-                        if (Application.OpenForms["StokEklefrm"] == null)
-                        {
-                            StokEklefrm sef = new StokEklefrm();
-                            sef.ShowDialog();
-                        }
+                        HizliStokEkle();
                     }
                 }
             }

@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class SatisYapUrunEklefrm : Form
+    {
+        // VeriServisleri.LoadFormU (stok modülü) derlemeye girince bu dosya da girer.
+        partial void UcretsizFormYukle()
+        {
+            VeriServisleri.LoadFormU(this);
+        }
+    }
+}

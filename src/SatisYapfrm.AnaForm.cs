@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+
+namespace Csharp_Elnovan_Muhasebe
+{
+    public partial class SatisYapfrm : Form
+    {
+        // Ana pencere (AnaForm) derlemeye girince bu dosya da girer.
+        partial void AnaFormBilgiGuncelle()
+        {
+            AnaForm aForm = (AnaForm)Application.OpenForms["AnaForm"];
+            aForm.GenelAnalizBilgiGoster();
+        }
+    }
+}
