@@ -453,7 +453,7 @@ namespace Csharp_Elnovan_Muhasebe
                     dgvSatisUrun.Rows[i].Cells[13].Value = birim;
 
                     dgvSatisUrun.Rows[i].Cells["Otv"].Value = otv_oran;
-                    dgvSatisUrun.Rows[i].Cells["OtvDurumu"].Value = "Otv Haric";
+                    dgvSatisUrun.Rows[i].Cells["OtvDurumu"].Value = "Ötv Haric";
                     dgvSatisUrun.Rows[i].Cells["OtvToplam"].Value = otv_tutar;
                     dgvSatisUrun.Rows[i].Cells["OtvAdi"].Value = otv_adi ;
                     dgvSatisUrun.Rows[i].Cells["OtvKodu"].Value = otv_kodu ;
@@ -461,7 +461,7 @@ namespace Csharp_Elnovan_Muhasebe
                     dgvSatisUrun.Rows[i].Cells["KdvToplam"].Value = kdvtoplam;
 
                     dgvSatisUrun.Rows[i].Cells["Oiv"].Value = oiv_oran ;
-                    dgvSatisUrun.Rows[i].Cells["OivDurumu"].Value = "Oiv Haric";
+                    dgvSatisUrun.Rows[i].Cells["OivDurumu"].Value = "Öiv Haric";
                     dgvSatisUrun.Rows[i].Cells["OivToplam"].Value = oiv_tutar;
                     dgvSatisUrun.Rows[i].Cells["OivAdi"].Value = oiv_adi ;
                     dgvSatisUrun.Rows[i].Cells["OivKodu"].Value = oiv_kodu ;

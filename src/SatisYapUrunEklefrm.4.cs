@@ -167,7 +167,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 // The unit cost is taken from the old total cost and old quantity,
                                 // so it must be read before the quantity cell is raised. Example:
                                 // cost 30 over quantity 3 gives a unit cost of 10.
-                                double birimAlisFiyati = (Convert.ToDouble(dgvSatisUrun.Rows[j].Cells["AlisFiyati"].Value) / Convert.ToDouble(dgvSatisUrun.Rows[j].Cells["MIKTAR"].Value));
+                                double birimAlisFiyati = (Convert.ToDouble(dgvSatisUrun.Rows[j].Cells["AlisFiyati"].Value) / Convert.ToDouble(dgvSatisUrun.Rows[j].Cells["Miktar"].Value));
                                 dgvSatisUrun.Rows[j].Cells[1].Value = Convert.ToDouble(dgvSatisUrun.Rows[j].Cells[1].Value) + Convert.ToDouble(txtMiktar.Text);
                                 
                                 // Subtotal = unit price × new quantity, less the discount percent
@@ -229,7 +229,7 @@ namespace Csharp_Elnovan_Muhasebe
                         }
                         else
                             dgvSatisUrun.Rows[i].Cells[10].Value = (Convert.ToDouble(SatisYapfrm.satisStok_alisFiyat));
-                        dgvSatisUrun.Rows[i].Cells["BirimAlisfiyati"].Value = Convert.ToDouble(SatisYapfrm.satisStok_birimAlisFiyat);
+                        dgvSatisUrun.Rows[i].Cells["BirimAlisFiyati"].Value = Convert.ToDouble(SatisYapfrm.satisStok_birimAlisFiyat);
                         if (SatisYapfrm.satisStok_kodu == null)
                         {
                             SatisYapfrm.satisStok_kodu = "";

@@ -23,27 +23,27 @@ namespace Csharp_Elnovan_Muhasebe
                     int rowindex = dgvSatisUrun.CurrentRow.Index;
                     // When AD is empty, none of the fields are refreshed, but the dialog still
                     // opens in edit mode with whatever values the previous line left behind.
-                    if (dgvSatisUrun.Rows[rowindex].Cells["AD"].Value != null)
+                    if (dgvSatisUrun.Rows[rowindex].Cells["Ad"].Value != null)
                     {
-                        VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[rowindex].Cells["AD"].Value.ToString();
+                        VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[rowindex].Cells["Ad"].Value.ToString();
                         // Unlike birim, these cells have no null guard. An empty MIKTAR, KDV,
                         // TOPLAM and so on throws, and the dialog does not open.
-                        VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[rowindex].Cells["MIKTAR"].Value.ToString();
-                        VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[rowindex].Cells["BR.FIYAT"].Value.ToString();
+                        VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[rowindex].Cells["Miktar"].Value.ToString();
+                        VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[rowindex].Cells["Br.Fiyat"].Value.ToString();
                         VeriServisleri.satisYapUrun_Birim = dgvSatisUrun.Rows[rowindex].Cells["birim"].Value == null ? "" : dgvSatisUrun.Rows[rowindex].Cells["birim"].Value.ToString();
-                        VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[rowindex].Cells["KDV"].Value.ToString();
-                        VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[rowindex].Cells["TOPLAM"].Value.ToString();
-                        VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[rowindex].Cells["İSK.%"].Value.ToString();
-                        VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[rowindex].Cells["İSK.TL"].Value.ToString();
-                        VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[rowindex].Cells["G.TOPLAM"].Value.ToString();
-                        VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[rowindex].Cells["BARKOD"].Value.ToString();
+                        VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[rowindex].Cells["Kdv"].Value.ToString();
+                        VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[rowindex].Cells["Toplam"].Value.ToString();
+                        VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[rowindex].Cells["İsk.%"].Value.ToString();
+                        VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[rowindex].Cells["İsk.Tl"].Value.ToString();
+                        VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[rowindex].Cells["G.Toplam"].Value.ToString();
+                        VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[rowindex].Cells["Barkod"].Value.ToString();
 
                         VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[rowindex].Cells["KdvDurumu"].Value.ToString();
                         // The grid stores the purchase price as a line total, so it is divided by
                         // quantity to get a unit value, e.g. 50 / 5 = 10. A null cell gives 0. A
                         // zero quantity gives Infinity or NaN rather than an exception, because
                         // the division is on doubles.
-                        VeriServisleri.satisYapUrun_AlisFiyati = dgvSatisUrun.Rows[rowindex].Cells["AlisFiyati"].Value == null ? 0 : Convert.ToDouble(dgvSatisUrun.Rows[rowindex].Cells["AlisFiyati"].Value.ToString()) / Convert.ToDouble(dgvSatisUrun.Rows[rowindex].Cells["MIKTAR"].Value.ToString());
+                        VeriServisleri.satisYapUrun_AlisFiyati = dgvSatisUrun.Rows[rowindex].Cells["AlisFiyati"].Value == null ? 0 : Convert.ToDouble(dgvSatisUrun.Rows[rowindex].Cells["AlisFiyati"].Value.ToString()) / Convert.ToDouble(dgvSatisUrun.Rows[rowindex].Cells["Miktar"].Value.ToString());
 
                         if (dgvSatisUrun.Rows[rowindex].Cells["urun_kodu"].Value != null)
                         {
@@ -82,8 +82,8 @@ namespace Csharp_Elnovan_Muhasebe
                             picbStokResim.ImageLocation = Application.StartupPath + "\\Resim\\resimyok.jpg";
                             picbStokResim.SizeMode = PictureBoxSizeMode.StretchImage;
                         }
-                        if (dgvSatisUrun.Rows[rowindex].Cells["stokRafi"].Value != null)
-                            VeriServisleri.satisYapUrun_StokRafi = dgvSatisUrun.Rows[rowindex].Cells["stokRafi"].Value.ToString();
+                        if (dgvSatisUrun.Rows[rowindex].Cells["StokRafi"].Value != null)
+                            VeriServisleri.satisYapUrun_StokRafi = dgvSatisUrun.Rows[rowindex].Cells["StokRafi"].Value.ToString();
                         else
                             VeriServisleri.satisYapUrun_StokRafi = "";
 

@@ -331,7 +331,7 @@ namespace Csharp_Elnovan_Muhasebe
                             // these holds: the save converts dispatch notes, the type is already
                             // exemption, return, special base, SGK, or the row carries the "not an
                             // exemption" code 351.
-                            if (dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString() == "0" && VeriServisleri.IrsaliyeFaturalandırMi != "Evet"
+                            if (dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString() == "0" && VeriServisleri.IrsaliyeFaturalandırMi != "Evet"
                                 && cbeFaturaTipi.SelectedItem.ToString() != VeriServisleri.FaturaTipleri.ISTISNA.ToString()
                                 && cbeFaturaTipi.SelectedItem.ToString() != VeriServisleri.FaturaTipleri.IADE.ToString() 
                                 && cbeFaturaTipi.Text != VeriServisleri.FaturaTipleri.OZELMATRAH.ToString()
@@ -352,12 +352,12 @@ namespace Csharp_Elnovan_Muhasebe
                         #region Tutarlarda fark varmı kontrol et
                         DataGridViewCellCollection c = dgvSatisUrun.Rows[i].Cells;
 
-                        var miktar = EnumCeviri.ToDouble(c["MIKTAR"].Value);
+                        var miktar = EnumCeviri.ToDouble(c["Miktar"].Value);
                         // The raw-material quantity is truncated to an int from the line quantity.
                         // Because it is reassigned on every row, it ends up holding the last row's
                         // value.
                         hammaddeMiktar = Convert.ToInt32(miktar);
-                        var br_fiyat = EnumCeviri.ToDouble(c["BR.FIYAT"].Value);
+                        var br_fiyat = EnumCeviri.ToDouble(c["Br.Fiyat"].Value);
                         var otv = EnumCeviri.ToDouble(c["Otv"].Value);
                         var oiv = EnumCeviri.ToDouble(c["Oiv"].Value);
                         var kdv = EnumCeviri.ToDouble(c["Kdv"].Value);
@@ -382,9 +382,9 @@ namespace Csharp_Elnovan_Muhasebe
                         // against 1. The check is one-sided: it fails only when the computed value
                         // exceeds the grid value by more than 1. Example: a computed 100.00
                         // against a stored 98.50 fails, while a stored 101.50 passes.
-                        if (toplam.ToString("N") != (EnumCeviri.ToDouble(c["TOPLAM"].Value).ToString("N")))
+                        if (toplam.ToString("N") != (EnumCeviri.ToDouble(c["Toplam"].Value).ToString("N")))
                         {
-                            if (toplam - EnumCeviri.ToDouble(c["TOPLAM"].Value) > 1)
+                            if (toplam - EnumCeviri.ToDouble(c["Toplam"].Value) > 1)
                             {
                                 MessageBox.Show(satirNo + ". satirda toplam tutar hatalı.");
                                 return;
@@ -426,9 +426,9 @@ namespace Csharp_Elnovan_Muhasebe
                             }
                         }
 
-                        if (genelToplam.ToString("N") != (EnumCeviri.ToDouble(c["G.TOPLAM"].Value).ToString("N")))
+                        if (genelToplam.ToString("N") != (EnumCeviri.ToDouble(c["G.Toplam"].Value).ToString("N")))
                         {
-                            if (genelToplam - EnumCeviri.ToDouble(c["G.TOPLAM"].Value) > 1)
+                            if (genelToplam - EnumCeviri.ToDouble(c["G.Toplam"].Value) > 1)
                             {
                                 MessageBox.Show(satirNo + ". satirda genel toplam tutarı hatalı.");
                                 return;

@@ -39,8 +39,8 @@ namespace Csharp_Elnovan_Muhasebe
                     item.ReadOnly = true;
                 }
 
-                // Later code finds cells by these names, often in a different letter case ("KDV",
-                // "BR.FIYAT"), so renaming a column breaks those lookups.
+                // Later code finds cells by these exact names, so renaming a column breaks those
+                // lookups.
                 dgvSatisUrun.Columns[0].Name = "Ad";   //açıklama
                 dgvSatisUrun.Columns[1].Name = "Miktar"; //miktar
                 dgvSatisUrun.Columns[2].Name = "Br.Fiyat"; //br.fiyat
@@ -116,7 +116,7 @@ namespace Csharp_Elnovan_Muhasebe
                 dgvSatisUrun.Columns["İsk.Tl"].Width = 55;  //iskonto
                 dgvSatisUrun.Columns["G.Toplam"].Width = 115;   //gtoplam
                 // This lookup differs in case from the "BirimAlisFiyati" column name.
-                dgvSatisUrun.Columns["BirimAlisfiyati"].Width = 115;
+                dgvSatisUrun.Columns["BirimAlisFiyati"].Width = 115;
 
                 dgvSatisUrun.Columns["Br.Fiyat"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
                 dgvSatisUrun.Columns["Kdv"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.BottomRight;
@@ -196,15 +196,15 @@ namespace Csharp_Elnovan_Muhasebe
             double txtOiv = 0;
             double txtBrFiyat;
 
-            kdv = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["KDV"].Value);
-            brfiyat = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["BR.FIYAT"].Value);
-            miktar = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["MIKTAR"].Value);
-            iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value); //iskonto oranı
+            kdv = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Kdv"].Value);
+            brfiyat = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Br.Fiyat"].Value);
+            miktar = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Miktar"].Value);
+            iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value); //iskonto oranı
             iskontoOran2 = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran2"].Value);
             iskontoOran3 = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran3"].Value);
-            iskonto_tutar = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.TL"].Value); //iskonto tutarı
-            iskonto_tutar4 = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.TL"].Value);
-            toplam = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["TOPLAM"].Value);
+            iskonto_tutar = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.Tl"].Value); //iskonto tutarı
+            iskonto_tutar4 = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.Tl"].Value);
+            toplam = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Toplam"].Value);
 
             // The form's grand total is parsed here, but the value is overwritten later before it
             // is used.
@@ -233,12 +233,12 @@ namespace Csharp_Elnovan_Muhasebe
                 DIFF = Convert.ToDouble(Convert.ToDouble(satisStok_alisBirimFiyat).ToString("N"));
                 if (VeriServisleri.satisYapEkleDuzenleMi == "duzelt")
                 {
-                    DIFF = Convert.ToDouble(Convert.ToDouble(dgvSatisUrun.Rows[index].Cells["BR.FIYAT"].Value).ToString("N"));
+                    DIFF = Convert.ToDouble(Convert.ToDouble(dgvSatisUrun.Rows[index].Cells["Br.Fiyat"].Value).ToString("N"));
                 }
             }
             else
             {
-                DIFF = Convert.ToDouble(Convert.ToDouble(dgvSatisUrun.Rows[index].Cells["BR.FIYAT"].Value).ToString("N"));
+                DIFF = Convert.ToDouble(Convert.ToDouble(dgvSatisUrun.Rows[index].Cells["Br.Fiyat"].Value).ToString("N"));
             }
 
             //Kdv ve Ötv de zaten kdvli otvli geliyor ise diff değeri değiştirilir
@@ -288,7 +288,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // per unit.
                 if (DIFFtemp * miktar > 0)
                 {
-                    iskonto_oran = Convert.ToDouble(EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value) * 100 / (DIFFtemp * miktar));
+                    iskonto_oran = Convert.ToDouble(EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value) * 100 / (DIFFtemp * miktar));
                     iskonto_tutar = DIFFtemp * iskonto_oran / 100;
                 }
             }
@@ -296,18 +296,18 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 if (brfiyatTemp * miktar > 0)
                 {
-                    iskonto_oran = Convert.ToDouble(EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value) * 100 / (brfiyatTemp * miktar));
+                    iskonto_oran = Convert.ToDouble(EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value) * 100 / (brfiyatTemp * miktar));
                     iskonto_tutar = brfiyatTemp * iskonto_oran / 100;
                 }
             }
             else if (cbIskontoHangiToplamdan.SelectedIndex == 2)
             {
-                iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value);
+                iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value);
                 iskonto_tutar = DIFFtemp * iskonto_oran / 100;
             }
             else if (cbIskontoHangiToplamdan.SelectedIndex == 3)
             {
-                iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value);
+                iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value);
                 iskonto_tutar = DIFFtemp * iskonto_oran / 100;
             }
             else if (cbIskontoHangiToplamdan.SelectedIndex == 4)
@@ -316,7 +316,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // alone, so it does not protect a zero unit price.
                 if (brfiyatTemp * miktar > 0)
                 {
-                    iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İSK.%"].Value) * 100 / brfiyat;
+                    iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["İsk.%"].Value) * 100 / brfiyat;
                     iskonto_tutar = brfiyat * iskonto_oran / 100;
                 }
             }
@@ -394,7 +394,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                     // When the limit is exceeded, all three rate cells are reset and the method
                     // returns, so no totals are written for this pass.
-                    dgvSatisUrun.Rows[index].Cells["İSK.%"].Value = "0";
+                    dgvSatisUrun.Rows[index].Cells["İsk.%"].Value = "0";
                     dgvSatisUrun.Rows[index].Cells["iskonto_oran2"].Value = "0";
                     dgvSatisUrun.Rows[index].Cells["iskonto_oran3"].Value = "0";
                     return;
@@ -498,9 +498,9 @@ namespace Csharp_Elnovan_Muhasebe
                 }
             }
 
-            dgvSatisUrun.Rows[index].Cells["İSK.TL"].Value = iskonto_tutar4.ToString("N");
-            dgvSatisUrun.Rows[index].Cells["TOPLAM"].Value = toplam.ToString("N");
-            dgvSatisUrun.Rows[index].Cells["G.TOPLAM"].Value = genelToplam.ToString("N");
+            dgvSatisUrun.Rows[index].Cells["İsk.Tl"].Value = iskonto_tutar4.ToString("N");
+            dgvSatisUrun.Rows[index].Cells["Toplam"].Value = toplam.ToString("N");
+            dgvSatisUrun.Rows[index].Cells["G.Toplam"].Value = genelToplam.ToString("N");
             txtBilgiGirisleri();
         }
 
@@ -577,13 +577,13 @@ namespace Csharp_Elnovan_Muhasebe
                     var cells = dgvSatisUrun.Rows[e.RowIndex].Cells;
                     fat_isl fatUrun = new fat_isl
                     {
-                        MIKTAR = cells["MIKTAR"].Value.ToString(),
-                        BRFIYAT = EnumCeviri.ToDouble(cells["BR.FIYAT"].Value),
-                        kdv_oran = cells["KDV"].Value.ToString(),
-                        TOPFIYAT = EnumCeviri.ToDouble(cells["TOPLAM"].Value),
-                        iskonto_oran = EnumCeviri.ToDouble(cells["İSK.%"].Value),
-                        iskonto_tutar = EnumCeviri.ToDouble(cells["İSK.TL"].Value),
-                        gtopfiyat = EnumCeviri.ToDouble(cells["G.TOPLAM"].Value),
+                        MIKTAR = cells["Miktar"].Value.ToString(),
+                        BRFIYAT = EnumCeviri.ToDouble(cells["Br.Fiyat"].Value),
+                        kdv_oran = cells["Kdv"].Value.ToString(),
+                        TOPFIYAT = EnumCeviri.ToDouble(cells["Toplam"].Value),
+                        iskonto_oran = EnumCeviri.ToDouble(cells["İsk.%"].Value),
+                        iskonto_tutar = EnumCeviri.ToDouble(cells["İsk.Tl"].Value),
+                        gtopfiyat = EnumCeviri.ToDouble(cells["G.Toplam"].Value),
                         kdv_dahil = "Kdv Haric",
                         otv_oran = EnumCeviri.ToDouble(cells["Otv"].Value),
                         otv_dahil = cells["OtvDurumu"].Value.ToString(),
@@ -605,13 +605,13 @@ namespace Csharp_Elnovan_Muhasebe
                     // first discount rate.
                     VeriServisleri.SatisYapUrunHesapla(fatUrun, dgvSatisUrun.Columns[e.ColumnIndex].Name == "İsk.%", oncekiIskonto);
 
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["MIKTAR"].Value = fatUrun.MIKTAR;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["BR.FIYAT"].Value = fatUrun.BRFIYAT;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["KDV"].Value = fatUrun.kdv_oran;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["TOPLAM"].Value = fatUrun.TOPFIYAT;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["İSK.%"].Value = fatUrun.iskonto_oran;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["İSK.TL"].Value = fatUrun.iskonto_tutar;
-                    dgvSatisUrun.Rows[e.RowIndex].Cells["G.TOPLAM"].Value = fatUrun.gtopfiyat;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["Miktar"].Value = fatUrun.MIKTAR;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["Br.Fiyat"].Value = fatUrun.BRFIYAT;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["Kdv"].Value = fatUrun.kdv_oran;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["Toplam"].Value = fatUrun.TOPFIYAT;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["İsk.%"].Value = fatUrun.iskonto_oran;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["İsk.Tl"].Value = fatUrun.iskonto_tutar;
+                    dgvSatisUrun.Rows[e.RowIndex].Cells["G.Toplam"].Value = fatUrun.gtopfiyat;
                     dgvSatisUrun.Rows[e.RowIndex].Cells["KdvDurumu"].Value = fatUrun.kdv_dahil;
                     dgvSatisUrun.Rows[e.RowIndex].Cells["Otv"].Value = fatUrun.otv_oran;
                     dgvSatisUrun.Rows[e.RowIndex].Cells["OtvDurumu"].Value = fatUrun.otv_dahil;

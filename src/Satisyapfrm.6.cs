@@ -630,22 +630,22 @@ namespace Csharp_Elnovan_Muhasebe
 
                     #region E-Fatura Sistemi İcin Gerekli Degerlerin Okunması
 
-                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["AD"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["Ad"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
                     if (AppSettings.Default.CariIslemAciklamaFaturaDetay) faturaurunadmiktaraciklamacariisl = faturaurunadmiktaraciklamacariisl + VeriServisleri.satisYapUrun_Ad + " : " + VeriServisleri.satisYapUrun_Miktar + " - ";
-                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["BR.FIYAT"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString();
+                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["Br.Fiyat"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvToplam = dgvSatisUrun.Rows[i].Cells["KdvToplam"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İSK.%"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value.ToString();
-                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value.ToString();
-                    if (dgvSatisUrun.Rows[i].Cells["BARKOD"].Value == null || dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString() == "")
+                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["Toplam"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İsk.%"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value.ToString();
+                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value.ToString();
+                    if (dgvSatisUrun.Rows[i].Cells["Barkod"].Value == null || dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString() == "")
                     {
-                        dgvSatisUrun.Rows[i].Cells["BARKOD"].Value = "0";
+                        dgvSatisUrun.Rows[i].Cells["Barkod"].Value = "0";
                     }
 
-                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[i].Cells["KdvDurumu"].Value.ToString();
                     if (dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value == null) { dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value = "0"; }
                     VeriServisleri.satisYapUrun_AlisFiyati = Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value.ToString());
@@ -788,20 +788,20 @@ namespace Csharp_Elnovan_Muhasebe
                     #endregion
 
 
-                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["AD"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
-                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["BR.FIYAT"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İSK.%"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value.ToString();
-                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value.ToString();
-                    if (dgvSatisUrun.Rows[i].Cells["BARKOD"].Value == null || dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString() == "")
+                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["Ad"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
+                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["Br.Fiyat"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["Toplam"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İsk.%"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value.ToString();
+                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value.ToString();
+                    if (dgvSatisUrun.Rows[i].Cells["Barkod"].Value == null || dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString() == "")
                     {
-                        dgvSatisUrun.Rows[i].Cells["BARKOD"].Value = "0";
+                        dgvSatisUrun.Rows[i].Cells["Barkod"].Value = "0";
                     }
 
-                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[i].Cells["KdvDurumu"].Value.ToString();
                     if (dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value == null) { dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value = "0"; }
                     VeriServisleri.satisYapUrun_AlisFiyati = Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value.ToString());
@@ -1172,7 +1172,7 @@ namespace Csharp_Elnovan_Muhasebe
                         for (int i = 0; i < dgvSatisUrun.Rows.Count; i++)
                         {
                             string gurup = VeriServisleri.IstenilenBilgiVer("stok", "id", "grup", dgvSatisUrun.Rows[i].Cells["stok_id"].Value.ToString(), " = ");
-                            var adet = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
+                            var adet = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
 
                             gtbl.Rows.Add(gurup, adet);
                         }

@@ -221,31 +221,31 @@ namespace Csharp_Elnovan_Muhasebe
                     {
                         if (dgvSatisUrun.Rows[m].Cells["stok_id"].Value.ToString() == urunId)
                         {
-                            double miktarSatir = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["MIKTAR"].Value.ToString());
+                            double miktarSatir = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["Miktar"].Value.ToString());
 
                             // Each amount is turned back into a per-unit value using the old
                             // quantity and then multiplied by the new one. For example, MIKTAR 2
                             // and TOPLAM 20 give 10 per unit, and adding 1 makes TOPLAM 30. A zero
                             // quantity on the row would divide by zero here.
-                            double toplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["TOPLAM"].Value.ToString()) / miktarSatir;
-                            double gToplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["G.TOPLAM"].Value.ToString()) / miktarSatir;
+                            double toplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["Toplam"].Value.ToString()) / miktarSatir;
+                            double gToplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["G.Toplam"].Value.ToString()) / miktarSatir;
                             double alisFiyatiBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["AlisFiyati"].Value.ToString()) / miktarSatir;
-                            double iskTlBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["İSK.TL"].Value.ToString()) / miktarSatir;
+                            double iskTlBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["İsk.Tl"].Value.ToString()) / miktarSatir;
                             double kdvToplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["KdvToplam"].Value.ToString()) / miktarSatir;
                             double otvToplamBirim = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["OtvToplam"].Value.ToString()) / miktarSatir;
                             // The unit purchase price is rounded through the "N" format, which
                             // uses 2 decimals. The merged AlisFiyati is therefore built from a
                             // rounded unit value.
-                            double tutar = Convert.ToDouble((Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["AlisFiyati"].Value) / Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["MIKTAR"].Value)).ToString("N"));
+                            double tutar = Convert.ToDouble((Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["AlisFiyati"].Value) / Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["Miktar"].Value)).ToString("N"));
 
-                            dgvSatisUrun.Rows[m].Cells["MIKTAR"].Value = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["MIKTAR"].Value) + Convert.ToDouble(barkodMiktar);
+                            dgvSatisUrun.Rows[m].Cells["Miktar"].Value = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["Miktar"].Value) + Convert.ToDouble(barkodMiktar);
 
-                            miktarSatir = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["MIKTAR"].Value.ToString());
+                            miktarSatir = Convert.ToDouble(dgvSatisUrun.Rows[m].Cells["Miktar"].Value.ToString());
 
-                            dgvSatisUrun.Rows[m].Cells["TOPLAM"].Value = toplamBirim * miktarSatir;
-                            dgvSatisUrun.Rows[m].Cells["G.TOPLAM"].Value = gToplamBirim * miktarSatir;
+                            dgvSatisUrun.Rows[m].Cells["Toplam"].Value = toplamBirim * miktarSatir;
+                            dgvSatisUrun.Rows[m].Cells["G.Toplam"].Value = gToplamBirim * miktarSatir;
                             dgvSatisUrun.Rows[m].Cells["AlisFiyati"].Value = (tutar * miktarSatir).ToString("N");
-                            dgvSatisUrun.Rows[m].Cells["İSK.TL"].Value = iskTlBirim * miktarSatir;
+                            dgvSatisUrun.Rows[m].Cells["İsk.Tl"].Value = iskTlBirim * miktarSatir;
                             dgvSatisUrun.Rows[m].Cells["KdvToplam"].Value = kdvToplamBirim * miktarSatir;
                             dgvSatisUrun.Rows[m].Cells["OtvToplam"].Value = otvToplamBirim * miktarSatir;
                             // Pushing the index past the row count ends the loop after the first
@@ -270,11 +270,11 @@ namespace Csharp_Elnovan_Muhasebe
                     double oivtoplam = 0.0;
                     double aliciverilensatir1 = barkodMiktar;
 
-                    dgvSatisUrun.Rows[i].Cells["AD"].Value = ds1.Tables[0].Rows[0]["ad"].ToString();
-                    dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value = barkodMiktar;
-                    dgvSatisUrun.Rows[i].Cells["KDV"].Value = kdv;
-                    dgvSatisUrun.Rows[i].Cells["İSK.%"].Value = "0,00";
-                    dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value = "0,00";
+                    dgvSatisUrun.Rows[i].Cells["Ad"].Value = ds1.Tables[0].Rows[0]["ad"].ToString();
+                    dgvSatisUrun.Rows[i].Cells["Miktar"].Value = barkodMiktar;
+                    dgvSatisUrun.Rows[i].Cells["Kdv"].Value = kdv;
+                    dgvSatisUrun.Rows[i].Cells["İsk.%"].Value = "0,00";
+                    dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value = "0,00";
 
                     // Both prices exclusive: ÖTV is computed on the net price and VAT on net plus
                     // ÖTV. For example, price 100, ÖTV 10% and VAT 20% give ÖTV 10, VAT 22 and a
@@ -344,14 +344,14 @@ namespace Csharp_Elnovan_Muhasebe
 
                     dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value = satisStok_alisFiyat;
                     dgvSatisUrun.Rows[i].Cells["BirimAlisFiyati"].Value = fiyat2;
-                    dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value = gtoplambirim.ToString("N");
-                    dgvSatisUrun.Rows[i].Cells["BR.FIYAT"].Value = fiyat;
-                    dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value = toplambirim.ToString("N");
+                    dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value = gtoplambirim.ToString("N");
+                    dgvSatisUrun.Rows[i].Cells["Br.Fiyat"].Value = fiyat;
+                    dgvSatisUrun.Rows[i].Cells["Toplam"].Value = toplambirim.ToString("N");
                     if (barkod == null)
                     {
                         barkod = "0";
                     }
-                    dgvSatisUrun.Rows[i].Cells["BARKOD"].Value = barkod;
+                    dgvSatisUrun.Rows[i].Cells["Barkod"].Value = barkod;
                     dgvSatisUrun.Rows[i].Cells["KdvDurumu"].Value = kdvDurumu;
                     dgvSatisUrun.Rows[i].Cells["KdvToplam"].Value = satisStok_KdvToplam.ToString();
                     if (urunKodu == null)
@@ -414,7 +414,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 // After adding, the row whose BARKOD equals the scanned barcode is selected.
                 DataGridViewRow row = (from r in dgvSatisUrun.Rows.Cast<DataGridViewRow>()
-                                       where r.Cells["BARKOD"].Value.ToString().Equals(barkodBarkod)
+                                       where r.Cells["Barkod"].Value.ToString().Equals(barkodBarkod)
                                        select r).First();
                 dgvSatisUrun[0, row.Index].Selected = true;
             }
@@ -459,29 +459,29 @@ namespace Csharp_Elnovan_Muhasebe
 
             for (int i = 0; i < dgvSatisUrun.Rows.Count; i++)
             {
-                gnltoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value);
+                gnltoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value);
                 otvtoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["OtvToplam"].Value);
                 oivtoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["OivToplam"].Value);
                 kdvtoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["KdvToplam"].Value);
                 tevkifattoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["TevkifatToplam"].Value);
 
                 //iskonto
-                iskontoman += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value);
+                iskontoman += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value);
                 iskontoman += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["iskonto_tutar2"].Value);
                 iskontoman += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["iskonto_tutar3"].Value);
 
 
-                toplamtutar += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value);
-                aratoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value);
+                toplamtutar += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["Toplam"].Value);
+                aratoplam += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["Toplam"].Value);
 
                 if (satistevkifatparaustudegis)
                 {
                     // In this mode stokOzelKod1 acts as a per-unit weight. A line with 3 units and
                     // 0.5 adds 1.5. An empty value counts each unit as 1.
                     if (dgvSatisUrun.Rows[i].Cells["stokOzelKod1"].Value.ToString() != "")
-                        EtiketM += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value) *
+                        EtiketM += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["Miktar"].Value) *
                                    Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["stokOzelKod1"].Value);
-                    else EtiketM += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value);
+                    else EtiketM += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["Miktar"].Value);
                     EtiketF += Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value);
                 }
             }
