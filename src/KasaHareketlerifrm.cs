@@ -15,7 +15,7 @@ namespace Csharp_Elnovan_Muhasebe
         public int kasaIslId;
         LogNesnesi logNesnesi = new LogNesnesi { ClassAdi = "KasaHareketlerifrm.cs" };
 
-        internal KasaHareketlerifrm(AnaForm anaForm)
+        public KasaHareketlerifrm(AnaForm anaForm)
         {
             InitializeComponent();
             this.anaForm = anaForm;

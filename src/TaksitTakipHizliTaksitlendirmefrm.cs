@@ -13,6 +13,8 @@ namespace Csharp_Elnovan_Muhasebe
         string neredenGeldi, unvan;
         int cariId;
         double tutar;
+        /// <summary>Oluşturulan taksit planının id'si.</summary>
+        public int taksitId;
         LogNesnesi logNesnesi = new LogNesnesi { ClassAdi = "TaksitTakipHizliTaksitlendirmefrm.cs" };
 
         public TaksitTakipHizliTaksitlendirmefrm(Form anaForm, Form taksitForm, string neredenGeldi, int cariId, string unvan, double tutar)
@@ -54,7 +56,8 @@ namespace Csharp_Elnovan_Muhasebe
 
                 // taksitturu 2: alınacak taksitler.
                 VeriServisleri.calistir("insert into taksit(taksitturu) values (?taksitturu?)", new { taksitturu = 2 });
-                int taksitId = VeriServisleri.sonKayitId, sayi = (int)nudTaksitSayisi.Value;
+                taksitId = VeriServisleri.sonKayitId;
+                int sayi = (int)nudTaksitSayisi.Value;
                 double taksitTutari = Math.Round(toplam / sayi, 2);
                 for (int i = 0; i < sayi; i++)
                 {
@@ -64,7 +67,7 @@ namespace Csharp_Elnovan_Muhasebe
                         new { taksit_id = taksitId, cari_id = cariId, kalan, vade_tarihi = dtpIlkVade.Value.Date.AddMonths(i), subeAdi = VeriServisleri.kullanici_subeAdi });
                 }
                 if (Application.OpenForms["TaksitTakipfrm"] != null)
-                    ((TaksitTakipfrm)Application.OpenForms["TaksitTakipfrm"]).dgvTaksitGuncelle();
+                    ((TaksitTakipfrm)Application.OpenForms["TaksitTakipfrm"]).dgvTaksitGuncelle(taksitId);
                 DialogResult = DialogResult.OK;
                 Close();
             }

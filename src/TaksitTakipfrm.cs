@@ -28,9 +28,11 @@ namespace Csharp_Elnovan_Muhasebe
             dgvTaksitGuncelle();
         }
 
-        public void dgvTaksitGuncelle()
+        /// <summary>Planları yeniler; seciliId verilmezse seçili plan seçili kalır.</summary>
+        public void dgvTaksitGuncelle(int seciliId = 0)
         {
-            int seciliId = SeciliTaksitId();
+            if (seciliId == 0)
+                seciliId = SeciliTaksitId();
             dgvTaksit.DataSource = VeriServisleri.gosterTablo("select taksit.id, max(cari_kart.fatura_unvan) as fatura_unvan, count(taksit_isl.id) as taksit_sayisi, " +
                 "round(sum(taksit_isl.kalan + taksit_isl.tahsilat),2) as toplam, round(sum(taksit_isl.tahsilat),2) as tahsilat, round(sum(taksit_isl.kalan),2) as kalan, min(taksit_isl.vade_tarihi) as ilk_vade " +
                 "from taksit inner join taksit_isl on taksit_isl.taksit_id = taksit.id left join cari_kart on cari_kart.id = taksit_isl.cari_id where taksit_isl.subeAdi like ?sube? group by taksit.id order by taksit.id",
@@ -78,8 +80,9 @@ namespace Csharp_Elnovan_Muhasebe
                 return;
             }
             double.TryParse(txtTutar.Text, out double tutar);
-            new TaksitTakipHizliTaksitlendirmefrm(Application.OpenForms["AnaForm"], this, "TaksitTakipfrm", Convert.ToInt32(cbCari.SelectedValue), cbCari.Text, tutar).ShowDialog();
-            dgvTaksitGuncelle();
+            var hizli = new TaksitTakipHizliTaksitlendirmefrm(Application.OpenForms["AnaForm"], this, "TaksitTakipfrm", Convert.ToInt32(cbCari.SelectedValue), cbCari.Text, tutar);
+            hizli.ShowDialog();
+            dgvTaksitGuncelle(hizli.taksitId);
         }
 
         DataGridViewRow SeciliTaksitIsl()
