@@ -12,7 +12,7 @@ namespace Csharp_Elnovan_Muhasebe
                 SatisYapfrmCariDoldur((SatisYapfrm)Application.OpenForms["SatisYapfrm"], cariId);
         }
 
-        /// <summary>Carinin kart bilgilerini satış ekranının cari alanlarına ve SatisYapfrm'un cari değişkenlerine yazar.</summary>
+        /// <summary>Carinin kart bilgilerini satış ekranının cari alanlarına ve cari değişkenlerine yazar.</summary>
         public static void SatisYapfrmCariDoldur(SatisYapfrm frm, int cariId)
         {
             var cari = VeriServisleri.gosterTablo("select * from cari_kart where id = ?id?", new { id = cariId }).Rows[0];
@@ -25,21 +25,21 @@ namespace Csharp_Elnovan_Muhasebe
             frm.txtIL.Text = cari["fatura_il"].ToString();
             frm.txtIlce.Text = cari["fatura_ilce"].ToString();
             frm.txtEmail.Text = cari["mail"].ToString();
-            SatisYapfrm.satisCariKod = cari["cari_kod"].ToString();
+            frm.satisCariKod = cari["cari_kod"].ToString();
             SatisYapfrm.satisCariGrup = cari["grup"].ToString();
-            SatisYapfrm.satisTel = cari["tel"].ToString();
-            SatisYapfrm.satisCep = cari["cep"].ToString();
-            SatisYapfrm.satisMail = cari["mail"].ToString();
-            SatisYapfrm.satisYetkili = cari["yetkili"].ToString();
-            SatisYapfrm.satisPostaKodu = cari["postakodu"].ToString();
-            SatisYapfrm.satisSevkAdresi = cari["sevk_adresi"].ToString();
-            SatisYapfrm.satisFatura_adres = cari["fatura_adres"].ToString();
-            SatisYapfrm.satisFatura_ulke = cari["fatura_ulke"].ToString();
-            SatisYapfrm.satisTicaretsicilno = cari["ticaretsicilno"].ToString();
-            SatisYapfrm.satisRiskLimiti = cari["risk_limiti"].ToString();
-            SatisYapfrm.satisRiskIslemi = cari["risk_islemi"].ToString();
+            frm.satisTel = cari["tel"].ToString();
+            frm.satisCep = cari["cep"].ToString();
+            frm.satisMail = cari["mail"].ToString();
+            frm.satisYetkili = cari["yetkili"].ToString();
+            frm.satisPostaKodu = cari["postakodu"].ToString();
+            frm.satisSevkAdresi = cari["sevk_adresi"].ToString();
+            frm.satisFatura_adres = cari["fatura_adres"].ToString();
+            frm.satisFatura_ulke = cari["fatura_ulke"].ToString();
+            frm.satisTicaretsicilno = cari["ticaretsicilno"].ToString();
+            frm.satisRiskLimiti = cari["risk_limiti"].ToString();
+            frm.satisRiskIslemi = cari["risk_islemi"].ToString();
             int.TryParse(cari["varsayilanVadeGunu"].ToString(), out int vadeGunu);
-            SatisYapfrm.satisCarivarsayilanVadeGunu = vadeGunu;
+            frm.satisCarivarsayilanVadeGunu = vadeGunu;
         }
     }
 }
