@@ -1,13 +1,5 @@
-using AdisyonOtomasyonu;
-using AdisyonOtomasyonu.Classlar;
-using AdisyonOtomasyonu.Formlar;
-using Csharp_Elnovan_Muhasebe.Rapor.Raporlar;
-using Csharp_Elnovan_Muhasebe.Tablolar.TabloIslemleri;
 using FastReport;
-using FastReport.Table;
 using Newtonsoft.Json;
-using PCPOS.Araclar;
-using PCPOS.Islemler;
 using RestSharp;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Csharp_Elnovan_Muhasebe.Class;
-using Csharp_Elnovan_Muhasebe.Siniflar;
 using IndikatorCozumleyici;
 using Newtonsoft.Json;
 using RestSharp;
@@ -9,8 +8,6 @@ using System.Drawing;
 using System.Net.Mail;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using YorumSatiri;
-using TransferTakip;
 
 namespace Csharp_Elnovan_Muhasebe
 {

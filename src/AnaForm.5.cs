@@ -10,8 +10,6 @@ using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using Elnovan_Muhasebe_CSharp.Sinif.Rapor;
-using Elnovan_Yazi_Yazici;
 
 namespace Csharp_Elnovan_Muhasebe
 {

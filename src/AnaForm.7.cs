@@ -13,18 +13,14 @@ using System.Web.Services;
 using System.Web.UI;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Runtime.InteropServices;
-using ChreneLib;
 using System.Security.Principal;
 using System.Management;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using RestSharp;
-using Kurallar;
 using System.ServiceModel.Channels;
 using FastReport;
 using System.ServiceModel;
-using Kurallar.NesneVeri;
-using Kurallar.NesneIslemleri;
 using System.Runtime.InteropServices.ComTypes;
 using System.Xml.Serialization;
 

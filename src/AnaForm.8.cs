@@ -11,8 +11,6 @@ using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ChreneLib;
-using chrmLib.helper;
 using Csharp_Elnovan_Muhasebe.Sanal_Santral.WSClient;
 using Csharp_Elnovan_Muhasebe.Uretim;
 using Csharp_Elnovan_Muhasebe.UTSClass;

@@ -22,8 +22,8 @@ using Newtonsoft.Json;
 using RestSharp;
 using System.Management;
 using System.Web.Services;
-using System.Linq.Dynamic;
 using KullaniciKontrolKütüphane;
+using Csharp_Elnovan_Muhasebe.Sanal_Santral.WSClient;
 #endregion
 
 namespace Csharp_Elnovan_Muhasebe
