@@ -267,7 +267,7 @@ namespace Csharp_Elnovan_Muhasebe
                 RaporTarihSec RaporTarihvb = new RaporTarihSec();
                 RaporTarihvb.Show();
                 Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["cbKartSeciniz"].Visible = false;
+                Application.OpenForms["RaporTarihSec"].Controls["panel5"].Controls["cbKartSeciniz"].Visible = false;
                 // The button is moved up to fill the space left by the hidden card selector.
                 Application.OpenForms["RaporTarihSec"].Controls["btnRaporla"].Location = new Point(97, 170);
                 RaporTarihvb.BringToFront();
@@ -293,7 +293,7 @@ namespace Csharp_Elnovan_Muhasebe
                 RaporTarihSec RaporTarihvb = new RaporTarihSec();
                 RaporTarihvb.Show();
                 Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Visible = false;
-                Application.OpenForms["RaporTarihSec"].Controls["cbKartSeciniz"].Visible = false;
+                Application.OpenForms["RaporTarihSec"].Controls["panel5"].Controls["cbKartSeciniz"].Visible = false;
                 Application.OpenForms["RaporTarihSec"].Controls["btnRaporla"].Location = new Point(97, 170);
                 RaporTarihvb.BringToFront();
             }
@@ -388,7 +388,7 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 yeniAlışFaturasıToolStripMenuItem.Enabled = false;
             }
-            if (VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["fatura_btnYeniAlisFaturasi"].ToString() == "False")
+            if (VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["fatura_btnYeniSatisFaturasi"].ToString() == "False")
             {
                 iadeGirToolStripMenuItem.Enabled = false;
             }

@@ -35,9 +35,9 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 // Each button's Enabled state comes from the matching column in the first row of
                 // kullaniciIzni, so that table must hold at least one row here.
-                frmteklifsiparis1.btnYeniVerilenSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenTeklif"]);
+                frmteklifsiparis1.btnYeniVerilenSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenSiparis"]);
                 frmteklifsiparis1.btnYeniAlinanTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniAlinanTeklif"]);
-                frmteklifsiparis1.btnYeniVerilenTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenSiparis"]);
+                frmteklifsiparis1.btnYeniVerilenTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenTeklif"]);
                 frmteklifsiparis1.btnYeniAlinanSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniAlinanSiparis"]);
                 frmteklifsiparis1.btnDuzeltTeklifSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnDuzeltTeklifSiparis"]);
                 frmteklifsiparis1.btnSilTeklifSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnSilTeklifSiparis"]);
@@ -71,9 +71,9 @@ namespace Csharp_Elnovan_Muhasebe
             // Unlike the toolbar button, this menu path applies the rights with no row-count
             // limit.
             TeklifSiparisfrm frmteklifsiparis1 = (TeklifSiparisfrm)Application.OpenForms["TeklifSiparisfrm"];
-            frmteklifsiparis1.btnYeniVerilenSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenTeklif"]);
+            frmteklifsiparis1.btnYeniVerilenSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenSiparis"]);
             frmteklifsiparis1.btnYeniAlinanTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniAlinanTeklif"]);
-            frmteklifsiparis1.btnYeniVerilenTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenSiparis"]);
+            frmteklifsiparis1.btnYeniVerilenTeklif.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniVerilenTeklif"]);
             frmteklifsiparis1.btnYeniAlinanSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnYeniAlinanSiparis"]);
             frmteklifsiparis1.btnDuzeltTeklifSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnDuzeltTeklifSiparis"]);
             frmteklifsiparis1.btnSilTeklifSiparis.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["teklif_btnSilTeklifSiparis"]);
@@ -508,7 +508,7 @@ namespace Csharp_Elnovan_Muhasebe
             frmefatura1.tASLAKLArToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_tASLAKLArToolStripMenuItem"]);
             frmefatura1.onayBekleyenlerToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_onayBekleyenlerToolStripMenuItem"]);
             frmefatura1.faturaListesiToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_faturaListesiToolStripMenuItem"]);
-            frmefatura1.onayBekleyenlerToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_onayBekliyorToolStripMenuItem"]);
+            frmefatura1.onayBekliyorToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_onayBekliyorToolStripMenuItem"]);
             frmefatura1.onayBekleyenlerToolStripMenuItem1.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_onayBekleyenlerToolStripMenuItem1"]);
             frmefatura1.faturaListesiToolStripMenuItem1.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_faturaListesiToolStripMenuItem1"]);
             frmefatura1.mÜKELLEFLİSTESİToolStripMenuItem.Enabled = EnumCeviri.ToBoolean(VeriServisleri.kullaniciIzni.Tables[0].Rows[0]["efatura_muKELLEFLiSTESiToolStripMenuItem"]);
