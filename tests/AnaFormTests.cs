@@ -89,6 +89,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             var islem = (KullaniciAyarlariIslemlerifrm)Application.OpenForms["KullaniciAyarlariIslemlerifrm"];
             islem.txtKullaniciAdi.Text = "kasiyer";
             islem.txtSifre.Text = "1234";
+            islem.cbSubeler.SelectedItem = "Merkez";
             islem.ucAyar6.AyarDeger = "True";
             Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
             var satir = VeriServisleri.gosterTablo("select * from users where kullanici = 'kasiyer'").Rows[0];
