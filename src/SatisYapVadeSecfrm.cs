@@ -8,7 +8,7 @@ namespace Csharp_Elnovan_Muhasebe
     {
         public Panel panel1, panel2;
         public TextBox txtKalanTutar;
-        public DateTimePicker dtpVadeTarihi;
+        public TarihSecici dtpVadeTarihi;
         public Button btnTamam;
 
         public SatisYapVadeSecfrm()
@@ -21,7 +21,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.panel1 = new Panel();
             this.panel2 = new Panel();
             this.txtKalanTutar = new TextBox();
-            this.dtpVadeTarihi = new DateTimePicker();
+            this.dtpVadeTarihi = new TarihSecici();
             this.btnTamam = new Button();
             var lblKalan = new Label();
             var lblVade = new Label();
@@ -46,6 +46,16 @@ namespace Csharp_Elnovan_Muhasebe
             this.Name = "SatisYapVadeSecfrm";
             this.Text = "Vade Seç";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>Metni (ör. "2026-05-01") her kültürde tarih olarak okuyan seçici; Mono'nun seçicisi yalnız kendi biçimini okur.</summary>
+        public class TarihSecici : DateTimePicker
+        {
+            public override string Text
+            {
+                get { return base.Text; }
+                set { DateTime t; if (DateTime.TryParse(value, out t)) Value = t; else base.Text = value; }
+            }
         }
 
         private void btnTamam_Click(object sender, EventArgs e)

@@ -56,6 +56,39 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         static DataTable Tablo(string sql, object prm) => VeriServisleri.gosterTablo(sql, prm);
 
+        /// <summary>İşlem sırasında açılan mesaj kutularını "Tamam"/"Evet" ile onaylar.</summary>
+        static System.Collections.Generic.List<string> Onaylayarak(Action islem)
+        {
+            var mesajlar = new System.Collections.Generic.List<string>();
+            var t = new Timer { Interval = 50 };
+            t.Tick += (o, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    mesajlar.Add(f.Text);
+                    var dugme = Tumu(f).OfType<Button>().FirstOrDefault();
+                    if (dugme != null) dugme.PerformClick(); else f.Close();
+                }
+            };
+            t.Start();
+            try { islem(); } finally { t.Stop(); t.Dispose(); }
+            return mesajlar;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Tumu(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tumu(x)));
+
+        /// <summary>Nakit satış faturası kaydeder ve FATURA.ID'sini döner.</summary>
+        int NakitSatisKaydet(string tur, string barkod, int cari)
+        {
+            var frm = YeniSatis(tur, cari);
+            Barkodla(frm, barkod);
+            var mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            var fat = Tablo("select ID from FATURA where EVRAK_NO = ?no? order by ID desc", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count > 0, string.Join(" | ", mesajlar));
+            Ortam.FormlariKapat();
+            return Convert.ToInt32(fat.Rows[0]["ID"]);
+        }
+
         [Fact]
         public void NakitSatisFaturaSatirStokCariVeKasaYazar()
         {
@@ -87,6 +120,192 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(226m, EnumCeviri.ToDecimal(cariIsl.Rows[0]["alacak"]));
             var kasa = Tablo("select * from kasalar_isl where fatura_id = ?id?", new { id = fatId.ToString() });
             Assert.Equal(226m, EnumCeviri.ToDecimal(kasa.Rows[0]["tutar"]));
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void AcikHesapSatisVadeTarihiyleCariyeBorcYazarKasayaYazmaz()
+        {
+            string b = "B3" + ek;
+            StokEkle(b, 100, 18);
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
+            frm.cbOdemeSekli.Text = "Açık Hesap";
+            Barkodla(frm, b);
+            Properties.Settings.Default.SatisVadeTarihDurum = true;
+            var vade = DateTime.Today.AddDays(30);
+            var t = new Timer { Interval = 50 };
+            t.Tick += (o, e) =>
+            {
+                var vf = (SatisYapVadeSecfrm)Application.OpenForms["SatisYapVadeSecfrm"];
+                if (vf == null) return;
+                vf.dtpVadeTarihi.Value = vade;
+                vf.btnTamam.PerformClick();
+            };
+            t.Start();
+            var mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            t.Stop();
+            Properties.Settings.Default.SatisVadeTarihDurum = false;
+            var fat = Tablo("select ID, odeme_sekli from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            var cariIsl = Tablo("select * from cari_isl where fat_id = ?fatId?", new { fatId });
+            Assert.Equal(vade, Convert.ToDateTime(cariIsl.Rows[0]["vade"]).Date);
+            Assert.Equal(118m, EnumCeviri.ToDecimal(cariIsl.Rows[0]["borc"]));
+            Assert.Equal(0m, EnumCeviri.ToDecimal(cariIsl.Rows[0]["alacak"]));
+            Assert.Equal(0, Tablo("select * from kasalar_isl where fatura_id = ?id?", new { id = fatId.ToString() }).Rows.Count);
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void KrediKartiSatisSecilenBankayaIsler()
+        {
+            string b = "B4" + ek;
+            StokEkle(b, 100, 18);
+            int banka = (int)VeriServisleri.calistir("insert into banka (banka_adi, banka_sube, hesap_no, iban, subeAdi) values (?ad?, 'Merkez', '1', 'TR1', 'Merkez')", new { ad = "Banka " + ek });
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
+            Barkodla(frm, b);
+            var mesajlar = Ortam.Mesajlar(() =>
+            {
+                frm.btnKrediSatisYap.PerformClick();
+                var bf = (BankaSecfrm)Application.OpenForms["BankaSecfrm"];
+                Assert.NotNull(bf);
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                var satir = bf.dgvBanka.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["id"].Value) == banka);
+                bf.dgvBanka.CurrentCell = satir.Cells["banka_adi"];
+                bf.btnSec.PerformClick();
+            });
+            var fat = Tablo("select ID, odeme_sekli from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Equal("Kredi Kartı", fat.Rows[0]["odeme_sekli"].ToString());
+            int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            var bankaIsl = Tablo("select * from banka_isl where fat_id = ?fatId?", new { fatId });
+            Assert.Equal(banka, Convert.ToInt32(bankaIsl.Rows[0]["banka_id"]));
+            Assert.Equal(118m, EnumCeviri.ToDecimal(bankaIsl.Rows[0]["tutar"]));
+            Assert.Equal(1, Tablo("select * from cari_isl where fat_id = ?fatId?", new { fatId }).Rows.Count);
+            Assert.Null(Application.OpenForms["SatisYapfrm"]);
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void BosFaturaKaydedilmez()
+        {
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
+            Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            Assert.NotNull(Application.OpenForms["Odaklanmafrm"]);
+            Assert.Equal(0, Tablo("select * from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek }).Rows.Count);
+            Ortam.FormlariKapat();
+        }
+
+        [Theory]
+        [InlineData("ALIŞ FATURASI", "GİRİŞ", 59)]
+        [InlineData("SATIŞ FATURASI İADESİ", "GİRİŞ", 118)]
+        public void AlisVeIadeStokaGirisCariyeAlacakYazar(string tur, string stokTur, int tutar)
+        {
+            string b = "B5" + ek;
+            int stok = StokEkle(b, 100, 18);
+            int fatId = NakitSatisKaydet(tur, b, CariEkle());
+            Assert.Equal(tur, Tablo("select FATURA_TURU from FATURA where ID = ?fatId?", new { fatId }).Rows[0][0].ToString());
+            var stokIsl = Tablo("select * from stok_isl where fat_id = ?fatId?", new { fatId });
+            Assert.Equal(stok, Convert.ToInt32(stokIsl.Rows[0]["stok_id"]));
+            Assert.Equal(stokTur, stokIsl.Rows[0]["tur"].ToString());
+            var cariIsl = Tablo("select * from cari_isl where fat_id = ?fatId?", new { fatId });
+            // Alışta satır stoğun alış fiyatıyla (50 + %18) gelir.
+            Assert.Equal((decimal)tutar, EnumCeviri.ToDecimal(cariIsl.Rows[0]["alacak"]));
+            Assert.Equal("ÇIKIŞ(-)", Tablo("select tip from kasalar_isl where fatura_id = ?id?", new { id = fatId.ToString() }).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void UrunEkleDialoguIskontoluSatirEkler()
+        {
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
+            VeriServisleri.satisYapEkleDuzenleMi = "ekle";
+            SatisYapfrm.satisStok_id = 0;
+            var ekle = new SatisYapUrunEklefrm();
+            Ortam.Goster(ekle);
+            ekle.txtUrunAdi.Text = "Hizmet " + ek;
+            ekle.txtMiktar.Text = "2";
+            ekle.txtBirimFiyati.Text = "100";
+            ekle.txtKdv.Text = "20";
+            ekle.txtIskontoYuzde.Text = "10";
+            if (ekle.txtMaliyet.Visible && ekle.txtMaliyet.Text == "") ekle.txtMaliyet.Text = "40";
+            typeof(SatisYapUrunEklefrm).GetMethod("txtIskontoYuzde_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekle, new object[] { ekle.txtIskontoYuzde, EventArgs.Empty });
+            var mesajlar = Ortam.Mesajlar(() => ((Button)typeof(SatisYapUrunEklefrm).GetField("btnKaydet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ekle)).PerformClick());
+            Assert.True(frm.dgvSatisUrun.Rows.Count == 1, string.Join(" | ", mesajlar));
+            var satir = frm.dgvSatisUrun.Rows[0];
+            Assert.Equal("Hizmet " + ek, satir.Cells["Ad"].Value.ToString());
+            // Fiyat KDV dahil (yeni satırın varsayılanı): 100 / 1,20 = 83,33; %10 iskonto 75; 2 x 75 = 150 + %20 KDV = 180
+            Assert.True(150m == Tutar(frm.txtAraToplam), string.Join(" | ", mesajlar) + frm.txtAraToplam.Text);
+            Assert.Equal(30m, Tutar(frm.txtKdvTutar));
+            Assert.Equal(180m, Tutar(frm.txtGenelToplam));
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void FaturaListesindenDuzeltilirVeSilinir()
+        {
+            string b = "B6" + ek;
+            StokEkle(b, 100, 18);
+            int eskiId = NakitSatisKaydet("SATIŞ FATURASI", b, CariEkle());
+            var liste = new Faturafrm();
+            Ortam.Goster(liste);
+            var satir = liste.dgvFaturalar.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["ID"].Value) == eskiId);
+            liste.dgvFaturalar.CurrentCell = satir.Cells["EVRAK_NO"];
+            typeof(Faturafrm).GetMethod("dgvFaturalar_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { liste.dgvFaturalar, new DataGridViewCellEventArgs(0, satir.Index) });
+            liste.btnFaturaDuzelt.PerformClick();
+            var frm = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.Equal(1, frm.dgvSatisUrun.Rows.Count);
+            Assert.Equal("F" + ek, frm.txtFaturaNo.Text);
+            Barkodla(frm, b);
+            var mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            var fat = Tablo("select ID, GTOPLAM from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int yeniId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            Assert.NotEqual(eskiId, yeniId);
+            Assert.Equal(236m, EnumCeviri.ToDecimal(fat.Rows[0]["GTOPLAM"]));
+            Assert.Equal(0, Tablo("select * from stok_isl where fat_id = ?eskiId?", new { eskiId }).Rows.Count);
+
+            liste.DgvGuncelle();
+            satir = liste.dgvFaturalar.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["ID"].Value) == yeniId);
+            typeof(Faturafrm).GetMethod("dgvFaturalar_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { liste.dgvFaturalar, new DataGridViewCellEventArgs(0, satir.Index) });
+            Onaylayarak(() => liste.btnFaturaSil.PerformClick());
+            Assert.Equal(0, Tablo("select * from FATURA where ID = ?yeniId?", new { yeniId }).Rows.Count);
+            Assert.Equal(0, Tablo("select * from cari_isl where fat_id = ?yeniId?", new { yeniId }).Rows.Count);
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void IrsaliyeFaturayaDonusturulur()
+        {
+            string b = "B7" + ek;
+            StokEkle(b, 100, 18);
+            int cari = CariEkle();
+            var frm = YeniSatis("SATIŞ İRSALİYESİ", cari);
+            Barkodla(frm, b);
+            var mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            var irs = Tablo("select ID from FATURA where EVRAK_NO = ?no? and FATURA_TURU = 'SATIŞ İRSALİYESİ'", new { no = "F" + ek });
+            Assert.True(irs.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int irsId = Convert.ToInt32(irs.Rows[0]["ID"]);
+            Assert.Equal(0, Tablo("select * from cari_isl where fat_id = ?irsId?", new { irsId }).Rows.Count);
+            Ortam.FormlariKapat();
+
+            var liste = new Faturafrm();
+            Ortam.Goster(liste);
+            liste.dgvFaturalar.ClearSelection();
+            var satir = liste.dgvFaturalar.Rows.Cast<DataGridViewRow>().First(x => Convert.ToInt32(x.Cells["ID"].Value) == irsId);
+            satir.Selected = true;
+            typeof(Faturafrm).GetMethod("dgvFaturalar_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(liste, new object[] { liste.dgvFaturalar, new DataGridViewCellEventArgs(0, satir.Index) });
+            liste.btnIrsaliyeFaturalandir.PerformClick();
+            var fatura = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.Equal("SATIŞ FATURASI", fatura.fatura_turu);
+            Assert.Equal(1, fatura.dgvSatisUrun.Rows.Count);
+            fatura.txtFaturaNo.Text = "FI" + ek;
+            mesajlar = Ortam.Mesajlar(() => fatura.btnSatisKaydet.PerformClick());
+            var fat = Tablo("select ID from FATURA where EVRAK_NO = ?no?", new { no = "FI" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            Assert.Equal(1, Tablo("select * from stok_isl where fat_id = ?fatId?", new { fatId }).Rows.Count);
+            Assert.Equal(0, Tablo("select * from stok_isl where fat_id = ?irsId?", new { irsId }).Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(Tablo("select IrsaliyeFaturalandi from FATURA where ID = ?irsId?", new { irsId }).Rows[0][0]));
             Ortam.FormlariKapat();
         }
     }
