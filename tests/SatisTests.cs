@@ -308,5 +308,25 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(1, Convert.ToInt32(Tablo("select IrsaliyeFaturalandi from FATURA where ID = ?irsId?", new { irsId }).Rows[0][0]));
             Ortam.FormlariKapat();
         }
+
+        [Theory]
+        // KDV hariç, ÖTV hariç: %10 iskonto 90; ÖTV 9; KDV (90+9)x%18 = 17,82; (90+9+17,82) x 2
+        [InlineData("Kdv Haric", "Ötv Haric", 100, 18, 10, 10, "0", 233.64, 35.64, 180)]
+        // KDV dahil, ÖTV hariç: 118 içinden KDV 18
+        [InlineData("Kdv Dahil", "Ötv Haric", 118, 18, 0, 0, "0", 236, 36, 200)]
+        // Tevkifat: KDV 20'nin %50'si genel toplamdan düşer
+        [InlineData("Kdv Haric", "Ötv Haric", 100, 20, 0, 0, "50", 220, 40, 200)]
+        public void SatirHesabiVergiVeIskontoKurallarinaUyar(string kdvDahil, string otvDahil, double fiyat, int kdv, double otv, double iskonto, string tevkifat, double gtop, double kdvTutar, double top)
+        {
+            YeniSatis("SATIŞ FATURASI", CariEkle());
+            VeriServisleri.satisYapEkleDuzenleMi = "ekle";
+            SatisYapfrm.satisStok_id = 0;
+            var satir = new fat_isl { MIKTAR = "2", BRFIYAT = fiyat, kdv_oran = kdv.ToString(), kdv_dahil = kdvDahil, otv_oran = otv, otv_dahil = otvDahil, oiv_oran = "0", oiv_dahil = "Öiv Haric", iskonto_oran = iskonto, tevkifat_oran = tevkifat };
+            VeriServisleri.SatisYapUrunHesapla(satir, false, 0);
+            Assert.Equal(gtop, Math.Round(satir.gtopfiyat, 2));
+            Assert.Equal(kdvTutar, Math.Round(satir.kdv_tutar, 2));
+            Assert.Equal(top, Math.Round(satir.TOPFIYAT, 2));
+            Ortam.FormlariKapat();
+        }
     }
 }
