@@ -12,7 +12,7 @@ namespace Csharp_Elnovan_Muhasebe
                 SatisYapfrmCariDoldur((SatisYapfrm)Application.OpenForms["SatisYapfrm"], cariId);
         }
 
-        /// <summary>Carinin kart bilgilerini satış ekranının cari alanlarına ve SatisYapfrm'un cari değişkenlerine yazar.</summary>
+        /// <summary>Carinin kart bilgilerini satış ekranının cari alanlarına ve cari değişkenlerine yazar.</summary>
         public static void SatisYapfrmCariDoldur(SatisYapfrm frm, int cariId)
         {
             var cari = VeriServisleri.gosterTablo("select * from cari_kart where id = ?id?", new { id = cariId }).Rows[0];

@@ -652,6 +652,18 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
             }
         }
 
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://utsuygulama.saglik.gov.tr/")]
+        public string UTSServisAdresi {
+            get {
+                return ((string)(this["UTSServisAdresi"]));
+            }
+            set {
+                this["UTSServisAdresi"] = value;
+            }
+        }
+
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8085/EFaturaApi.asmx")]
@@ -704,6 +716,42 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
         public string EpostaGonderen {
             get {
                 return ((string)(this["EpostaGonderen"]));
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://eticaretapi.example/")]
+        public string ETicaretApiAdresi {
+            get {
+                return ((string)(this["ETicaretApiAdresi"]));
+            }
+            set {
+                this["ETicaretApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.entegrabilisim.com/")]
+        public string EntegraApiAdresi {
+            get {
+                return ((string)(this["EntegraApiAdresi"]));
+            }
+            set {
+                this["EntegraApiAdresi"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://out.stockmount.com/api/")]
+        public string StockMountApiAdresi {
+            get {
+                return ((string)(this["StockMountApiAdresi"]));
+            }
+            set {
+                this["StockMountApiAdresi"] = value;
             }
         }
     }
