@@ -288,8 +288,12 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
 
+        /// <summary>Program Türkçe bölge ayarlarıyla (sayı, tarih biçimi) çalışır.</summary>
         public static void UpdateRegionSettings()
         {
+            var kultur = new System.Globalization.CultureInfo("tr-TR");
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = kultur;
+            System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
         }
 
     }
