@@ -195,7 +195,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     var satirDegerleri = new Dictionary<string, object> { { "TEKSIP_ID", VeriServisleri.teklifSiparis_id }, { "subeAdi", VeriServisleri.kullanici_subeAdi } };
                     for (int k = 0; k < satirKolonlari.GetLength(0); k++)
-                        satirDegerleri[satirKolonlari[k, 1]] = satir.Cells[k].Value == null ? (object)DBNull.Value : SayiMi(k) ? (object)EnumCeviri.TryToDouble(satir.Cells[k].Value) : satir.Cells[k].Value.ToString();
+                        satirDegerleri[satirKolonlari[k, 1]] = satir.Cells[k].Value == null ? null : SayiMi(k) ? (object)EnumCeviri.TryToDouble(satir.Cells[k].Value) : satir.Cells[k].Value.ToString();
                     VeriServisleri.satirEkle("teklifsiparis_isl", satirDegerleri);
                 }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -27,7 +28,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         static Dictionary<string, object> teklifSiparisDegerleri(DataRow satir, string haric)
         {
-            return satir.Table.Columns.Cast<DataColumn>().Where(x => x.ColumnName != haric).ToDictionary(x => x.ColumnName, x => satir[x]);
+            return satir.Table.Columns.Cast<DataColumn>().Where(x => x.ColumnName != haric).ToDictionary(x => x.ColumnName, x => satir[x] == DBNull.Value ? null : satir[x]);
         }
 
         /// <summary>Sözlükteki kolonlarla tabloya bir satır ekler, yeni id'yi döndürür.</summary>
