@@ -331,7 +331,7 @@ namespace Csharp_Elnovan_Muhasebe
                             // these holds: the save converts dispatch notes, the type is already
                             // exemption, return, special base, SGK, or the row carries the "not an
                             // exemption" code 351.
-                            if (dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString() == "0" && VeriServisleri.IrsaliyeFaturalandırMi != "Evet"
+                            if (dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString() == "0" && VeriServisleri.IrsaliyeFaturalandırMi != "Evet"
                                 && cbeFaturaTipi.SelectedItem.ToString() != VeriServisleri.FaturaTipleri.ISTISNA.ToString()
                                 && cbeFaturaTipi.SelectedItem.ToString() != VeriServisleri.FaturaTipleri.IADE.ToString() 
                                 && cbeFaturaTipi.Text != VeriServisleri.FaturaTipleri.OZELMATRAH.ToString()
@@ -352,12 +352,12 @@ namespace Csharp_Elnovan_Muhasebe
                         #region Tutarlarda fark varmı kontrol et
                         DataGridViewCellCollection c = dgvSatisUrun.Rows[i].Cells;
 
-                        var miktar = EnumCeviri.ToDouble(c["MIKTAR"].Value);
+                        var miktar = EnumCeviri.ToDouble(c["Miktar"].Value);
                         // The raw-material quantity is truncated to an int from the line quantity.
                         // Because it is reassigned on every row, it ends up holding the last row's
                         // value.
                         hammaddeMiktar = Convert.ToInt32(miktar);
-                        var br_fiyat = EnumCeviri.ToDouble(c["BR.FIYAT"].Value);
+                        var br_fiyat = EnumCeviri.ToDouble(c["Br.Fiyat"].Value);
                         var otv = EnumCeviri.ToDouble(c["Otv"].Value);
                         var oiv = EnumCeviri.ToDouble(c["Oiv"].Value);
                         var kdv = EnumCeviri.ToDouble(c["Kdv"].Value);
@@ -382,9 +382,9 @@ namespace Csharp_Elnovan_Muhasebe
                         // against 1. The check is one-sided: it fails only when the computed value
                         // exceeds the grid value by more than 1. Example: a computed 100.00
                         // against a stored 98.50 fails, while a stored 101.50 passes.
-                        if (toplam.ToString("N") != (EnumCeviri.ToDouble(c["TOPLAM"].Value).ToString("N")))
+                        if (toplam.ToString("N") != (EnumCeviri.ToDouble(c["Toplam"].Value).ToString("N")))
                         {
-                            if (toplam - EnumCeviri.ToDouble(c["TOPLAM"].Value) > 1)
+                            if (toplam - EnumCeviri.ToDouble(c["Toplam"].Value) > 1)
                             {
                                 MessageBox.Show(satirNo + ". satirda toplam tutar hatalı.");
                                 return;
@@ -426,9 +426,9 @@ namespace Csharp_Elnovan_Muhasebe
                             }
                         }
 
-                        if (genelToplam.ToString("N") != (EnumCeviri.ToDouble(c["G.TOPLAM"].Value).ToString("N")))
+                        if (genelToplam.ToString("N") != (EnumCeviri.ToDouble(c["G.Toplam"].Value).ToString("N")))
                         {
-                            if (genelToplam - EnumCeviri.ToDouble(c["G.TOPLAM"].Value) > 1)
+                            if (genelToplam - EnumCeviri.ToDouble(c["G.Toplam"].Value) > 1)
                             {
                                 MessageBox.Show(satirNo + ". satirda genel toplam tutarı hatalı.");
                                 return;
@@ -899,55 +899,7 @@ namespace Csharp_Elnovan_Muhasebe
                             if (VeriServisleri.bankayaNeredenGeldin != "satış yap")
                             {
                                 #region e_islemler
-                                if (Csharp_Elnovan_Muhasebe.Properties.Settings.Default.eFaturaAktif && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EFatura))
-                                {
-                                    Console.WriteLine("eFaturaAktif");
-                                    EFaturafrm form = (EFaturafrm)Application.OpenForms["EFaturafrm"];
-                                    if (chbEFaturaOlarakIsle.Checked && fatura_turu.Contains("FATURA"))
-                                    {
-                                        Console.WriteLine("chbEFaturaOlarakIsle");
-                                        if (form != null)
-                                        {
-                                            if (form.taslakGuid != null)
-                                            {
-                                                Console.WriteLine("taslakGuid != null");
-                                                var sc = EFaturafrm.CreateElnovanApiClient();
-                                                Console.WriteLine("Fatura iptal ediliyor...");
-                                                // An existing draft is cancelled before the final
-                                                // e-invoice is sent. If cancelling fails, the
-                                                // invoice is not sent but the draft reference is
-                                                // still cleared.
-                                                Sonuc snc = sc.iptalEtGidenEfatura(form.taslakGuid[0], "", false, true);
-                                                if (snc.basariliMi)
-                                                {
-                                                    Console.WriteLine("Fatura iptal edildi.");
-                                                    EfaturaIsle();
-                                                }
-                                                else
-                                                {
-                                                    MessageBox.Show("Taslak fatura silinemedi: " + snc.mesaj, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                                }
-                                                form.taslakGuid = null;
-                                            }
-                                            else
-                                            {
-                                                Console.WriteLine("taslakGuid == null");
-                                                EfaturaIsle();
-                                            }
-                                            form.DgvTaslakGuncelle();
-                                        }
-                                        else
-                                            EfaturaIsle();
-                                    }
-                                    else if (chbEFaturaOlarakIsle.Checked && fatura_turu == "MÜSTAHSİL" && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EMustahsil))
-                                    {
-                                        EMustahsilIsle();
-                                    }
-                                    else if (chbEFaturaOlarakIsle.Checked && fatura_turu == "SATIŞ İRSALİYESİ" && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EIrsaliye))
-                                    {
-                                        EfaturaIsle();
-                                    }
-                                }
+                                EIslemleriYap();
 
                                 #endregion
 
@@ -1039,12 +991,11 @@ namespace Csharp_Elnovan_Muhasebe
                                 FormuKapat();
                                 VeriServisleri.faturaTuru = "";
                                 fatura_turu = "";
-                                Bildirimfrm.Goster("Faturanız kayıt edildi.", Bildirimfrm.BildirimTip.Basari);
+                                BildirimGoster("Faturanız kayıt edildi.", true);
 
                             }
 
-                            AnaForm aForm = (AnaForm)Application.OpenForms["AnaForm"];
-                            aForm.GenelAnalizBilgiGoster();
+                            AnaFormBilgiGuncelle();
                             satisStok_alisFiyat = "0";
                         }
                         VeriServisleri.IrsaliyeFaturalandırMi = "Hayır";
@@ -1057,7 +1008,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // The culture is reset here because an exception between enGB() and trTR()
                         // would otherwise leave the English culture active.
                         VeriServisleri.trTR();
-                        Bildirimfrm.Goster("Fatura kayıt edilirken hata oluştu.", Bildirimfrm.BildirimTip.Hata);
+                        BildirimGoster("Fatura kayıt edilirken hata oluştu.", false);
                         MessageBox.Show("Faturanız veya düzenlenen faturanız silinmiş olabilir. Lütfen kontrol ediniz.");
                         // Deletes whatever id was recorded for deletion during the save. The
                         // message above warns the user that the invoice being saved or edited may

@@ -126,6 +126,30 @@ namespace Csharp_Elnovan_Muhasebe
             }
 
         }
+        private void etiketBasToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The active search filters are joined into one condition. When no filter is set, only
+            // the clause built from the grid is used, so the condition never starts with a
+            // dangling "and".
+            VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd;
+            if (string.IsNullOrEmpty(VeriServisleri.aramaBilgisiAktarici))
+            {
+                VeriServisleri.aramaBilgisiAktarici = dgvStoklar.KosulCumlesiAl("stok", "id");
+            }
+            else
+            {
+                VeriServisleri.aramaBilgisiAktarici += " and " + dgvStoklar.KosulCumlesiAl("stok", "id");
+            }
+            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
+            if (dgvStoklar.Rows.Count > 0)
+            {
+                RaporServisleri.DizaynMi = "Hayir";
+                // The label report is run only when the grid has rows, and with design mode set to
+                // "Hayir".
+                RaporServisleri.StokEtiketi("");
+            }
+        }
+
         private void lblozelKod1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             MesajKutusu ms = new MesajKutusu(lblozelKod1.Text, "", "Bilgi Güncelleme", "Tamam", "İptal", true);
@@ -631,6 +655,39 @@ namespace Csharp_Elnovan_Muhasebe
             }
 
         }
+        private void btnEtiketBas_Click_1(object sender, EventArgs e)
+        {
+            VeriServisleri.aramaBilgisiAktarici = araBarkod + araKod + araGrup + araAd;
+            if (string.IsNullOrEmpty(VeriServisleri.aramaBilgisiAktarici))
+            {
+                VeriServisleri.aramaBilgisiAktarici = dgvStoklar.KosulCumlesiAl("stok", "id");
+            }
+            else
+            {
+                VeriServisleri.aramaBilgisiAktarici += " and " + dgvStoklar.KosulCumlesiAl("stok", "id");
+            }
+
+            VeriServisleri.aramaBilgisi = VeriServisleri.aramaBilgisiAktarici;
+            if (dgvStoklar.Rows.Count > 0)
+            {
+                // Unlike the menu item, this button leaves RaporServisleri.DizaynMi at whatever
+                // value it already had.
+                RaporServisleri.StokEtiketi("");
+            }
+        }
+        private void lotRaporuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (Application.OpenForms["StokLotTarihSecfrm"] != null)
+            {
+                Application.OpenForms["StokLotTarihSecfrm"].BringToFront();
+            }
+            else
+            {
+                StokLotTarihSecfrm stokLotTarih = new StokLotTarihSecfrm();
+                stokLotTarih.ShowDialog();
+            }
+        }
+
         private void btnRaporlar_MouseDown(object sender, MouseEventArgs e)
         {
             try

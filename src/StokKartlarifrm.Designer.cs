@@ -1291,6 +1291,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.btnEtiketBas.TabIndex = 2;
             this.btnEtiketBas.Text = "Etiket Bas";
             this.btnEtiketBas.UseVisualStyleBackColor = true;
+            this.btnEtiketBas.Click += new System.EventHandler(this.btnEtiketBas_Click_1);
             // 
             // btnPluBas
             // 
@@ -1911,6 +1912,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.lotRaporuToolStripMenuItem.Name = "lotRaporuToolStripMenuItem";
             this.lotRaporuToolStripMenuItem.Size = new System.Drawing.Size(219, 22);
             this.lotRaporuToolStripMenuItem.Text = "Lot Raporu";
+            this.lotRaporuToolStripMenuItem.Click += new System.EventHandler(this.lotRaporuToolStripMenuItem_Click);
             // 
             // stokFiyatlarToolStripMenuItem
             // 
@@ -1947,18 +1949,21 @@ namespace Csharp_Elnovan_Muhasebe
             this.btnDepoStokHareket.Name = "btnDepoStokHareket";
             this.btnDepoStokHareket.Size = new System.Drawing.Size(219, 22);
             this.btnDepoStokHareket.Text = "Depo Stok Hareket Raporu";
+            this.btnDepoStokHareket.Click += new System.EventHandler(this.btnDepoStokHareket_Click);
             // 
             // btnTopluStokRapor
             // 
             this.btnTopluStokRapor.Name = "btnTopluStokRapor";
             this.btnTopluStokRapor.Size = new System.Drawing.Size(219, 22);
             this.btnTopluStokRapor.Text = "Toplu Stok Raporu";
+            this.btnTopluStokRapor.Click += new System.EventHandler(this.btnTopluStokRapor_Click);
             // 
             // btnDepoAktarimStokRapor
             // 
             this.btnDepoAktarimStokRapor.Name = "btnDepoAktarimStokRapor";
             this.btnDepoAktarimStokRapor.Size = new System.Drawing.Size(219, 22);
             this.btnDepoAktarimStokRapor.Text = "Depo Aktarım Stok Raporu";
+            this.btnDepoAktarimStokRapor.Click += new System.EventHandler(this.btnDepoTopluStokRapor_Click);
             // 
             // ilButonResimleri
             // 
