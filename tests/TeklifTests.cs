@@ -15,6 +15,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         public TeklifTests()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             Ortam.Mesajlar(() => Ortam.GirisYap());
             Ortam.FormlariKapat();
             cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, vergi_no, subeAdi) values (?unvan?, '123', 'Merkez')", new { unvan = "Teklif Cari " + Guid.NewGuid().ToString("N").Substring(0, 6) });
@@ -66,7 +67,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             c["Ad"].Value = ad; c["Miktar"].Value = miktar.ToString(); c["Br.Fiyat"].Value = fiyat.ToString(); c["Kdv"].Value = "20";
             c["Toplam"].Value = (miktar * fiyat).ToString("N"); c["İsk.%"].Value = "0"; c["İsk.Tl"].Value = "0";
             c["G.Toplam"].Value = (miktar * fiyat * 1.2).ToString("N"); c["Barkod"].Value = "B" + ad; c["KdvDurumu"].Value = "Kdv Haric";
-            c["AlisFiyati"].Value = "0"; c["urun_kodu"].Value = ""; c["stok_id"].Value = "0"; c["birim"].Value = "Adet";
+            c["AlisFiyati"].Value = "0"; c["urun_kodu"].Value = ""; c["stok_id"].Value = "0"; c["birim"].Value = "Adet"; c["KdvToplam"].Value = (miktar * fiyat * 0.2).ToString("N");
         }
 
         /// <summary>Listeden yeni verilen teklif açar, cari ve iki satırla kaydeder; yeni teklifin ID'sini döndürür.</summary>
@@ -160,6 +161,36 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(2, Tablo("select count(*) from teklifsiparis_isl where TEKSIP_ID = ?s?", new { s = siparis["ID"] }).Rows[0][0].TryToInt());
             // A quote of the other kind is refused.
             Assert.Contains("ALINAN TEKLİF", string.Join("|", Ortam.Mesajlar(() => liste.btnAlinanTeklifVerilenSipariseDonustur.PerformClick())));
+        }
+
+        [Fact]
+        public void AlinanSiparisSatisFaturasinaDonusurDurumYazilir()
+        {
+            var liste = Liste();
+            liste.btnYeniAlinanSiparis.PerformClick();
+            var frm = AcikTeklif();
+            Ortam.Goster(frm);
+            frm.CariDoldur(cariId);
+            SatirEkle(frm, "Vida", 2, 10);
+            SatirEkle(frm, "Somun", 3, 5);
+            frm.btnSatisKaydet.PerformClick();
+            int id = VeriServisleri.teklifSiparis_id;
+
+            liste.btnVerilenSiparisFaturaDonustur.PerformClick();
+            var satis = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.Equal(2, satis.dgvSatisUrun.Rows.Count);
+            string no = "T" + id;
+            satis.txtFaturaNo.Text = no;
+            var mesajlar = Ortam.Mesajlar(() => satis.btnSatisKaydet.PerformClick());
+
+            var fatura = Tablo("select ID, FATURA_TURU, CARI_ID from FATURA where EVRAK_NO = ?no?", new { no });
+            Assert.True(fatura.Rows.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Equal("SATIŞ FATURASI", fatura.Rows[0]["FATURA_TURU"]);
+            int faturaId = Convert.ToInt32(fatura.Rows[0]["ID"]);
+            Assert.Equal(2, Tablo("select count(*) from FAT_ISL where FAT_ID = ?faturaId?", new { faturaId }).Rows[0][0].TryToInt());
+            var t = Tablo("select islem_durum, donusen_fatura_id from teklifsiparis where ID = ?id?", new { id }).Rows[0];
+            Assert.Equal("Alınan Sipariş => SATIŞ FATURASI", t["islem_durum"]);
+            Assert.Equal(faturaId, Convert.ToInt32(t["donusen_fatura_id"]));
         }
 
         [Fact]
