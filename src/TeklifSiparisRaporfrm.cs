@@ -31,6 +31,8 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 RaporServisleri.TeklifSiparisTuru = cbTur.Text;
                 RaporServisleri.TeklifSiparisDurumu = cbDurum.Text;
+                VeriServisleri.RaporSubeHangiTablo = "teklifsiparis";
+                RaporTarihSec.SubeSartlariniKur();
                 VeriServisleri.siralamaTuru = " order by TEKSIP_TARIH";
                 VeriServisleri.siralamaSekli = " asc";
                 RaporServisleri.TeklifSiparisRapor(dtpIlkTarih, dtpSonTarih);

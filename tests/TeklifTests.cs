@@ -255,12 +255,14 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         {
             var liste = Liste();
             int id = VerilenTeklifKaydet(liste);
+            VeriServisleri.aramaBilgisi = "";
             var frm = new TeklifSiparisRaporfrm();
             Ortam.Goster(frm);
             frm.cbTur.Text = "Verilen Teklif";
             frm.cbDurum.Text = "Hepsi";
             var raporlar = new List<Report>();
-            Onayla(() => frm.btnRaporAl.PerformClick(), raporlar: raporlar);
+            var mesajlar = Onayla(() => frm.btnRaporAl.PerformClick(), raporlar: raporlar);
+            Assert.True(raporlar.Count == 1, string.Join(" | ", mesajlar) + " " + VeriServisleri.RaporSubeSartlari);
             var satirlar = ((DataTable)Assert.Single(raporlar).DataSources["TeklifSiparis"]).Rows.Cast<DataRow>();
             Assert.Contains(satirlar, x => Convert.ToInt32(x["ID"]) == id);
             Assert.All(satirlar, x => Assert.Equal("VERİLEN TEKLİF", x["TEKSIP_TURU"]));
