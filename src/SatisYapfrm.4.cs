@@ -798,7 +798,7 @@ namespace Csharp_Elnovan_Muhasebe
                                             VeriServisleri.calistir("update teklifsiparis set islem_durum = 'Verilen Sipariş => ALIŞ FATURASI', donusen_fatura_id = '" + VeriServisleri.satisYapUrun_FaturaId.ToString() + "' where ID = " + VeriServisleri.teklifSiparis_id.ToString());
                                         }
                                     }
-                                    else if (fatura_turu == "İRSALİYE")
+                                    else if (fatura_turu == "SATIŞ İRSALİYESİ")
                                     {
                                         if (secilenIrsaliyeID.Contains(","))
                                         {
