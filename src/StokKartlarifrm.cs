@@ -212,11 +212,9 @@ namespace Csharp_Elnovan_Muhasebe
         public StokKartlarifrm()
         {
             InitializeComponent();
-            RaporOlaylariniBagla();
             FaturaOlaylariniBagla();
             ETicaretOlaylariniBagla();
         }
-        partial void RaporOlaylariniBagla();
         partial void FaturaOlaylariniBagla();
         partial void ETicaretOlaylariniBagla();
         partial void ETicaretSekmesiTemizle();
