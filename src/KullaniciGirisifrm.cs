@@ -80,6 +80,7 @@ namespace Csharp_Elnovan_Muhasebe
             VeriServisleri.kullanici_subeAdi = kullanici["subeAdi"].ToString();
             VeriServisleri.KullaniciJsonAyarYenile(VeriServisleri.kullanici_kullanici);
             VeriServisleri.eFaturaAyarBilgileriAl();
+            VeriServisleri.HizliSatisAyarGetir();
             Settings.Default.BeniHatirla = chkBeniHatirla.Checked;
 
             Hide();
