@@ -24,6 +24,7 @@ using Newtonsoft.Json;
 using PCPOSOKC;
 using RestSharp;
 using static System.Windows.Forms.Application;
+using EntegraClass = Csharp_Elnovan_Muhasebe.E_TicaretClass.EntegraClass;
 
 namespace Csharp_Elnovan_Muhasebe
 {
@@ -534,16 +535,16 @@ namespace Csharp_Elnovan_Muhasebe
             // e-commerce form.
             if (string.IsNullOrWhiteSpace(E_TicaretServisleri.ApiCode))
             {
-                if (Application.OpenForms["ETicaretGirisfrm"] == null)
+                if (Application.OpenForms["ETicaretGirisifrm"] == null)
                 {
-                    ETicaretGirisfrm uTSAyarfrm = new ETicaretGirisfrm();
+                    ETicaret.ETicaretGirisifrm uTSAyarfrm = new ETicaret.ETicaretGirisifrm();
                     uTSAyarfrm.Show();
                     uTSAyarfrm.BringToFront();
                 }
                 else
                 {
-                    Application.OpenForms["ETicaretGirisfrm"].Show();
-                    Application.OpenForms["ETicaretGirisfrm"].BringToFront();
+                    Application.OpenForms["ETicaretGirisifrm"].Show();
+                    Application.OpenForms["ETicaretGirisifrm"].BringToFront();
                 }
             }
             else

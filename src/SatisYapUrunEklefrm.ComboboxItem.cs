@@ -14,6 +14,10 @@ namespace Csharp_Elnovan_Muhasebe
             public object Kodu { get; set; }
             public object Oran { get; set; }
 
+            public ComboboxItem()
+            {
+            }
+
             public ComboboxItem(string adi, object kodu, object oran)
             {
                 Adi = adi;

@@ -56,7 +56,7 @@ namespace Csharp_Elnovan_Muhasebe
                 DialogResult DR = MessageBox.Show("Satış yapabilmeniz için giriş yapmalısınız. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (DR == DialogResult.OK)
                 {
-                    E_Ticaret.ETicaretGirisfrm fETicaretGiris = new E_Ticaret.ETicaretGirisfrm();
+                    ETicaret.ETicaretGirisifrm fETicaretGiris = new ETicaret.ETicaretGirisifrm();
                     fETicaretGiris.ShowDialog();
                 }
             }

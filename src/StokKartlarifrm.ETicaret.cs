@@ -79,7 +79,7 @@ namespace Csharp_Elnovan_Muhasebe
                     DialogResult dr = MessageBox.Show("Stok ekleyebilmeniz için giriş yapmalısınız. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     if (dr == DialogResult.OK)
                     {
-                        ETicaretGirisfrm eGiris = new ETicaretGirisfrm();
+                        ETicaret.ETicaretGirisifrm eGiris = new ETicaret.ETicaretGirisifrm();
                         eGiris.ShowDialog();
                         eGiris.Close();
                         // The store lists are filled after the login dialog closes.
@@ -96,7 +96,7 @@ namespace Csharp_Elnovan_Muhasebe
                 DialogResult dr = MessageBox.Show("Giriş yapmadan durumlar listelenemez. Giriş ekranı açılsın mı? ", "Giriş Uyarı", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (dr == DialogResult.OK)
                 {
-                    ETicaretGirisfrm eGiris = new ETicaretGirisfrm();
+                    ETicaret.ETicaretGirisifrm eGiris = new ETicaret.ETicaretGirisifrm();
                     eGiris.ShowDialog();
                     eGiris.Close();
                     ETicaretBilgiDoldur();
