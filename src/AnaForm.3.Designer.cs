@@ -323,6 +323,8 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.ımageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ımageList1.ImageStream")));
             this.ımageList1.TransparentColor = System.Drawing.Color.Transparent;
+            // Görseller depoda yok: boş yer tutucular, anahtar adları aşağıda verilir.
+            if (this.ımageList1.Images.Count == 0) this.ımageList1.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.ımageList1.Images.SetKeyName(0, "ElnovanOnMuhasebeArapca.png");
             this.ımageList1.Images.SetKeyName(1, "ElnovanOnMuhasebeIngilizce.png");
             // 

@@ -250,18 +250,11 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void btnEIrsaliye_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms["EIrsaliyefrm"] == null)
-            {
-                EIrsaliyefrm frmEIrsaliye = new EIrsaliyefrm();
-                frmEIrsaliye.Show();
-                frmEIrsaliye.BringToFront();
-            }
-            else
-            {
-                Application.OpenForms["EIrsaliyefrm"].Show();
-                Application.OpenForms["EIrsaliyefrm"].BringToFront();
-            }
+            EIrsaliyeAc();
         }
+
+        // E-İrsaliye ekranı (AnaForm.EIrsaliye.cs), EIrsaliyefrm derlemeye girince.
+        partial void EIrsaliyeAc();
 
         private void btnMustahsil_Click(object sender, EventArgs e)
         {

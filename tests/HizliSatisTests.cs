@@ -228,13 +228,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Onayla(() => Alan<Button>(frm, "btnUrunSil").PerformClick());
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("18,00", frm.txtGenelToplamTL.Text);
-            Onayla(Ortam.FormlariKapat, DialogResult.OK);
+            Onayla(() => Ortam.FormlariKapat(), DialogResult.OK);
 
             var ayri = Ac(ayniSatir: false);
             Barkodla(ayri, b1);
             Barkodla(ayri, b1);
             Assert.Equal(2, Alan<DataGridView>(ayri, "dgvSatisUrun").Rows.Count);
-            Onayla(Ortam.FormlariKapat, DialogResult.OK);
+            Onayla(() => Ortam.FormlariKapat(), DialogResult.OK);
         }
 
         [Fact]

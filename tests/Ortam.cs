@@ -29,6 +29,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         /// </summary>
         public static KullaniciGirisifrm GirisYap(string kullanici = Kullanici, string sifre = Sifre, string sirket = Sirket)
         {
+            FormlariKapat(true);
             var giris = new KullaniciGirisifrm(kullanici, sifre, sirket);
             Goster(giris);
             return giris;
@@ -69,10 +70,12 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             return mesajlar;
         }
 
-        public static void FormlariKapat()
+        /// <summary>Açık ekranları kapatır; programda olduğu gibi ana pencere (ve giriş) açık kalır, hepsi istenmedikçe.</summary>
+        public static void FormlariKapat(bool hepsi = false)
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-                form.Close();
+                if (hepsi || !(form is AnaForm || form is KullaniciGirisifrm))
+                    form.Close();
         }
     }
 }
