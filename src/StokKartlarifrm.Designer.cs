@@ -791,6 +791,9 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.cbKdvDahilMi.Enabled = false;
             this.cbKdvDahilMi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbKdvDahilMi.Items.AddRange(new object[] {
+            "Kdv Dahil",
+            "Kdv Haric"});
             this.cbKdvDahilMi.Location = new System.Drawing.Point(142, 112);
             this.cbKdvDahilMi.Name = "cbKdvDahilMi";
             this.cbKdvDahilMi.Size = new System.Drawing.Size(84, 21);
@@ -817,6 +820,9 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.cbOtvDahilMi.Enabled = false;
             this.cbOtvDahilMi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOtvDahilMi.Items.AddRange(new object[] {
+            "Ötv Dahil",
+            "Ötv Haric"});
             this.cbOtvDahilMi.Location = new System.Drawing.Point(372, 112);
             this.cbOtvDahilMi.Name = "cbOtvDahilMi";
             this.cbOtvDahilMi.Size = new System.Drawing.Size(73, 21);
@@ -844,6 +850,9 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.cbOivDahil.Enabled = false;
             this.cbOivDahil.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOivDahil.Items.AddRange(new object[] {
+            "Öiv Dahil",
+            "Öiv Haric"});
             this.cbOivDahil.Location = new System.Drawing.Point(142, 138);
             this.cbOivDahil.Name = "cbOivDahil";
             this.cbOivDahil.Size = new System.Drawing.Size(84, 21);
@@ -863,6 +872,10 @@ namespace Csharp_Elnovan_Muhasebe
             this.cbDovizTur.Enabled = false;
             this.cbDovizTur.Visible = false;
             this.cbDovizTur.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbDovizTur.Items.AddRange(new object[] {
+            "TL",
+            "USD",
+            "EUR"});
             this.cbDovizTur.Location = new System.Drawing.Point(330, 138);
             this.cbDovizTur.Name = "cbDovizTur";
             this.cbDovizTur.Size = new System.Drawing.Size(115, 21);

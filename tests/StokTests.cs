@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Csharp_Elnovan_Muhasebe.Tests
+{
+    [Collection("Program")]
+    public class StokTests : IDisposable
+    {
+        readonly StokKartlarifrm frm;
+
+        public StokTests()
+        {
+            FormBaglami();
+            Ortam.GirisYap();
+            VeriServisleri.calistir("delete from stok_isl where stok_id in (select id from stok where ad like 'Test %')", "", false, false);
+            VeriServisleri.calistir("delete from stok where ad like 'Test %'", "", false, false);
+            frm = new StokKartlarifrm();
+            Assert.Empty(Ortam.Mesajlar(() => Ortam.Goster(frm)));
+        }
+
+        public void Dispose()
+        {
+            Ortam.FormlariKapat();
+        }
+
+        /// <summary>The stock picture loads asynchronously (PictureBox.ImageLocation); its completion must go to the form's message loop, not to xunit's context.</summary>
+        static void FormBaglami() => System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+
+        static T Alan<T>(object nesne, string ad) => (T)nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
+
+        static void Cagir(object nesne, string ad, params object[] argumanlar) => nesne.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(nesne, argumanlar);
+
+        /// <summary>Runs the action and answers OK to every message box (and input box) it opens; returns their texts.</summary>
+        static List<string> Onayla(Action islem, string giris = null)
+        {
+            var mesajlar = new List<string>();
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    if (form is MesajKutusu kutu)
+                        kutu.txtOut.Text = giris;
+                    mesajlar.Add(form.Text + ": " + string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form))));
+                    form.DialogResult = DialogResult.OK;
+                }
+            };
+            zamanlayici.Start();
+            try { islem(); }
+            finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+            return mesajlar;
+        }
+
+        int YeniStok(string ad, string barkod, string acilis)
+        {
+            frm.btnYeniStok.btn.PerformClick();
+            frm.txtBarkod.Text = barkod;
+            frm.txtStokAdi.Text = ad;
+            frm.txtSatis.Text = 12.5.ToString("N");
+            frm.txtStokAcilisBakiyesi.Text = acilis;
+            Ortam.Mesajlar(() => frm.btnStokKaydet.btn.PerformClick());
+            return VeriServisleri.goster<int>("select id from stok where ad = ?ad?", new { ad }).Single();
+        }
+
+        [Fact]
+        public void YeniStokAcilisBakiyesiyleKaydedilirBosAdReddedilir()
+        {
+            FormBaglami();
+            frm.btnYeniStok.btn.PerformClick();
+            frm.txtStokAdi.Text = " ";
+            var mesajlar = Ortam.Mesajlar(() => frm.btnStokKaydet.btn.PerformClick());
+            Assert.Contains(mesajlar, x => x.Contains("Stok adı boş"));
+            frm.btnStokVazgec.btn.PerformClick();
+
+            int id = YeniStok("Test Elma", "2700001", "5");
+            Assert.Equal(12.5, VeriServisleri.goster<double>("select s_fiyat from stok where id = ?id?", new { id }).Single());
+            Assert.Equal("5", VeriServisleri.goster<string>("select adet from stok_isl where stok_id = ?id? and tur = 'GİRİŞ'", new { id }).Single());
+            Assert.Equal(id, VeriServisleri.stok_id);
+            Assert.Equal("5", Alan<Label>(frm, "lblKalan").Text);
+            Assert.True(frm.dgvStoklar.Enabled);
+        }
+
+        [Fact]
+        public void StokDuzenlenir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Armut", "", "0");
+            frm.btnStokDüzenle.btn.PerformClick();
+            frm.txtStokAdi.Text = "Test Armut Deveci";
+            Assert.Empty(Ortam.Mesajlar(() => frm.btnStokKaydet.btn.PerformClick()));
+            Assert.Equal("Test Armut Deveci", VeriServisleri.goster<string>("select ad from stok where id = ?id?", new { id }).Single());
+            Assert.Equal(id, VeriServisleri.stok_id);
+        }
+
+        [Fact]
+        public void AdaVeBarkodaGoreAranir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Muşmula", "2799991", "0");
+            YeniStok("Test Kayısı", "2799992", "0");
+            Alan<TextBox>(frm, "txtBasitArama").Text = "799991";
+            Assert.Empty(Ortam.Mesajlar(() => frm.dgvStokArama(true)));
+            Assert.Equal(1, frm.dgvStoklar.Rows.Count);
+            Assert.Equal(id, VeriServisleri.stok_id);
+        }
+
+        [Fact]
+        public void StokSilinirFaturadaKullanilanSilinmez()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Kiraz", "", "2");
+            Onayla(() => frm.btnStoksil.btn.PerformClick());
+            Assert.Equal(0, VeriServisleri.goster<int>("select count(*) from stok where id = ?id?", new { id }).Single());
+            Assert.Equal(0, VeriServisleri.goster<int>("select count(*) from stok_isl where stok_id = ?id?", new { id }).Single());
+
+            id = YeniStok("Test Vişne", "", "0");
+            VeriServisleri.calistir("insert into stok_isl(stok_id,tur,adet,fat_id,subeAdi) values(?id?,'ÇIKIŞ','1',7,'Merkez')", new { id });
+            var mesajlar = Onayla(() => frm.btnStoksil.btn.PerformClick());
+            Assert.Contains(mesajlar, x => x.Contains("Faturada kullanılan"));
+            Assert.Equal(1, VeriServisleri.goster<int>("select count(*) from stok where id = ?id?", new { id }).Single());
+        }
+
+        [Fact]
+        public void GirisVeCikisBakiyeyiDegistirirFaturaHareketiSilinmez()
+        {
+            FormBaglami();
+            YeniStok("Test Erik", "", "10");
+            foreach (var (dugme, miktar) in new[] { (frm.btnStokGirisi, "4"), (frm.btnStokCikisi, "2,5") })
+            {
+                dugme.PerformClick();
+                var islem = (StokKartIslemlerifrm)Application.OpenForms["StokKartIslemlerifrm"];
+                islem.txtMiktar.Text = miktar;
+                Ortam.Mesajlar(() => islem.btnKaydet.PerformClick());
+            }
+            Assert.Equal("11,5", Alan<Label>(frm, "lblKalan").Text.Replace('.', ','));
+
+            VeriServisleri.stok_isl_fatId = "7";
+            var mesajlar = Onayla(() => frm.btnIslemSil.PerformClick());
+            Assert.Contains(mesajlar, x => x.Contains("Fatura işlemi"));
+
+            frm.dgvStokIslem.CurrentCell = frm.dgvStokIslem.Rows[0].Cells["adet"];
+            Cagir(frm, "dgvStokIslem_RowEnter", frm.dgvStokIslem, new DataGridViewCellEventArgs(0, 0));
+            int islemId = VeriServisleri.stok_isl_id;
+            Onayla(() => frm.btnIslemSil.PerformClick());
+            Assert.Equal(0, VeriServisleri.goster<int>("select count(*) from stok_isl where id = ?islemId?", new { islemId }).Single());
+        }
+
+        [Fact]
+        public void DepolarArasiAktarimCiftSatirYazarVeBirlikteSilinir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Ayva", "", "6");
+            VeriServisleri.calistir("insert into stok_depo(depo,subeAdi) select 'Yan Depo','Merkez' from dual where not exists (select 1 from stok_depo where depo = 'Yan Depo')", "", false, false);
+            frm.cbDepo.Text = "Hepsi";
+            var aktar = new StokDepoAktarmafrm();
+            Ortam.Goster(aktar);
+            aktar.cbHedefDepo.Text = "Yan Depo";
+            aktar.txtMiktar.Text = "2";
+            Ortam.Mesajlar(() => aktar.btnAktar.PerformClick());
+            var satirlar = VeriServisleri.goster<string>("select satirkodu from stok_isl where stok_id = ?id? and satirkodu <> ''", new { id }).ToList();
+            Assert.Equal(2, satirlar.Distinct().Count() == 1 ? satirlar.Count : 0);
+            Assert.Equal("6", Alan<Label>(frm, "lblKalan").Text);
+
+            VeriServisleri.stok_isl_fatId = "0";
+            VeriServisleri.stok_isl_satirkodu = satirlar[0];
+            Onayla(() => frm.btnIslemSil.PerformClick());
+            Assert.Equal(0, VeriServisleri.goster<int>("select count(*) from stok_isl where satirkodu = ?kod?", new { kod = satirlar[0] }).Single());
+        }
+
+        [Fact]
+        public void OzelKodAdiDegistirilir()
+        {
+            FormBaglami();
+            string eski = Properties.Settings.Default.stokOzelKod1;
+            try
+            {
+                Onayla(() => Cagir(frm, "lblozelKod1_MouseDoubleClick", frm.lblozelKod1, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)), "Renk Kodu");
+                Assert.Equal("Renk Kodu", frm.lblozelKod1.Text);
+                Assert.Equal("Renk Kodu", Properties.Settings.Default.stokOzelKod1);
+            }
+            finally
+            {
+                Properties.Settings.Default.stokOzelKod1 = eski;
+                Properties.Settings.Default.Save();
+            }
+        }
+    }
+}
