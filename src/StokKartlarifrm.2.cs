@@ -580,6 +580,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 lblBilgileriHesapla();
                 dgvStokIslArama();
+                stokkartlargostersubeler(VeriServisleri.stok_barkod);
             }
             catch (Exception ex)
             {

@@ -81,6 +81,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal("5", VeriServisleri.goster<string>("select adet from stok_isl where stok_id = ?id? and tur = 'GİRİŞ'", new { id }).Single());
             Assert.Equal(id, VeriServisleri.stok_id);
             Assert.Equal("5", Alan<Label>(frm, "lblKalan").Text);
+            Assert.Equal("5", Alan<DataGridView>(frm, "dgvSubeBakiyeSorgula").Rows[0].Cells["bakiye"].Value.ToString());
             Assert.True(frm.dgvStoklar.Enabled);
         }
 
