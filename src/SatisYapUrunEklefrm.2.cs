@@ -41,13 +41,13 @@ namespace Csharp_Elnovan_Muhasebe
                     txtIskontoYuzde2.Enabled = false;
                     txtIskontoYuzde3.Enabled = false;
                 }
-                // The cast of the open SatisYapfrm is evaluated only when the invoice type checks
-                // fail, because || short-circuits. If that form is not open, this throws
-                // NullReferenceException and the catch at the end handles it.
+                // The open SatisYapfrm is asked only when the invoice type checks fail, because ||
+                // short-circuits. When it is not open (the quote/order entry opened this dialog),
+                // it has no e-invoice box and this check is false.
                 if (VeriServisleri.faturaTuru.Contains("İADE") ||
                         VeriServisleri.faturaTuru == "SATIŞ FATURASI" ||
                         VeriServisleri.faturaTuru == "SATIŞ İRSALİYESİ" ||
-                        ((SatisYapfrm)System.Windows.Forms.Application.OpenForms["SatisYapfrm"]).efaturayenikaydetmi == true)
+                        ((SatisYapfrm)System.Windows.Forms.Application.OpenForms["SatisYapfrm"])?.efaturayenikaydetmi == true)
                 {
                     this.Height = 309;
                     // The third ComboboxItem argument carries the withholding share used for this
@@ -424,7 +424,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (VeriServisleri.satisYapEkleDuzenleMi == "ekle")
                 {
                     cbOivDurumu.SelectedIndex = 1; cbOtvDurumu.SelectedIndex = 1; cbKdvDurumu.SelectedIndex = 1; cbBirim.SelectedIndex = 0;
-                    if(((SatisYapfrm)System.Windows.Forms.Application.OpenForms["SatisYapfrm"]).cbeFaturaSenaryoTipi.Text != "IHRACAT")
+                    if(((SatisYapfrm)System.Windows.Forms.Application.OpenForms["SatisYapfrm"])?.cbeFaturaSenaryoTipi.Text != "IHRACAT")
                     {
                         // The default VAT rate is applied only outside IHRACAT, so the forced 0
                         // set at 365 is not overwritten.

@@ -9,7 +9,8 @@ namespace Csharp_Elnovan_Muhasebe
     {
         /// <summary>
         /// Save handler: validates the line against user rights and e-invoice rules, writes it into
-        /// the sales grid of the open SatisYapfrm (add, merge or edit), then clears the shared
+        /// the sales grid of the open SatisYapfrm, or of the open TeklifSiparisOlustur when no
+        /// sales screen is open (add, merge or edit), then clears the shared
         /// satisStok_ fields so the next line starts empty. Each failed check shows a message and
         /// returns before anything is written to the grid.
         /// </summary>
@@ -149,7 +150,7 @@ namespace Csharp_Elnovan_Muhasebe
                     barkod = SatisYapfrm.satisStok_barkod;
                 }
 
-                dgvSatisUrun = (DataGridView)Application.OpenForms["SatisYapfrm"].Controls["dgvSatisUrun"];
+                dgvSatisUrun = (DataGridView)HedefForm.Controls["dgvSatisUrun"];
 
                 // In add mode, when e-invoicing is off and AyniStokAyniSatirEkle is on, a row
                 // whose column 12 matches the stock id is updated in place rather than a new row
@@ -404,7 +405,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // DialogResult is set before the sales form refreshes its input fields and this
                 // dialog closes.
                 DialogResult = DialogResult.OK;
-                ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).txtBilgiGirisleri();
+                ((SatisYapfrm)Application.OpenForms["SatisYapfrm"])?.txtBilgiGirisleri();
                 Close();
             }
             catch (Exception ex)

@@ -211,7 +211,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // For purchase and producer invoices on a chosen stock item, the stock's purchase
                 // price is used. When an existing line is being edited, the price typed on the
                 // form is used instead.
-                if ((dd.fatura_turu == "ALIŞ FATURASI" || dd.fatura_turu == "MÜSTAHSİL") && SatisYapfrm.satisStok_id != 0)
+                if ((dd?.fatura_turu == "ALIŞ FATURASI" || dd?.fatura_turu == "MÜSTAHSİL") && SatisYapfrm.satisStok_id != 0)
                 {
                     ff = Convert.ToDouble(Convert.ToDouble(SatisYapfrm.satisStok_alisBirimFiyat).ToString("N"));
                     if (VeriServisleri.satisYapEkleDuzenleMi == "duzelt")
@@ -479,7 +479,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // When the option to write purchase prices to stock is checked, the line's net
                 // total replaces the purchase amount. That value is formatted with "N", while the
                 // other path stores an unformatted number.
-                if ((dd.fatura_turu == "ALIŞ FATURASI" || dd.fatura_turu == "MÜSTAHSİL") && SatisYapfrm.satisStok_id != 0)
+                if ((dd?.fatura_turu == "ALIŞ FATURASI" || dd?.fatura_turu == "MÜSTAHSİL") && SatisYapfrm.satisStok_id != 0)
                 {
                     if (dd.chkbAlisFiyatlariStoklaraIsle.Checked == true)
                     {
@@ -491,7 +491,7 @@ namespace Csharp_Elnovan_Muhasebe
                 txtToplam.Text = toplam.ToString("N");
                 // On IHRACKAYITLI invoices the grand total shown leaves out ÖTV, KDV and ÖİV, but
                 // the tax totals already written to SatisYapfrm keep them.
-                if (((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).cbeFaturaTipi.SelectedItem.ToString() == "IHRACKAYITLI")
+                if (((SatisYapfrm)Application.OpenForms["SatisYapfrm"])?.cbeFaturaTipi.SelectedItem.ToString() == "IHRACKAYITLI")
                 {
                     txtGenelToplam.Text = (genelToplam - (otvTutarİ + kdvTutarİ + oivTutari) * miktar).ToString("N");
                 }

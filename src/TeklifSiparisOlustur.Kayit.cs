@@ -25,6 +25,12 @@ namespace Csharp_Elnovan_Muhasebe
             { "KdvDurumu", "kdv_dahil" }, { "AlisFiyati", "maliyet" }, { "urun_kodu", "URUN_KODU" }, { "stok_id", "STOK_ID" },
             { "birim", "birim" }, { "KdvToplam", "kdv_tutar" } };
 
+        // Ürün ekleme penceresinin satış satırına yazdığı öteki kolonlar (SatisYapfrm'daki adlarıyla); teklifte saklanmaz, gizlidir.
+        static readonly string[] pencereKolonlari = ("Otv OtvDurumu OtvToplam OtvKodu OtvAdi TevkifatOrani TevkifatKodu TevkifatAdi TevkifatToplam KdvMuafiyetAdi KdvMuafiyetKodu " +
+            "StokRafi stokOzelKod1 stokOzelKod2 stokOzelKod3 stokOzelKod4 lot_id TeslimSartiAdi TeslimSartiKodu GonderilmeSekliAdi GonderilmeSekliKodu GtipNo " +
+            "iskonto_oran2 iskonto_tutar2 iskonto_oran3 iskonto_tutar3 AliciUrunKodu SaticiUrunKodu SeriNo KapCinsiKodu KapCinsiAdi KapNumarasi KapAdedi KunyeNo " +
+            "MalSahibi MalSahibiVknTckn Oiv OivDurumu OivToplam OivKodu OivAdi GumrukTakipNo kdv_muafiyet_adi BirimAlisFiyati").Split(' ');
+
         partial void UrunEkle();
         partial void UrunDuzelt();
 
@@ -40,6 +46,8 @@ namespace Csharp_Elnovan_Muhasebe
                 dgvSatisUrun.ColumnCount = satirKolonlari.GetLength(0);
                 for (int i = 0; i < dgvSatisUrun.ColumnCount; i++)
                     dgvSatisUrun.Columns[i].Name = satirKolonlari[i, 0];
+                foreach (string kolon in pencereKolonlari)
+                    dgvSatisUrun.Columns[dgvSatisUrun.Columns.Add(kolon, kolon)].Visible = false;
                 dgvSatisUrun.RowsAdded += (s, a) => ToplamGoster();
                 dgvSatisUrun.RowsRemoved += (s, a) => ToplamGoster();
                 dgvSatisUrun.CellValueChanged += (s, a) => ToplamGoster();

@@ -2,13 +2,14 @@ using System.Windows.Forms;
 
 namespace Csharp_Elnovan_Muhasebe
 {
-    // Satır ekleme/düzeltme SatisYapfrm'daki gibi SatisYapUrunEklefrm ile yapılır; o pencere (satış ekibi) derlemeye
-    // girince bu dosya da girer.
+    // Satır ekleme/düzeltme SatisYapfrm'daki gibi SatisYapUrunEklefrm ile yapılır. Açık satış ekranı yoksa pencere satırı
+    // bu formun dgvSatisUrun'una yazar; pencerenin kipi faturaTuru'ndan okunduğu için teklif/sipariş türü verilir.
     public partial class TeklifSiparisOlustur
     {
         partial void UrunEkle()
         {
             VeriServisleri.satisYapEkleDuzenleMi = "ekle";
+            VeriServisleri.faturaTuru = VeriServisleri.teklifSiparisTuru;
             SatisYapfrm.satisStok_id = 0;
             if (Application.OpenForms["SatisYapUrunEklefrm"] == null)
                 new SatisYapUrunEklefrm().ShowDialog();
@@ -35,7 +36,17 @@ namespace Csharp_Elnovan_Muhasebe
             VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[satir].Cells["KdvDurumu"].Value + "";
             VeriServisleri.satisYapUrun_Urun_Kodu = dgvSatisUrun.Rows[satir].Cells["urun_kodu"].Value + "";
             VeriServisleri.satisYapUrun_Stok_id = dgvSatisUrun.Rows[satir].Cells["stok_id"].Value + "";
+            // Pencerenin düzeltmede okuduğu öteki değerler SatisYapfrm'daki gibi satırdan; teklifte saklanmayan kolonlar
+            // (yeniden açılan teklif) boşsa ÖTV/ÖİV/tevkifat yok sayılır, önceki satış satırınınki kalmaz.
+            string Hucre(string kolon, string yoksa) => (dgvSatisUrun.Rows[satir].Cells[kolon].Value ?? yoksa).ToString();
+            VeriServisleri.satisYapUrun_Otv = Hucre("Otv", "0"); VeriServisleri.satisYapUrun_OtvDurumu = Hucre("OtvDurumu", "Ötv Haric");
+            VeriServisleri.satisYapUrun_Oiv = Hucre("Oiv", "0"); VeriServisleri.satisYapUrun_OivDurumu = Hucre("OivDurumu", "Öiv Haric");
+            VeriServisleri.satisYapUrun_TevkifatToplam = Hucre("TevkifatToplam", "0");
+            VeriServisleri.satisYapUrun_iskonto_oran2 = Hucre("iskonto_oran2", ""); VeriServisleri.satisYapUrun_iskonto_oran3 = Hucre("iskonto_oran3", "");
+            VeriServisleri.satisYapUrun_AlisFiyati = EnumCeviri.TryToDouble(Hucre("AlisFiyati", "0")) / EnumCeviri.TryToDouble(Hucre("Miktar", "1"));
+            SatisYapfrm.satisStok_kodu = VeriServisleri.satisYapUrun_Urun_Kodu;
             VeriServisleri.satisYapEkleDuzenleMi = "duzelt";
+            VeriServisleri.faturaTuru = VeriServisleri.teklifSiparisTuru;
             if (Application.OpenForms["SatisYapUrunEklefrm"] == null)
                 new SatisYapUrunEklefrm().ShowDialog();
             else

@@ -267,5 +267,47 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(satirlar, x => Convert.ToInt32(x["ID"]) == id);
             Assert.All(satirlar, x => Assert.Equal("VERİLEN TEKLİF", x["TEKSIP_TURU"]));
         }
+
+        [Fact]
+        public void UrunEklePenceresiyleStokKartiSatiriTeklifeEklenirKaydedilir()
+        {
+            string barkod = "TS" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, grup, subeAdi) values (?kod?, ?ad?, ?barkod?, 'Adet', 5, 10, 20, 'Kdv Haric', 'Genel', 'Merkez')", new { kod = "K" + barkod, ad = "Kablo " + barkod, barkod });
+            var stok = Tablo("select * from stok where BARKOD = ?barkod?", new { barkod }).Rows[0];
+            var liste = Liste();
+            liste.btnYeniVerilenTeklif.PerformClick();
+            var frm = AcikTeklif();
+            Ortam.Goster(frm);
+            frm.CariDoldur(cariId);
+            VeriServisleri.faturaTuru = null; // henüz fatura açılmamış bir oturumdaki gibi
+
+            // Pencere modal açılır: görününce stok kartının bilgileriyle doldurulup kendi Kaydet düğmesiyle kaydedilir.
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                if (!(Application.OpenForms["SatisYapUrunEklefrm"] is SatisYapUrunEklefrm ekle) || !ekle.Visible) return;
+                zamanlayici.Stop();
+                ekle.txtUrunAdi.Text = stok["ad"].ToString(); ekle.txtBarkod.Text = barkod; ekle.txtStokKodu.Text = stok["kod"].ToString();
+                ekle.txtMiktar.Text = "3"; ekle.txtBirimFiyati.Text = "10"; ekle.txtKdv.Text = stok["kdv_oran"].ToString(); ekle.cbKdvDurumu.Text = "Kdv Haric";
+                ekle.txtMaliyet.Text = "5"; // kartın alış fiyatı
+                typeof(SatisYapUrunEklefrm).GetMethod("txtIskontoYuzde_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ekle, new object[] { ekle.txtIskontoYuzde, EventArgs.Empty });
+                ((Button)typeof(SatisYapUrunEklefrm).GetField("btnKaydet", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ekle)).PerformClick();
+                if (ekle.Visible) ekle.Close(); // kaydedemediyse açık kalmasın
+            };
+            zamanlayici.Start();
+            var mesajlar = Ortam.Mesajlar(() => frm.btnUrunEkle.PerformClick());
+            zamanlayici.Dispose();
+
+            Assert.True(frm.dgvSatisUrun.Rows.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Equal(barkod, frm.dgvSatisUrun.Rows[0].Cells["Barkod"].Value);
+            frm.btnSatisKaydet.PerformClick();
+            var satir = Tablo("select * from teklifsiparis_isl where TEKSIP_ID = ?id?", new { id = VeriServisleri.teklifSiparis_id }).Rows.Cast<DataRow>().Single();
+            Assert.Equal(stok["ad"], satir["AD"]);
+            Assert.Equal("K" + barkod, satir["URUN_KODU"]);
+            Assert.Equal(3.0, EnumCeviri.TryToDouble(satir["MIKTAR"]), 2);
+            Assert.Equal(36.0, Convert.ToDouble(satir["gtopfiyat"]), 2);
+            Assert.Equal(15.0, Convert.ToDouble(satir["maliyet"]), 2);
+            Assert.Equal(36.0, Convert.ToDouble(Tablo("select GTOPLAM from teklifsiparis where ID = ?id?", new { id = VeriServisleri.teklifSiparis_id }).Rows[0][0]), 2);
+        }
     }
 }
