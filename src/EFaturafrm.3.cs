@@ -298,7 +298,7 @@ namespace Csharp_Elnovan_Muhasebe
                 #region Kolon Genişlikleri
                 dgvGidenFaturalar.Columns["EVRAK_NO"].Width = 135;
                 dgvGidenFaturalar.Columns["FAT_TARIH"].Width = 70;
-                dgvGidenFaturalar.Columns["unvan"].Width = 120;
+                dgvGidenFaturalar.Columns["UNVAN"].Width = 120;
                 dgvGidenFaturalar.Columns["VN"].Width = 90;
                 dgvGidenFaturalar.Columns["TOPLAM"].Width = 90;
                 dgvGidenFaturalar.Columns["KDV"].Width = 90;

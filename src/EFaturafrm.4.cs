@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using MySql.Data.MySqlClient;
 using System.Data;
 using System.Drawing;
 using System.IO;
@@ -144,17 +146,26 @@ namespace Csharp_Elnovan_Muhasebe
             tblPanelleriGuncelleGelenGiden();
         }
 
+        /// <summary>Ana sayfa sayıları; Load bunu ayrı iş parçacığında çağırdığından kendi bağlantısını kullanır.</summary>
         private void tblPanelleriGuncelleGelenGiden()
         {
             try
             {
-                var sayilar = VeriServisleri.goster("select eFaturaDurum, count(*) as sayi from FATURA where FATURA_TURU like '%SATIŞ FATURASI' and eFaturaSenaryo <> 'Normal' and subeAdi = '" + SqlMetni(VeriServisleri.kullanici_subeAdi) + "' group by eFaturaDurum", false).Tables[0]
-                    .Rows.Cast<DataRow>().ToDictionary(x => x["eFaturaDurum"].ToString(), x => Convert.ToInt32(x["sayi"]));
+                var sayilar = new Dictionary<string, int>();
+                using (var baglan = new MySqlConnection(VeriServisleri.baglanti.ConnectionString))
+                {
+                    baglan.Open();
+                    var komut = new MySqlCommand("select concat(if(FATURA_TURU like '%ALIŞ FATURASI', 'Gelen', 'Giden'), eFaturaDurum) as durum, count(*) as sayi from FATURA where (FATURA_TURU like '%SATIŞ FATURASI' or FATURA_TURU like '%ALIŞ FATURASI') and eFaturaSenaryo <> 'Normal' and subeAdi = @sube group by durum", baglan);
+                    komut.Parameters.AddWithValue("@sube", VeriServisleri.kullanici_subeAdi ?? "");
+                    using (var okuyucu = komut.ExecuteReader())
+                        while (okuyucu.Read())
+                            sayilar[okuyucu.GetString(0)] = Convert.ToInt32(okuyucu[1]);
+                }
                 Func<string, int> say = durum => sayilar.ContainsKey(durum) ? sayilar[durum] : 0;
-                lblAnaGidenOnayBekleyen.Text = "Giden Onay Bekleyen : " + (say("Onay Bekliyor") + say("Kuyrukta") + say("İşlemde") + say("GİBe Gönderildi"));
-                lblAnaGidenHatayaDusen.Text = "Giden Hataya Düşen : " + (say("Hata") + say("Reddedildi"));
-                lblAnaGelenOnayBekleyen.Text = "Gelen Onay Bekleyen : " + VeriServisleri.goster("select count(*) from FATURA where FATURA_TURU like '%ALIŞ FATURASI' and eFaturaDurum = 'Onay Bekliyor' and subeAdi = '" + SqlMetni(VeriServisleri.kullanici_subeAdi) + "'", false).Tables[0].Rows[0][0];
-                lblAnaGelenGoruntulenmeyen.Text = "Gelen Görüntülenmeyen : " + VeriServisleri.goster("select count(*) from FATURA where FATURA_TURU like '%ALIŞ FATURASI' and eFaturaSenaryo <> 'Normal' and eFaturaDurum not in ('Onaylandı', 'Reddedildi') and subeAdi = '" + SqlMetni(VeriServisleri.kullanici_subeAdi) + "'", false).Tables[0].Rows[0][0];
+                lblAnaGidenOnayBekleyen.Text = "Giden Onay Bekleyen : " + (say("GidenOnay Bekliyor") + say("GidenKuyrukta") + say("Gidenİşlemde") + say("GidenGİBe Gönderildi"));
+                lblAnaGidenHatayaDusen.Text = "Giden Hataya Düşen : " + (say("GidenHata") + say("GidenReddedildi"));
+                lblAnaGelenOnayBekleyen.Text = "Gelen Onay Bekleyen : " + say("GelenOnay Bekliyor");
+                lblAnaGelenGoruntulenmeyen.Text = "Gelen Görüntülenmeyen : " + sayilar.Where(x => x.Key.StartsWith("Gelen") && x.Key != "GelenOnaylandı" && x.Key != "GelenReddedildi").Sum(x => x.Value);
             }
             catch (Exception ex)
             {

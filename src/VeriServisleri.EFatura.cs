@@ -43,7 +43,12 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>Posta kutusu değeri false iken ekli dosya SMTP ile gider; true iken ek, EmailGonderimBilgi ile gönderilir.</summary>
         public static MailAyar MailAyari = new MailAyar();
 
-        public static OztekWebServis.OztekSmsWebService OztekcellWebServis = new OztekWebServis.OztekSmsWebService();
+        static OztekWebServis.OztekSmsWebService oztekcellWebServis;
+
+        public static OztekWebServis.OztekSmsWebService OztekcellWebServis
+        {
+            get { return oztekcellWebServis ?? (oztekcellWebServis = new OztekWebServis.OztekSmsWebService()); }
+        }
 
         /// <summary>Kullanıcının şubesinin firma bilgileri (gönderici); okunamazsa boş.</summary>
         public static EFaturaApiWS.FirmaBilgileri FirmaBilgileri

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS;
+using Xunit;
+
+namespace Csharp_Elnovan_Muhasebe.Tests
+{
+    [Collection("Program")]
+    public class EFaturaTests : IDisposable
+    {
+        const string KayitliVkn = "1111111111", KayitsizVkn = "2222222222";
+        static readonly string Dizin = Path.Combine(Path.GetTempPath(), "efatura-test-" + Guid.NewGuid().ToString("N"));
+        static bool basladi;
+
+        public EFaturaTests()
+        {
+            if (!basladi)
+            {
+                Directory.CreateDirectory(Dizin);
+                File.WriteAllLines(Path.Combine(Dizin, "mukellefler.txt"), new[] { KayitliVkn + ";Alıcı A.Ş.;urn:mail:defaultpk@alici" });
+                File.WriteAllLines(Path.Combine(Dizin, "gelen-irsaliyeler.txt"), new[] { "GELEN-ETTN-1;TED2026000000001;3333333333;Tedarikçi Ltd.;" + DateTime.Today.ToString("yyyy-MM-dd") + ";TEMELIRSALIYE;Vida|10|C62;Somun|5|C62" });
+                new EntegratorServisi.Entegrator(Dizin).Baslat(8085);
+                new EntegratorServisi.SmtpYakalayici(Path.Combine(Dizin, "posta")).Baslat(2525);
+                basladi = true;
+            }
+            var giris = new KullaniciGirisifrm(Ortam.Kullanici, Ortam.Sifre, Ortam.Sirket);
+            Ortam.Mesajlar(() => { giris.Show(); Application.DoEvents(); });
+            Assert.Equal("Merkez", VeriServisleri.kullanici_subeAdi);
+            VeriServisleri.calistir("delete from efaturaayari where id > 0", "", false, true);
+            foreach (var tur in new[] { "EFatura", "EIrsaliye" })
+                VeriServisleri.calistir("insert into efaturaayari (kullanici, ServisUrl, EFaturaSeriBaslik, EArsivSeriBaslik, SeciliGBEtiketi, subeAdi, entegrasyonTur) values ('test', 'http://127.0.0.1:8085', ?seri?, 'ARS', '', 'Merkez', ?tur?)",
+                    new { seri = tur == "EFatura" ? "EFT" : "IRS", tur });
+            VeriServisleri.eFaturaAyarBilgileriAl();
+            VeriServisleri.calistir("delete from FATURA where eFaturaSenaryo <> 'Normal'", "", false, true);
+        }
+
+        public void Dispose()
+        {
+            Ortam.FormlariKapat();
+        }
+
+        /// <summary>The sales screen's job: the document goes to the integrator and the local row keeps its number.</summary>
+        static (string ettn, int id) Gonder(string tur, string vkn, bool taslak)
+        {
+            var fatura = new EFaturaApiWS.Fatura { UNVAN = "Alıcı", VN = vkn, GTOPLAM = 118, eFaturaSenaryoTipi = tur == "SATIŞ FATURASI" ? "TEMELFATURA" : "TEMELIRSALIYE", eFaturaTipi = "SATIS" };
+            var sonuc = tur == "SATIŞ FATURASI"
+                ? EFaturaApiWS_Gonder(fatura, taslak)
+                : new EIrsaliyefrm().CreateElnovanApiClient().gidenEirsaliyeGonder(EnumCeviri.NesneDonustur<Fatura, EFaturaApiWS.Fatura>(fatura), new FirmaBilgileri(), taslak).efaturaNo;
+            VeriServisleri.calistir("insert into FATURA (EVRAK_NO, FAT_TARIH, UNVAN, VN, GTOPLAM, FATURA_TURU, subeAdi, eFaturaNo, eFaturaSenaryo, eFaturaSenaryoTipi, eFaturaTipi, eFaturaDurum) values (?no?, now(), 'Alıcı', ?vkn?, 118, ?tur?, 'Merkez', ?ettn?, 'E-Fatura', ?senaryo?, 'SATIS', ?durum?)",
+                new { no = "A" + Environment.TickCount, vkn, tur, ettn = sonuc, senaryo = fatura.eFaturaSenaryoTipi, durum = taslak ? "Taslak" : "Kuyrukta" });
+            return (sonuc, VeriServisleri.goster<int>("select ID from FATURA where eFaturaNo = ?sonuc?", new { sonuc }).Single());
+        }
+
+        static string EFaturaApiWS_Gonder(EFaturaApiWS.Fatura fatura, bool taslak)
+        {
+            var sonuc = EFaturafrm.CreateElnovanApiClient().gidenEfaturaGonder(fatura, new EFaturaApiWS.FirmaBilgileri(), taslak);
+            Assert.True(sonuc.basariliMi, sonuc.mesaj);
+            return sonuc.efaturaNo;
+        }
+
+        static T Alan<T>(Form form, string ad) { return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form); }
+
+        /// <summary>Runs the action, answering each message box with its first button (OK / Tamam); returns their texts (Mono keeps the text in a field).</summary>
+        static List<string> Onaylayarak(Action islem)
+        {
+            var mesajlar = new List<string>();
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    mesajlar.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form))));
+                    var buton = form.Controls.OfType<Button>().OrderBy(x => x.Left).FirstOrDefault();
+                    if (buton != null) buton.PerformClick(); else form.Close();
+                }
+            };
+            zamanlayici.Start();
+            try { islem(); } finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+            return mesajlar;
+        }
+
+        /// <summary>Raises the button's Click as a user click would, also when its tab page is not the selected one.</summary>
+        static void Tikla(Button buton)
+        {
+            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(buton, new object[] { EventArgs.Empty });
+        }
+
+        static EFaturafrm EFaturaAc()
+        {
+            var form = new EFaturafrm();
+            var mesajlar = Ortam.Mesajlar(() => form.Show());
+            Assert.Empty(mesajlar);
+            return form;
+        }
+
+        [Fact]
+        public void TaslakEFaturaListelenirVeSilinince_EntegratordeIptalEdilirYereldenKalkar()
+        {
+            var (ettn, id) = Gonder("SATIŞ FATURASI", KayitliVkn, true);
+            var form = EFaturaAc();
+            var taslaklar = Alan<DataGridView>(form, "dgvTaslaklar");
+            Assert.Contains(taslaklar.Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
+
+            taslaklar.CurrentCell = taslaklar.Rows.Cast<DataGridViewRow>().First(x => x.Cells["eFaturaNo"].Value.ToString() == ettn).Cells["EVRAK_NO"];
+            Onaylayarak(() => Tikla(Alan<Button>(form, "btnTaslakSil")));
+
+            Assert.DoesNotContain(taslaklar.Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
+            Assert.Empty(VeriServisleri.goster<int>("select ID from FATURA where ID = ?id?", new { id }));
+        }
+
+        [Fact]
+        public void MukellefSorgusu_EntegratorunListesindenCevaplanir()
+        {
+            var form = EFaturaAc();
+            var vkn = Alan<TextBox>(form, "txtVKN");
+            var sonuc = Alan<Label>(form, "lblMukellefKontrolu");
+            vkn.Text = KayitliVkn;
+            Tikla(Alan<Button>(form, "btnMukellefSorgula"));
+            Assert.Equal("Girdiğiniz VKN kayıtlı mükelleftir.", sonuc.Text);
+            vkn.Text = KayitsizVkn;
+            Tikla(Alan<Button>(form, "btnMukellefSorgula"));
+            Assert.Equal("Girdiğiniz VKN kayıtlı mükellef değildir.", sonuc.Text);
+        }
+
+        [Fact]
+        public void GidenFaturaListelenirVeLoguEntegratordenGelir()
+        {
+            var (ettn, _) = Gonder("SATIŞ FATURASI", KayitliVkn, false);
+            var form = EFaturaAc();
+            Assert.Empty(Ortam.Mesajlar(() => Alan<ToolStripMenuItem>(form, "faturaListesiToolStripMenuItem").PerformClick()));
+            var giden = Alan<DataGridView>(form, "dgvGidenFaturalar");
+            var satir = giden.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
+            Assert.Equal("Kuyrukta", satir.Cells["eFaturaDurum"].Value);
+
+            Ortam.Mesajlar(() => giden.CurrentCell = satir.Cells["EVRAK_NO"]);
+            var mesajlar = Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenLogKayitlari")));
+            Assert.Contains(mesajlar, x => x.Contains("kuyruğuna alındı"));
+        }
+
+        [Fact]
+        public void IrsaliyeDurumSorgusu_OnaylananiVeHatayaDuseniYazar()
+        {
+            var (onaylanacak, _) = Gonder("SATIŞ İRSALİYESİ", KayitliVkn, false);
+            var (hatali, hataliId) = Gonder("SATIŞ İRSALİYESİ", KayitsizVkn, false);
+            var form = new EIrsaliyefrm();
+            Ortam.Mesajlar(() => form.Show());
+
+            Ortam.Mesajlar(() => Tikla(Alan<Button>(form, "btnGidenIrsaliyeDurumKontrol")));
+
+            Assert.Equal("Onaylandı", VeriServisleri.IstenilenBilgiVer("FATURA", "eFaturaNo", "eFaturaDurum", onaylanacak, " = "));
+            Assert.Equal("Hata", VeriServisleri.IstenilenBilgiVer("FATURA", "eFaturaNo", "eFaturaDurum", hatali, " = "));
+        }
+
+        [Fact]
+        public void IrsaliyeKabulFormu_KabulEdilmeyeniGonderilendenKalanOlarakYazar()
+        {
+            var onay = new EIrsaliyeOnayRed { eIrsaliyeNo = "X", Evrak_No = "TED1", Satirlar = new[] { new EIrsaliyeOnayRedSatir { SatirId = "1", UrunAdi = "Vida", Birim = "C62", GonderilenMiktar = 10 } } };
+            using (var form = new EIrsaliyeOnaylafrm(onay))
+            {
+                form.Show();
+                var dgv = Alan<DataGridView>(form, "dgvSatirlar");
+                dgv.Rows[0].Cells["KabulEdilenMiktar"].Value = 7m;
+                form.GetType().GetMethod("dgvSatirlar_CellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { dgv, new DataGridViewCellEventArgs(4, 0) });
+                Tikla(Alan<Button>(form, "btnTamam"));
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Assert.Equal(7m, onay.Satirlar[0].KabulEdilenMiktar);
+            Assert.Equal(3m, onay.Satirlar[0].KabulEdilmeyenMiktar);
+        }
+    }
+}
