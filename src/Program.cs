@@ -31,6 +31,7 @@ namespace Csharp_Elnovan_Muhasebe
         [STAThread]
         static void Main(string[] args)
         {
+            AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
            
 
             if (args.Contains("configYedekle"))
@@ -287,8 +288,12 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
 
+        /// <summary>Program Türkçe bölge ayarlarıyla (sayı, tarih biçimi) çalışır.</summary>
         public static void UpdateRegionSettings()
         {
+            var kultur = new System.Globalization.CultureInfo("tr-TR");
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = kultur;
+            System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
         }
 
     }

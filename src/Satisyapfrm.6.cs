@@ -1,4 +1,3 @@
-using ChreneLib;
 using KullaniciKontrolKütüphane;
 using System;
 using System.Data;
@@ -8,33 +7,14 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using AppSettings = Csharp_Elnovan_Muhasebe.Properties.Settings;
-using Csharp_Elnovan_Muhasebe.Dtos;
-using Csharp_Elnovan_Muhasebe.KuveytETicaretApiWSX;
-using Csharp_Elnovan_Muhasebe.UBL_TR_1._2;
-using Csharp_Elnovan_Muhasebe.UBL_TR_1._2.TurkishCustomizationExtensionComponents;
-using Csharp_Elnovan_Muhasebe.E_FaturaViewer;
 using System.Drawing.Imaging;
-using PdfiumViewer;
 using System.Data.SqlClient;
 using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
 using Newtonsoft.Json;
-using Csharp_Elnovan_Muhasebe.XERAEFaturaWSX;
-using XMLHelper;
 using MySql.Data.MySqlClient;
 using System.Management;
 using Newtonsoft.Json.Linq;
-using Csharp_Elnovan_Muhasebe.ISETETICARET_SERVICE;
-using Csharp_Elnovan_Muhasebe.MEGAUV_WS;
-using static Csharp_Elnovan_Muhasebe.E_TicaretServisleri;
-using Csharp_Elnovan_Muhasebe.E_Fatura.Tom;
-using Csharp_Elnovan_Muhasebe.Trendyol.Net.My_Class;
-using Csharp_Elnovan_Muhasebe.Trendyol.Net;
 using System.Net.Http.Headers;
-using Csharp_Elnovan_Muhasebe.Pazarama.Net;
-using D = Csharp_Elnovan_Muhasebe.Trendyol.Net.My_Class.D;
-using Csharp_Elnovan_Muhasebe.ÜrünVaryasyonlarıVeriAlma;
-using Csharp_Elnovan_Muhasebe.Pazarama.Net.My_Class;
-using Csharp_Elnovan_Muhasebe.WooCommerceApiService;
 using InvoiceType = Csharp_Elnovan_Muhasebe.EFaturaApiWS.InvoiceType;
 using DayOfWeek = System.DayOfWeek;
 using PartyIdentificationType = Csharp_Elnovan_Muhasebe.EFaturaApiWS.PartyIdentificationType;
@@ -619,14 +599,7 @@ namespace Csharp_Elnovan_Muhasebe
                 #endregion
 
 
-                #region E-Ticaret Siparişini Eşleme
-
-                if (chkETicaretAktif.Checked && myOrder != null)
-                {
-                    string Hstr = "INSERT INTO fatura_etic (faturaId,eticSiparisId) VALUES (" + VeriServisleri.sonKayitId + "," + myOrder.OrderId + ");";
-                    VeriServisleri.calistir(Hstr, "", false, true);
-                }
-                #endregion
+                ETicaretSiparisEsle();
 
 
                 #region Fatura Id'sini Bulma
@@ -657,22 +630,22 @@ namespace Csharp_Elnovan_Muhasebe
 
                     #region E-Fatura Sistemi İcin Gerekli Degerlerin Okunması
 
-                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["AD"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["Ad"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
                     if (AppSettings.Default.CariIslemAciklamaFaturaDetay) faturaurunadmiktaraciklamacariisl = faturaurunadmiktaraciklamacariisl + VeriServisleri.satisYapUrun_Ad + " : " + VeriServisleri.satisYapUrun_Miktar + " - ";
-                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["BR.FIYAT"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString();
+                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["Br.Fiyat"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvToplam = dgvSatisUrun.Rows[i].Cells["KdvToplam"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İSK.%"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value.ToString();
-                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value.ToString();
-                    if (dgvSatisUrun.Rows[i].Cells["BARKOD"].Value == null || dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString() == "")
+                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["Toplam"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İsk.%"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value.ToString();
+                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value.ToString();
+                    if (dgvSatisUrun.Rows[i].Cells["Barkod"].Value == null || dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString() == "")
                     {
-                        dgvSatisUrun.Rows[i].Cells["BARKOD"].Value = "0";
+                        dgvSatisUrun.Rows[i].Cells["Barkod"].Value = "0";
                     }
 
-                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[i].Cells["KdvDurumu"].Value.ToString();
                     if (dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value == null) { dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value = "0"; }
                     VeriServisleri.satisYapUrun_AlisFiyati = Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value.ToString());
@@ -815,20 +788,20 @@ namespace Csharp_Elnovan_Muhasebe
                     #endregion
 
 
-                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["AD"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
-                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["BR.FIYAT"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["KDV"].Value.ToString();
-                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["TOPLAM"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İSK.%"].Value.ToString();
-                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İSK.TL"].Value.ToString();
-                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.TOPLAM"].Value.ToString();
-                    if (dgvSatisUrun.Rows[i].Cells["BARKOD"].Value == null || dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString() == "")
+                    VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[i].Cells["Ad"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Miktar = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
+                    VeriServisleri.satisYapUrun_BirimFiyat = dgvSatisUrun.Rows[i].Cells["Br.Fiyat"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Kdv = dgvSatisUrun.Rows[i].Cells["Kdv"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Toplam = dgvSatisUrun.Rows[i].Cells["Toplam"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoYuzde = dgvSatisUrun.Rows[i].Cells["İsk.%"].Value.ToString();
+                    VeriServisleri.satisYapUrun_IskontoTL = dgvSatisUrun.Rows[i].Cells["İsk.Tl"].Value.ToString();
+                    VeriServisleri.satisYapUrun_GenelToplam = dgvSatisUrun.Rows[i].Cells["G.Toplam"].Value.ToString();
+                    if (dgvSatisUrun.Rows[i].Cells["Barkod"].Value == null || dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString() == "")
                     {
-                        dgvSatisUrun.Rows[i].Cells["BARKOD"].Value = "0";
+                        dgvSatisUrun.Rows[i].Cells["Barkod"].Value = "0";
                     }
 
-                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["BARKOD"].Value.ToString();
+                    VeriServisleri.satisYapUrun_Barkod = dgvSatisUrun.Rows[i].Cells["Barkod"].Value.ToString();
                     VeriServisleri.satisYapUrun_KdvDurumu = dgvSatisUrun.Rows[i].Cells["KdvDurumu"].Value.ToString();
                     if (dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value == null) { dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value = "0"; }
                     VeriServisleri.satisYapUrun_AlisFiyati = Convert.ToDouble(dgvSatisUrun.Rows[i].Cells["AlisFiyati"].Value.ToString());
@@ -1035,15 +1008,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                     if (chkETicaretAktif.Checked)
                     {
-                        int satisStoklarID = VeriServisleri.sonKayitId;
-
-                        string Hstr = "";
-                        if (!string.IsNullOrWhiteSpace(E_TicaretServisleri.entegrasyonTur.ToString()))
-                        {
-                            Hstr = "insert into fat_isl_etic (faturaId, fat_isl_id, stok_id, product_id, product_code, urun_miktar, entegrasyon_tur, durum) select " + VeriServisleri.satisYapUrun_FaturaId.ToString() + ", " + satisStoklarID.ToString() + ", stok_eticaret.stok_id, Trim(stok_eticaret.product_id), Trim(stok_eticaret.product_code), " + VeriServisleri.satisYapUrun_Miktar.ToString().Replace(",", ".") + ", '" + E_TicaretServisleri.entegrasyonTur.ToString() + "', 'Beklemede' from stok_eticaret where stok_eticaret.entegrasyonTur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "' and stok_eticaret.stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString().Trim() + " and not exists (select * from fat_isl_etic where fat_isl_id = " + satisStoklarID.ToString() + " and stok_id = " + VeriServisleri.satisYapUrun_Stok_id.ToString() + " and entegrasyon_tur = '" + E_TicaretServisleri.entegrasyonTur.ToString() + "'); ";
-                            VeriServisleri.calistir(Hstr, "", false, true);
-                            VeriServisleri.trTR();
-                        }
+                        ETicaretStokEsle();
                     }
 
                     #endregion
@@ -1207,7 +1172,7 @@ namespace Csharp_Elnovan_Muhasebe
                         for (int i = 0; i < dgvSatisUrun.Rows.Count; i++)
                         {
                             string gurup = VeriServisleri.IstenilenBilgiVer("stok", "id", "grup", dgvSatisUrun.Rows[i].Cells["stok_id"].Value.ToString(), " = ");
-                            var adet = dgvSatisUrun.Rows[i].Cells["MIKTAR"].Value.ToString();
+                            var adet = dgvSatisUrun.Rows[i].Cells["Miktar"].Value.ToString();
 
                             gtbl.Rows.Add(gurup, adet);
                         }
