@@ -72,6 +72,11 @@ namespace Csharp_Elnovan_Muhasebe
             return deger == null || deger == DBNull.Value ? "" : deger.ToString();
         }
 
+        public static string TryToString(object deger, string varsayilan)
+        {
+            return deger == null || deger == DBNull.Value ? varsayilan : deger.ToString();
+        }
+
         public static bool ToBoolean(this object deger)
         {
             var metin = Metin(deger);
