@@ -118,7 +118,7 @@ namespace Csharp_Elnovan_Muhasebe
             calistir("delete from cari_isl where fat_id = ?id?", p);
             calistir("delete from kasalar_isl where fatura_id = ?idMetin?", p);
             calistir("delete from banka_isl where fat_id = ?id?", p);
-            calistir("update FATURA set eFaturaDurum = 'İPTAL' where ID = ?id?", p);
+            calistir("update FATURA set FATURA_TURU = 'İPTAL' where ID = ?id?", p);
         }
 
         /// <summary>SQL metnine konacak açıklamadan tırnak ve ters bölü gibi kaçış karakterlerini atar.</summary>

@@ -49,7 +49,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             var fatura = new EFaturaApiWS.Fatura { UNVAN = "Alıcı", VN = vkn, GTOPLAM = 118, eFaturaSenaryoTipi = tur == "SATIŞ FATURASI" ? "TEMELFATURA" : "TEMELIRSALIYE", eFaturaTipi = "SATIS" };
             var sonuc = tur == "SATIŞ FATURASI"
                 ? EFaturaApiWS_Gonder(fatura, taslak)
-                : new EIrsaliyefrm().CreateElnovanApiClient().gidenEirsaliyeGonder(EnumCeviri.NesneDonustur<Fatura, EFaturaApiWS.Fatura>(fatura), new FirmaBilgileri(), taslak).efaturaNo;
+                : new EIrsaliyefrm().CreateElnovanApiClient().gidenEirsaliyeGonder(EnumCeviri.NesneDonustur<Fatura, EFaturaApiWS.Fatura>(fatura), new EIrsaliyeApiWS.FirmaBilgileri(), taslak).efaturaNo;
             VeriServisleri.calistir("insert into FATURA (EVRAK_NO, FAT_TARIH, UNVAN, VN, GTOPLAM, FATURA_TURU, subeAdi, eFaturaNo, eFaturaSenaryo, eFaturaSenaryoTipi, eFaturaTipi, eFaturaDurum) values (?no?, now(), 'Alıcı', ?vkn?, 118, ?tur?, 'Merkez', ?ettn?, 'E-Fatura', ?senaryo?, 'SATIS', ?durum?)",
                 new { no = "A" + Environment.TickCount, vkn, tur, ettn = sonuc, senaryo = fatura.eFaturaSenaryoTipi, durum = taslak ? "Taslak" : "Kuyrukta" });
             return (sonuc, VeriServisleri.goster<int>("select ID from FATURA where eFaturaNo = ?sonuc?", new { sonuc }).Single());
