@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS;
@@ -9,7 +10,7 @@ namespace Csharp_Elnovan_Muhasebe
     {
         /// <summary>
         /// Gelen irsaliyenin göndericisini (vergi numarasına göre) cari kartlarda arar; yoksa
-        /// CariHesapCariEklefrm'in yazdığı sütunlarla ekler. Cari var ya da eklendiyse true.
+        /// CariHesapCariEklefrm'in yazdığı sütunlarla ekler ve faturanın carisi olarak seçer. Cari var ya da eklendiyse true.
         /// </summary>
         public static bool cariKaydet(DespatchAdviceType despatch)
         {
@@ -25,8 +26,12 @@ namespace Csharp_Elnovan_Muhasebe
                 }
                 if (string.IsNullOrWhiteSpace(vergiNo))
                     return false;
-                if (VeriServisleri.gosterTablo("select id from cari_kart where vergi_no = ?vergi_no? and subeAdi = ?subeAdi?", new { vergi_no = vergiNo, subeAdi = VeriServisleri.kullanici_subeAdi }).Rows.Count > 0)
+                DataTable bulunan = VeriServisleri.gosterTablo("select id from cari_kart where vergi_no = ?vergi_no? and subeAdi = ?subeAdi?", new { vergi_no = vergiNo, subeAdi = VeriServisleri.kullanici_subeAdi });
+                if (bulunan.Rows.Count > 0)
+                {
+                    VeriServisleri.satisSecilenCariId = Convert.ToInt32(bulunan.Rows[0]["id"]);
                     return true;
+                }
 
                 AddressType adres = EnumCeviri.NullsamTuret<AddressType>(party.PostalAddress);
                 string faturaAdres = EnumCeviri.TryToString(EnumCeviri.NullsamTuret<StreetNameType>(adres.StreetName).Value, "") + EnumCeviri.TryToString(EnumCeviri.NullsamTuret<RoomType>(adres.Room).Value, "") + EnumCeviri.TryToString(EnumCeviri.NullsamTuret<BuildingNumberType>(adres.BuildingNumber).Value, "");
@@ -43,7 +48,7 @@ namespace Csharp_Elnovan_Muhasebe
                     kullaniciAdi = VeriServisleri.kullanici_kullanici,
                     subeAdi = VeriServisleri.kullanici_subeAdi
                 };
-                VeriServisleri.calistir("insert into cari_kart(fatura_unvan,yetkili,mail,vergi_dairesi,vergi_no,fatura_il,fatura_ilce,fatura_adres,adres,kullaniciAdi,subeAdi) " +
+                VeriServisleri.satisSecilenCariId = (int)VeriServisleri.calistir("insert into cari_kart(fatura_unvan,yetkili,mail,vergi_dairesi,vergi_no,fatura_il,fatura_ilce,fatura_adres,adres,kullaniciAdi,subeAdi) " +
                     "values (?fatura_unvan?,?yetkili?,?mail?,?vergi_dairesi?,?vergi_no?,?fatura_il?,?fatura_ilce?,?fatura_adres?,?fatura_adres?,?kullaniciAdi?,?subeAdi?)", cari);
                 return true;
             }

@@ -171,5 +171,74 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(7m, onay.Satirlar[0].KabulEdilenMiktar);
             Assert.Equal(3m, onay.Satirlar[0].KabulEdilmeyenMiktar);
         }
-    }
+    
+        [Fact]
+        public void EFaturaOlarakKaydedilenSatis_EFaturaEkraniAcikkenTaslakOlarakEntegratoreGider()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            bool aktif = Properties.Settings.Default.eFaturaAktif;
+            Properties.Settings.Default.eFaturaAktif = true;
+            try
+            {
+                string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+                VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) values (?b?, ?b?, ?b?, 'Adet', 50, 100, 18, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { b = "E" + ek });
+                int cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, yetkili, vergi_no, vergi_dairesi, fatura_il, fatura_ilce, fatura_adres, subeAdi) values ('Alıcı A.Ş.', 'Ali Veli', ?vkn?, 'Merkez VD', 'Ankara', 'Çankaya', 'Adres', 'Merkez')", new { vkn = KayitliVkn });
+                var form = EFaturaAc();
+                Ortam.Goster(new Faturafrm());
+                SatisYapfrm frm = null;
+                Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
+                SatisYapCariArafrm.SatisYapfrmCariDoldur(frm, cari);
+                frm.txtFaturaNo.Text = "EF" + ek;
+                frm.txtBarkod.Text = "E" + ek;
+                typeof(SatisYapfrm).GetMethod("txtBarkod_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm.txtBarkod, new KeyEventArgs(Keys.Enter) });
+                frm.chbEFaturaOlarakIsle.Checked = true;
+
+                var mesajlar = Onaylayarak(() => frm.btnSatisKaydet.PerformClick());
+
+                var satir = VeriServisleri.gosterTablo("select eFaturaNo, eFaturaDurum, eFaturaSenaryo from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek });
+                Assert.True(satir.Rows.Count == 1, string.Join(" | ", mesajlar));
+                Assert.Equal("Taslak", satir.Rows[0]["eFaturaDurum"]);
+                Assert.Equal("E-Fatura", satir.Rows[0]["eFaturaSenaryo"]);
+                string ettn = satir.Rows[0]["eFaturaNo"].ToString();
+                Assert.Contains(Alan<DataGridView>(form, "dgvTaslaklar").Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
+                Assert.True(EFaturafrm.CreateElnovanApiClient().eFaturaYazdir(ettn, EFaturaApiWS.SenaryoEnum.TEMELFATURA, EFaturaApiWS.GidenGelenEnum.Giden, EFaturaApiWS.DosyaTuruEnum.Xml, true).basariliMi);
+            }
+            finally { Properties.Settings.Default.eFaturaAktif = aktif; }
+        }
+
+        [Fact]
+        public void TamamenKabulEdilenGelenIrsaliye_AlisIrsaliyesiOlarakKaydedilir()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            VeriServisleri.calistir("delete from FATURA where EVRAK_NO = 'TED2026000000001'", "", false, true);
+            var irsaliye = new EIrsaliyefrm().CreateElnovanApiClient().gelenGidenIrsaliyelerDetay("GELEN-ETTN-1", GidenGelenEnum.GelenFatura).Tveri[0];
+            var onay = new EIrsaliyeOnayRed
+            {
+                eIrsaliyeNo = "GELEN-ETTN-1", Evrak_No = irsaliye.ID.Value,
+                Satirlar = irsaliye.DespatchLine.Select(x => new EIrsaliyeOnayRedSatir { SatirId = x.ID.Value, UrunAdi = x.Item.Name.Value, Birim = x.DeliveredQuantity.unitCode, GonderilenMiktar = x.DeliveredQuantity.Value, KabulEdilenMiktar = x.DeliveredQuantity.Value }).ToArray()
+            };
+            Ortam.Goster(new Faturafrm());
+            // The purchase despatch form opens modally: save it as a user would once it is shown.
+            var zamanlayici = new Timer { Interval = 100 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                var frm = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+                if (frm != null && frm.Visible && Application.OpenForms.Cast<Form>().All(x => x.GetType().Name != "MessageBoxForm"))
+                {
+                    zamanlayici.Stop();
+                    frm.btnSatisKaydet.PerformClick();
+                    if (!frm.IsDisposed) frm.Close();
+                }
+            };
+            zamanlayici.Start();
+            var mesajlar = Onaylayarak(() => Faturafrm.IrsaliyeSatisYapDoldur(irsaliye, onay));
+            zamanlayici.Dispose();
+
+            var fatura = VeriServisleri.gosterTablo("select ID, FATURA_TURU from FATURA where ID = ?id?", new { id = Faturafrm.sonfaturaid });
+            Assert.True(fatura.Rows.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Equal("ALIŞ İRSALİYESİ", fatura.Rows[0]["FATURA_TURU"]);
+            Assert.Equal(new[] { 10m, 5m }, VeriServisleri.goster<decimal>("select MIKTAR from FAT_ISL where FAT_ID = ?id? order by ID", new { id = Faturafrm.sonfaturaid }).ToArray());
+            Assert.Single(VeriServisleri.goster<int>("select id from cari_kart where vergi_no = '3333333333'", new { }));
+        }
+}
 }
