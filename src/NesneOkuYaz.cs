@@ -145,7 +145,7 @@ namespace Csharp_Elnovan_Muhasebe
                     var query = from row in dt.AsEnumerable()
                                 where row.Field<string>("AyarAdi").Contains("." + item.Name)
                                 select row;
-                    DataView dtView = query.AsDataView();
+                    DataView dtView = query.Any() ? query.CopyToDataTable().DefaultView : new DataView(dt.Clone());
                     if (dtView.Count > 0)
                     {
                         // The type-name checks pick which JSON class to deserialise into: both

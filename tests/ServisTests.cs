@@ -121,5 +121,61 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.FormlariKapat();
             }
         }
+
+        /// <summary>Runs the action, answering each message box with its first button (OK / Tamam).</summary>
+        static void Onaylayarak(Action islem)
+        {
+            var zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                    form.Controls.OfType<Button>().OrderBy(x => x.Left).First().PerformClick();
+            };
+            zamanlayici.Start();
+            try { islem(); } finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+        }
+
+        static FormDizaynIslemFrm StokTasarimAc(out StokKartlarifrm stok)
+        {
+            stok = new StokKartlarifrm();
+            var ekran = stok;
+            Assert.Empty(Ortam.Mesajlar(() => Ortam.Goster(ekran)));
+            var resim = (PictureBox)stok.Controls.Find("btnStokdgvStoklar", true)[0];
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(resim, new object[] { EventArgs.Empty });
+            return (FormDizaynIslemFrm)Application.OpenForms["FormDizaynIslemFrm"];
+        }
+
+        [Fact]
+        public void KullanicininKaydettigiTasarimGeriGelirVeSifirlanincaGider()
+        {
+            try
+            {
+                VeriServisleri.calistir("delete from genelAyar where KullaniciID = " + VeriServisleri.kullanici_id, "", false, true);
+                var tasarim = StokTasarimAc(out var stok);
+                var ayar = (OzelDataGridView)tasarim.propertyGrid1.SelectedObject;
+                var sutun = ayar.Sutunlar[0].Name;
+                ayar.Sutunlar[sutun].Genislik = 222;
+                typeof(FormDizaynIslemFrm).GetMethod("propertyGrid1_PropertyValueChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(tasarim, new object[] { tasarim.propertyGrid1, null });
+                var dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.Equal(222, dgv.Columns[sutun].Width);
+                Assert.Contains(Ortam.Mesajlar(() => tasarim.btnKaydet.PerformClick()), m => m.Contains("Tasarım kaydedildi."));
+                Ortam.FormlariKapat();
+
+                tasarim = StokTasarimAc(out stok);
+                dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.Equal(222, dgv.Columns[sutun].Width);
+
+                Onaylayarak(() => tasarim.btnSifirla.PerformClick());
+                Assert.Null(Application.OpenForms["StokKartlarifrm"]);
+                Assert.Empty(VeriServisleri.goster("select * from genelAyar where KullaniciID = " + VeriServisleri.kullanici_id, false).Tables[0].Rows);
+                StokTasarimAc(out stok);
+                dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.NotEqual(222, dgv.Columns[sutun].Width);
+            }
+            finally
+            {
+                Ortam.FormlariKapat();
+            }
+        }
     }
 }
