@@ -177,5 +177,17 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.FormlariKapat();
             }
         }
+            [Fact]
+        public void LisanssizEkModullerLisansMesajiVerir()
+        {
+            var ana = (AnaForm)Application.OpenForms["AnaForm"];
+            Assert.Equal("", VeriServisleri.elnovanEkModulLisans);
+            foreach (var ad in new[] { "excelAktarımToolStripMenuItem", "stokSayımToolStripMenuItem", "stokRiskLimitToolStripMenuItem", "vadeTakipToolStripMenuItem", "ajandaToolStripMenuItem", "personelTakpToolStripMenuItem", "üretimModülüBetaToolStripMenuItem" })
+            {
+                var menu = (ToolStripMenuItem)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(ana);
+                var mesaj = Assert.Single(Ortam.Mesajlar(() => menu.PerformClick()));
+                Assert.StartsWith("Lisans Bulunamadı: Bu ek modülün lisansı bulunmamaktadır.", mesaj);
+            }
+        }
     }
 }
