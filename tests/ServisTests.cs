@@ -189,5 +189,46 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Assert.StartsWith("Lisans Bulunamadı: Bu ek modülün lisansı bulunmamaktadır.", mesaj);
             }
         }
+            [Fact]
+        public void SantralAramasiAnaFormdanCariyiTelefonlaAcar()
+        {
+            var santral = SanalSantralServisi.Santral.Baslat(18444, Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "elnovan-santral")).FullName);
+            AnaForm ana = null;
+            try
+            {
+                var tel = "0532" + new Random().Next(1000000, 9999999);
+                VeriServisleri.calistir("insert into cari_kart (fatura_unvan, tel, subeAdi) values (?unvan?, ?tel?, 'Merkez')", new { unvan = "Arayan " + tel, tel });
+                VeriServisleri.calistir("delete from sanalsantralayar", "", false, false);
+                VeriServisleri.calistir("insert into sanalsantralayar (link, telefonNo, apiCode) values ('127.0.0.1:18444', '2120000001', 'abc')", "", false, false);
+                Ortam.Mesajlar(() => Ortam.GirisYap());
+                ana = (AnaForm)Application.OpenForms["AnaForm"];
+                var yenile = (Button)ana.Controls.Find("btnBaglantiYenile", true)[0];
+                Assert.True(yenile.Parent.Visible);
+
+                yenile.PerformClick();
+                Bekle(() => santral.Hatlar.Count > 0);
+                Assert.Equal(1, santral.AramaGonder("2120000001", tel));
+                Bekle(() => Application.OpenForms["CariHesaplarfrm"] != null);
+
+                var dgv = (DataGridView)Application.OpenForms["CariHesaplarfrm"].Controls.Find("dgvCari", true)[0];
+                Assert.Equal("Arayan " + tel, dgv.Rows.Cast<DataGridViewRow>().Single().Cells["fatura_unvan"].Value);
+            }
+            finally
+            {
+                // The main window re-arms its call watcher after each call; unhook it and let the waiting worker end.
+                if (ana != null)
+                {
+                    var gizli = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                    var bgw = (System.ComponentModel.BackgroundWorker)typeof(AnaForm).GetField("bgwJettel", gizli).GetValue(ana);
+                    bgw.RunWorkerCompleted -= (System.ComponentModel.RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.RunWorkerCompletedEventHandler), ana, typeof(AnaForm).GetMethod("bgwJettel_RunWorkerCompleted", gizli));
+                    VeriServisleri.cariKartNo = "-";
+                    Bekle(() => !bgw.IsBusy);
+                    VeriServisleri.cariKartNo = "";
+                }
+                VeriServisleri.calistir("delete from sanalsantralayar", "", false, false);
+                santral.Durdur();
+                Ortam.FormlariKapat();
+            }
+        }
     }
 }
