@@ -121,5 +121,114 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.FormlariKapat();
             }
         }
+
+        /// <summary>Runs the action, answering each message box with its first button (OK / Tamam).</summary>
+        static void Onaylayarak(Action islem)
+        {
+            var zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                    form.Controls.OfType<Button>().OrderBy(x => x.Left).First().PerformClick();
+            };
+            zamanlayici.Start();
+            try { islem(); } finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+        }
+
+        static FormDizaynIslemFrm StokTasarimAc(out StokKartlarifrm stok)
+        {
+            stok = new StokKartlarifrm();
+            var ekran = stok;
+            Assert.Empty(Ortam.Mesajlar(() => Ortam.Goster(ekran)));
+            var resim = (PictureBox)stok.Controls.Find("btnStokdgvStoklar", true)[0];
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(resim, new object[] { EventArgs.Empty });
+            return (FormDizaynIslemFrm)Application.OpenForms["FormDizaynIslemFrm"];
+        }
+
+        [Fact]
+        public void KullanicininKaydettigiTasarimGeriGelirVeSifirlanincaGider()
+        {
+            try
+            {
+                VeriServisleri.calistir("delete from genelAyar where KullaniciID = " + VeriServisleri.kullanici_id, "", false, true);
+                var tasarim = StokTasarimAc(out var stok);
+                var ayar = (OzelDataGridView)tasarim.propertyGrid1.SelectedObject;
+                var sutun = ayar.Sutunlar[0].Name;
+                ayar.Sutunlar[sutun].Genislik = 222;
+                typeof(FormDizaynIslemFrm).GetMethod("propertyGrid1_PropertyValueChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(tasarim, new object[] { tasarim.propertyGrid1, null });
+                var dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.Equal(222, dgv.Columns[sutun].Width);
+                Assert.Contains(Ortam.Mesajlar(() => tasarim.btnKaydet.PerformClick()), m => m.Contains("Tasarım kaydedildi."));
+                Ortam.FormlariKapat();
+
+                tasarim = StokTasarimAc(out stok);
+                dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.Equal(222, dgv.Columns[sutun].Width);
+
+                Onaylayarak(() => tasarim.btnSifirla.PerformClick());
+                Assert.Null(Application.OpenForms["StokKartlarifrm"]);
+                Assert.Empty(VeriServisleri.goster("select * from genelAyar where KullaniciID = " + VeriServisleri.kullanici_id, false).Tables[0].Rows);
+                StokTasarimAc(out stok);
+                dgv = (DataGridView)stok.Controls.Find("dgvStoklar", true)[0];
+                Assert.NotEqual(222, dgv.Columns[sutun].Width);
+            }
+            finally
+            {
+                Ortam.FormlariKapat();
+            }
+        }
+            [Fact]
+        public void LisanssizEkModullerLisansMesajiVerir()
+        {
+            var ana = (AnaForm)Application.OpenForms["AnaForm"];
+            Assert.Equal("", VeriServisleri.elnovanEkModulLisans);
+            foreach (var ad in new[] { "excelAktarımToolStripMenuItem", "stokSayımToolStripMenuItem", "stokRiskLimitToolStripMenuItem", "vadeTakipToolStripMenuItem", "ajandaToolStripMenuItem", "personelTakpToolStripMenuItem", "üretimModülüBetaToolStripMenuItem" })
+            {
+                var menu = (ToolStripMenuItem)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(ana);
+                var mesaj = Assert.Single(Ortam.Mesajlar(() => menu.PerformClick()));
+                Assert.StartsWith("Lisans Bulunamadı: Bu ek modülün lisansı bulunmamaktadır.", mesaj);
+            }
+        }
+            [Fact]
+        public void SantralAramasiAnaFormdanCariyiTelefonlaAcar()
+        {
+            var santral = SanalSantralServisi.Santral.Baslat(18444, Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "elnovan-santral")).FullName);
+            AnaForm ana = null;
+            try
+            {
+                var tel = "0532" + new Random().Next(1000000, 9999999);
+                VeriServisleri.calistir("insert into cari_kart (fatura_unvan, tel, subeAdi) values (?unvan?, ?tel?, 'Merkez')", new { unvan = "Arayan " + tel, tel });
+                VeriServisleri.calistir("delete from sanalsantralayar", "", false, false);
+                VeriServisleri.calistir("insert into sanalsantralayar (link, telefonNo, apiCode) values ('127.0.0.1:18444', '2120000001', 'abc')", "", false, false);
+                Ortam.Mesajlar(() => Ortam.GirisYap());
+                ana = (AnaForm)Application.OpenForms["AnaForm"];
+                var yenile = (Button)ana.Controls.Find("btnBaglantiYenile", true)[0];
+                Assert.True(yenile.Parent.Visible);
+
+                yenile.PerformClick();
+                Bekle(() => santral.Hatlar.Count > 0);
+                Assert.Equal(1, santral.AramaGonder("2120000001", tel));
+                Bekle(() => Application.OpenForms["CariHesaplarfrm"] != null);
+
+                var dgv = (DataGridView)Application.OpenForms["CariHesaplarfrm"].Controls.Find("dgvCari", true)[0];
+                Assert.Equal("Arayan " + tel, dgv.Rows.Cast<DataGridViewRow>().Single().Cells["fatura_unvan"].Value);
+            }
+            finally
+            {
+                // The main window re-arms its call watcher after each call; unhook it and let the waiting worker end.
+                if (ana != null)
+                {
+                    var gizli = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                    var bgw = (System.ComponentModel.BackgroundWorker)typeof(AnaForm).GetField("bgwJettel", gizli).GetValue(ana);
+                    bgw.RunWorkerCompleted -= (System.ComponentModel.RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(System.ComponentModel.RunWorkerCompletedEventHandler), ana, typeof(AnaForm).GetMethod("bgwJettel_RunWorkerCompleted", gizli));
+                    VeriServisleri.cariKartNo = "-";
+                    Bekle(() => !bgw.IsBusy);
+                    VeriServisleri.cariKartNo = "";
+                }
+                VeriServisleri.calistir("delete from sanalsantralayar", "", false, false);
+                santral.Durdur();
+                Ortam.FormlariKapat();
+            }
+        }
     }
 }
