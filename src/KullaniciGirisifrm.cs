@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Common;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Csharp_Elnovan_Muhasebe.Properties;
@@ -62,7 +61,7 @@ namespace Csharp_Elnovan_Muhasebe
                 BaglantiKur();
                 ds = VeriServisleri.goster("select * from users where kullanici = '" + txtKullaniciAdi.Text.Replace("'", "''").Replace("\\", "\\\\") + "' and sifre = '" + txtSifre.Text.Replace("'", "''").Replace("\\", "\\\\") + "'");
             }
-            catch (Exception hata) when (hata is DbException || hata is InvalidOperationException)
+            catch (Exception hata)
             {
                 MessageBox.Show("Şirket veritabanı açılamadı (" + txtSirketKodu.Text + "): " + hata.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

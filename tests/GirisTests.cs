@@ -47,5 +47,26 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             mesajlar = Ortam.Mesajlar(() => Ortam.GirisYap("", "admin").Dispose());
             Assert.Contains(mesajlar, x => x.Contains("boş"));
         }
+
+        [Fact]
+        public void UcretsizSurumGirisiVeritabaniAcilamadiginiSoyler()
+        {
+            Ortam.FormlariKapat(true);
+            VeriServisleri.veritabaniTuru = VeritabaniTuru.Access;
+            var giris = new KullaniciGirisiAccessfrm();
+            try
+            {
+                Ortam.Goster(giris);
+                giris.txtKullaniciAdi.Text = "admin";
+                var mesajlar = Ortam.Mesajlar(() => giris.btnGiris.PerformClick());
+                Assert.Contains(mesajlar, x => x.Contains("açılamadı"));
+                Assert.Empty(Application.OpenForms.OfType<AnaForm>());
+            }
+            finally
+            {
+                VeriServisleri.veritabaniTuru = VeritabaniTuru.Mysql;
+                giris.Close();
+            }
+        }
     }
 }
