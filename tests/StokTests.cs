@@ -45,6 +45,11 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 {
                     if (form is MesajKutusu kutu)
                         kutu.txtOut.Text = giris;
+                    var sahip = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+                    if (sahip is FolderBrowserDialog klasor)
+                        klasor.SelectedPath = giris;
+                    else if (sahip is FileDialog dosya)
+                        dosya.FileName = giris;
                     mesajlar.Add(form.Text + ": " + string.Join(" ", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form))));
                     form.DialogResult = DialogResult.OK;
                 }
@@ -188,6 +193,38 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Properties.Settings.Default.stokOzelKod1 = eski;
                 Properties.Settings.Default.Save();
             }
+        }
+    
+        [Fact]
+        public void TeraziPluVeXmlSecilenKlasoreYazilir()
+        {
+            FormBaglami();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            YeniStok("Test Kaşar", "2700011", "3");
+            string klasor = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "plu-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(klasor);
+            Alan<TabControl>(frm, "tabControl1").SelectedTab = Alan<TabPage>(frm, "tpTerazi");
+            foreach (var dugme in new[] { frm.btnPluBas, frm.btnBizerbaPLU, frm.btnDensiPLU, frm.btnBilkur })
+                Assert.DoesNotContain(Onayla(() => dugme.PerformClick(), klasor), x => x.Contains("hata"));
+            Onayla(() => Alan<ToolStripMenuItem>(frm, "stokEntegraXmlToolStripMenuItem").PerformClick(), klasor);
+            foreach (var dosya in new[] { "ISHIDA.PLU", "BIZERBA.txt", "DENSI.PLU", "BilKur.txt" })
+                Assert.Contains("2700011", System.IO.File.ReadAllText(System.IO.Path.Combine(klasor, dosya)));
+            Assert.Contains("<Baslik>Test Kaşar</Baslik>", System.IO.File.ReadAllText(System.IO.Path.Combine(klasor, "Entegra.xml")));
+        }
+
+        [Fact]
+        public void ResimEklenirVeSilinir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Nar", "", "0");
+            string resim = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "nar" + Guid.NewGuid().ToString("N") + ".png");
+            new System.Drawing.Bitmap(4, 4).Save(resim, System.Drawing.Imaging.ImageFormat.Png);
+            Onayla(() => Alan<KullaniciKontrolKütüphane.ButtonBLS>(frm, "btnResimEkle").btn.PerformClick(), resim);
+            Assert.Equal(System.IO.Path.GetFileName(resim), VeriServisleri.goster<string>("select resimYolu from stok where id = ?id?", new { id }).Single());
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Resim", System.IO.Path.GetFileName(resim))));
+            Onayla(() => Alan<KullaniciKontrolKütüphane.ButtonBLS>(frm, "btnResimSil").btn.PerformClick());
+            Assert.Equal("-", VeriServisleri.goster<string>("select resimYolu from stok where id = ?id?", new { id }).Single());
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Resim", System.IO.Path.GetFileName(resim))));
         }
     }
 }
