@@ -226,5 +226,17 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal("-", VeriServisleri.goster<string>("select resimYolu from stok where id = ?id?", new { id }).Single());
             Assert.False(System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Resim", System.IO.Path.GetFileName(resim))));
         }
+    
+        [Fact]
+        public void SubeBakiyeleriAyriGosterilir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test Dut", "2700021", "5");
+            VeriServisleri.calistir("insert into stok_isl(stok_id,tur,adet,fat_id,subeAdi) values(?id?,'GİRİŞ','2,5',0,'Test Şube'),(?id?,'ÇIKIŞ','1',0,'Test Şube')", new { id });
+            Cagir(frm, "dgvStoklar_RowEnter", frm.dgvStoklar, new DataGridViewCellEventArgs(0, frm.dgvStoklar.CurrentRow.Index));
+            var bakiyeler = Alan<DataGridView>(frm, "dgvSubeBakiyeSorgula").Rows.Cast<DataGridViewRow>().ToDictionary(x => x.Cells["subeAdi"].Value.ToString(), x => Convert.ToDouble(x.Cells["bakiye"].Value));
+            Assert.Equal(5, bakiyeler["Merkez"]);
+            Assert.Equal(1.5, bakiyeler["Test Şube"]);
+        }
     }
 }
