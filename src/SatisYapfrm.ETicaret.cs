@@ -9,6 +9,27 @@ namespace Csharp_Elnovan_Muhasebe
         // E-ticaret bağlantıları: e-ticaret modülü (E_TicaretServisleri, ETicaretAnafrm, MyOrder) derlemeye girince bu dosya da girer.
         MyOrder myOrder;
 
+        /// <summary>E-ticaret siparişini faturaya alır: her sipariş satırı, stok_eticaret'te ürün koduyla eşleşen stok kartından
+        /// barkodla eklenir (paket satırlarındaki gibi miktar barkodMiktar'dan).</summary>
+        internal void ETicaretSiparisiYukle(MyOrder siparis)
+        {
+            myOrder = siparis;
+            chkETicaretAktif.Checked = true;
+            foreach (MyOrderLine satir in siparis.OrderLines)
+            {
+                System.Data.DataTable stok = VeriServisleri.gosterTablo("select stok.BARKOD from stok_eticaret join stok on stok.id = stok_eticaret.stok_id where stok_eticaret.entegrasyonTur = ?tur? and trim(stok_eticaret.product_code) = ?kod?", new { tur = E_TicaretServisleri.entegrasyonTur.ToString(), kod = (satir.ProductCode ?? "").Trim() });
+                if (stok.Rows.Count == 0)
+                {
+                    MessageBox.Show(satir.ProductCode + " " + satir.ProductName + " ürünü bir stok kartıyla eşleştirilmemiş.", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    continue;
+                }
+                barkodMiktar = Convert.ToDouble(satir.Quantity);
+                PaketGrupGeliyorsa = true;
+                dgvUrunEkle(barkodMiktar, stok.Rows[0]["BARKOD"].ToString());
+            }
+            PaketGrupGeliyorsa = false;
+        }
+
         partial void ETicaretSiparisleriniGuncelle()
         {
             #region ETicaret Sipariş Alma

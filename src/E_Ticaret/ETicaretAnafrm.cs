@@ -81,7 +81,11 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
             SiparisiFaturalandir(siparis);
         }
 
-        /// <summary>Opens the sales invoice filled from the order (ETicaretAnafrm.Satis.cs, with the sales screen).</summary>
-        partial void SiparisiFaturalandir(MyOrder siparis);
+        /// <summary>Opens a sales invoice filled from the order.</summary>
+        void SiparisiFaturalandir(MyOrder siparis)
+        {
+            SatisYapfrm fatura = Faturafrm.YeniFaturaAc("SATIŞ FATURASI");
+            fatura.ETicaretSiparisiYukle(siparis);
+        }
     }
 }
