@@ -207,5 +207,38 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(sonuc.Result);
             Assert.Equal("Mağaza", ((System.Collections.Generic.List<E_TicaretClass.Stores>)sonuc.Response).Single().StoreName);
         }
+
+        [Fact]
+        public void SiparisFaturalandirilincaNakitSatisFaturasiVeSiparisBaglantisiYazilir()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int stokId = (int)VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) " +
+                "values ('A1', 'Kalem', ?barkod?, 'Adet', 5, 10, 20, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { barkod = "E" + ek });
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (?stokId?, '{}', 'Entegra', '1', 'A1')", new { stokId });
+            MagazayaGir();
+            var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
+            Bekle(() => ana.dgvSiparisler.Rows.Count == 1);
+            var uyarilar = Ortam.Mesajlar(() => ana.btnFaturalandir.PerformClick());
+            var fatura = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.NotNull(fatura);
+            Assert.True(fatura.chkETicaretAktif.Checked);
+            Assert.Equal(1, fatura.dgvSatisUrun.Rows.Count);
+            fatura.txtFaturaNo.Text = "F" + ek;
+            Ortam.Goster(fatura);
+            var mesajlar = Ortam.Mesajlar(() => fatura.btnSatisKaydet.PerformClick());
+
+            var fat = VeriServisleri.gosterTablo("select * from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            Assert.Equal("SATIŞ FATURASI", fat.Rows[0]["FATURA_TURU"].ToString());
+            Assert.Equal("Nakit", fat.Rows[0]["odeme_sekli"].ToString());
+            Assert.Equal(36m, EnumCeviri.ToDecimal(fat.Rows[0]["GTOPLAM"]));
+            var satir = VeriServisleri.gosterTablo("select * from FAT_ISL where FAT_ID = ?fatId?", new { fatId });
+            Assert.Equal(stokId, Convert.ToInt32(satir.Rows.Cast<System.Data.DataRow>().Single()["STOK_ID"]));
+            Assert.Equal(3m, EnumCeviri.ToDecimal(satir.Rows[0]["MIKTAR"]));
+            Assert.Equal("1001", VeriServisleri.gosterTablo("select eticSiparisId from fatura_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
+            Assert.Equal("A1", VeriServisleri.gosterTablo("select product_code from fat_isl_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
+        }
     }
 }
