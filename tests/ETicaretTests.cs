@@ -224,6 +224,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.NotNull(fatura);
             Assert.True(fatura.chkETicaretAktif.Checked);
             Assert.Equal(1, fatura.dgvSatisUrun.Rows.Count);
+            int cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, subeAdi) values (?unvan?, ?kod?, 'Merkez')", new { unvan = "Siparis Cari " + ek, kod = "S" + ek });
+            SatisYapCariArafrm.SatisYapfrmCariDoldur(fatura, cariId);
             fatura.txtFaturaNo.Text = "F" + ek;
             Ortam.Goster(fatura);
             var mesajlar = Ortam.Mesajlar(() => fatura.btnSatisKaydet.PerformClick());
