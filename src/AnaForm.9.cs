@@ -45,8 +45,9 @@ namespace Csharp_Elnovan_Muhasebe
                 ETicaretAyarlariAl();
                 _ = UTSBilgileriGetir();
                 VeriServisleri.mokaayarlariyenile();
-                seciliButon = btnGenelDurum;
-                seciliIcerik = gbGenelDurum;
+                IcerikGoster(btnGenelDurum, gbGenelDurum);
+                // Ekranı kaplasın: pencere yöneticisi olmayan masaüstünde Maximized uygulanmaz.
+                Bounds = Screen.GetWorkingArea(this);
                 ProgramAcildi = true;
             }
             catch (Exception ex)
