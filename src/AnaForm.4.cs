@@ -292,11 +292,11 @@ namespace Csharp_Elnovan_Muhasebe
             //Fatura formun açık olup olmadığını kontrol eder. Eğer açık değilse çalıştırır.
             if (Application.OpenForms["SatisYapfrm"] == null)
             {
-                SatisYapfrm satisYap = new SatisYapfrm();
-                // The shared invoice state is set before Show so the form can read it while
-                // loading. Setting it after Show would let the form start with the previous
+                // The shared invoice state is set before the form is created: its constructor
+                // reads it. Setting it later would let the form start with the previous
                 // invoice type.
                 VeriServisleri.faturaTuru = "SATIŞ FATURASI";
+                SatisYapfrm satisYap = new SatisYapfrm();
                 VeriServisleri.IrsaliyeFaturalandırMi = "hayır";
                 // The empty string here is distinct from any edit marker, so the form opens as a
                 // new invoice and not as a correction.
@@ -405,9 +405,8 @@ namespace Csharp_Elnovan_Muhasebe
         {
             try
             {
-                // Comparing the key name as text matches only a plain Enter. Enter with a modifier
-                // gives a different KeyData string and is ignored.
-                if (e.KeyData.ToString() == "Return")//Enter tuşuna basar.
+                // Only a plain Enter: Enter with a modifier gives other KeyData and is ignored.
+                if (e.KeyData == Keys.Return)//Enter tuşuna basar.
                     FiyatSorgula(); //Girilen barkoda göre ürün fiyat sorgusu yapar.
             }
             catch
@@ -446,9 +445,9 @@ namespace Csharp_Elnovan_Muhasebe
         {
             if (Application.OpenForms["SatisYapfrm"] == null)
             {
-                SatisYapfrm alisYap = new SatisYapfrm();
                 // A sales return also reuses SatisYapfrm, told apart only by faturaTuru.
                 VeriServisleri.faturaTuru = "SATIŞ FATURASI İADESİ";
+                SatisYapfrm alisYap = new SatisYapfrm();
                 VeriServisleri.IrsaliyeFaturalandırMi = "hayır";
                 VeriServisleri.FaturaDuzeltMi = "";
                 alisYap.Show();

@@ -109,5 +109,137 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
             Assert.Equal("False False", string.Join(" ", VeriServisleri.gosterTablo("select kasa, kasa_btnSil from users where kullanici = 'kasiyer'").Rows[0].ItemArray));
         }
+
+        // Ana pencerenin iç denetimleri ve olayları (tasarımcı alanları private).
+        static AnaForm Ana => (AnaForm)Application.OpenForms["AnaForm"];
+        static T Alan<T>(string ad) => (T)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(Ana);
+        static void Cagir(string metod, params object[] prm) => typeof(AnaForm).GetMethod(metod, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ana, prm);
+        static void Yaz(string sql) => VeriServisleri.calistir(sql, new { });
+        static void Yaz<T>(string sql, T prm) => VeriServisleri.calistir(sql, prm);
+
+        [Fact]
+        public void AcilistaGenelDurumVeritabanindanDoldurulur()
+        {
+            Yaz("insert into kasalar_isl(tip, tarih, tutar, subeAdi) values ('GİRİŞ(+)', CURDATE(), 123.45, 'Merkez')");
+            var beklenen = Convert.ToDouble(VeriServisleri.gosterTablo("select SUM(tutar) from kasalar_isl where tip = 'GİRİŞ(+)' and subeAdi = 'Merkez' and tarih = CURDATE()").Rows[0][0]);
+            Ortam.GirisYap();
+            var giris = (LiveCharts.Wpf.ColumnSeries)Alan<LiveCharts.WinForms.CartesianChart>("GunlukGirisCikisGrafik").Series[0];
+            Assert.Equal(beklenen, Convert.ToDouble(giris.Values[0]), 2);
+            Assert.True(Alan<Control>("gbGenelDurum").Visible);
+            Yaz("delete from kasalar_isl where tutar = 123.45");
+        }
+
+        [Fact]
+        public void HakkiOlmayanDugmeVeMenuKapaliDurur()
+        {
+            Yaz("update users set fatura_btnYeniAlisFaturasi = 'False' where kullanici = 'admin'");
+            try
+            {
+                Ortam.GirisYap();
+                Assert.False(Alan<Control>("btnAlisYap").Enabled);
+                Assert.False(Alan<ToolStripMenuItem>("yeniAlışFaturasıToolStripMenuItem").Enabled);
+                Assert.True(Alan<Control>("btnSatisYap").Enabled);
+            }
+            finally
+            {
+                Yaz("update users set fatura_btnYeniAlisFaturasi = 'True' where kullanici = 'admin'");
+            }
+        }
+
+        [Fact]
+        public void ModulDugmeleriEkranlariniAcar()
+        {
+            Ortam.GirisYap();
+            foreach (var (dugme, ekran) in new[] { ("btnCariHesaplar", "CariHesaplarfrm"), ("btnStokKartlari", "StokKartlarifrm"), ("btnFaturalar", "Faturafrm"), ("btnSatisYap", "SatisYapfrm"), ("btnKasalar", "Kasalarfrm"), ("btnTeklifSiparis", "TeklifSiparisfrm"), ("btnEFatura", "EFaturafrm") })
+            {
+                Assert.Empty(Ortam.Mesajlar(() => Alan<KullaniciKontrolKütüphane.ButtonBLS>(dugme).btn.PerformClick()));
+                Assert.True(Application.OpenForms[ekran] != null, ekran);
+            }
+        }
+
+        [Fact]
+        public void FTusuDugmesineBasar()
+        {
+            Ortam.GirisYap();
+            Assert.True(Ana.KeyPreview);
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ana, new object[] { new KeyEventArgs(Keys.F1) });
+            Assert.NotNull(Application.OpenForms["CariHesaplarfrm"]);
+        }
+
+        [Fact]
+        public void SatisYapAcilirkenFaturaTuruOnceAyarlanir()
+        {
+            Ortam.GirisYap();
+            VeriServisleri.faturaTuru = "ALIŞ FATURASI";
+            Alan<KullaniciKontrolKütüphane.ButtonBLS>("btnSatisYap").btn.PerformClick();
+            var satis = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.Equal("SATIŞ FATURASI", VeriServisleri.faturaTuru);
+            Assert.Equal("SATIŞ FATURASI", typeof(SatisYapfrm).GetField("fatura_turu", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(satis));
+        }
+
+        [Fact]
+        public void FiyatSorgulamaBarkodlaBulurYoksaSoyler()
+        {
+            Yaz("insert into stok(kod, ad, grup, BARKOD, s_fiyat) values ('FS-1', 'Fiyat Sorgu Ürünü', 'Genel', '8690000000011', 12.5)");
+            Ortam.GirisYap();
+            var kutu = Ana.txtHizliFiyatSorgula;
+            kutu.Text = "8690000000011";
+            Assert.Empty(Ortam.Mesajlar(() => Cagir("txtHizliFiyatSorgula_KeyDown", kutu, new KeyEventArgs(Keys.Return))));
+            Assert.Equal("Fiyat Sorgu Ürünü", Alan<Label>("label30").Text);
+            Assert.Equal(12.5.ToString("N"), Alan<Label>("label29").Text);
+            kutu.Text = "yok-boyle-barkod";
+            var mesajlar = Ortam.Mesajlar(() => Cagir("txtHizliFiyatSorgula_KeyDown", kutu, new KeyEventArgs(Keys.Return)));
+            Assert.Contains(mesajlar, x => x.Contains("Ürün bulunamadı!"));
+            Yaz("delete from stok where kod = 'FS-1'");
+        }
+
+        [Fact]
+        public void SubeStokBakiyesiDepoBasinaListelenir()
+        {
+            Yaz("insert into stok(kod, ad, BARKOD) values ('SB-1', 'Şube Bakiye Ürünü', '8690000000028')");
+            var prm = new { stok = VeriServisleri.gosterTablo("select id from stok where kod = 'SB-1'").Rows[0][0], depo = VeriServisleri.gosterTablo("select id from stok_depo where subeAdi = 'Merkez' limit 1").Rows[0][0] };
+            Yaz("insert into stok_isl(stok_id, tur, adet, depo_id, subeAdi) values (?stok?, 'GİRİŞ', '10', ?depo?, 'Merkez'), (?stok?, 'ÇIKIŞ', '2,5', ?depo?, 'Merkez')", prm);
+            Ortam.GirisYap();
+            var kutu = Alan<TextBox>("txtSubeBakiyeSorgula");
+            kutu.Text = "8690000000028";
+            Assert.Empty(Ortam.Mesajlar(() => Cagir("txtSubeBakiyeSorgula_KeyDown", kutu, new KeyEventArgs(Keys.Return))));
+            var satir = Alan<DataGridView>("dgvSubeBakiyeSorgula").Rows[0];
+            Assert.Equal(7.5, Convert.ToDouble(satir.Cells["bakiye"].Value), 2);
+            Assert.Equal("Merkez", satir.Cells["subeAdi"].Value.ToString());
+            Assert.Equal(VeriServisleri.gosterTablo("select depo from stok_depo where id = ?depo?", prm).Rows[0][0], satir.Cells["depo"].Value);
+            Yaz("delete from stok_isl where stok_id = ?stok?", prm);
+            Yaz("delete from stok where kod = 'SB-1'");
+        }
+
+        [Fact]
+        public void DonemSecimiDonemiVeBaglantiyiDegistirir()
+        {
+            Yaz("create database if not exists demo_2025");
+            try
+            {
+                Ortam.GirisYap();
+                Cagir("dönemSeçToolStripMenuItem_Click", null, EventArgs.Empty);
+                var frm = (DonemSecfrm)Application.OpenForms["DonemSecfrm"];
+                frm.cbSecim.SelectedItem = "2025";
+                frm.btnSec.PerformClick();
+                Assert.Equal("_2025", VeriServisleri.Donem);
+                Assert.Equal("demo_2025", VeriServisleri.gosterTablo("select database()").Rows[0][0]);
+                Assert.Equal("2025", Alan<Label>("lblDonem").Text);
+            }
+            finally
+            {
+                Ortam.GirisYap();
+                Yaz("drop database if exists demo_2025");
+            }
+        }
+
+        [Fact]
+        public void LisanssizEkModulLisansMesajiVerir()
+        {
+            Ortam.GirisYap();
+            // Düğme öntanımlı gizli: ek modül menüsünden açılır.
+            var mesajlar = Ortam.Mesajlar(() => Cagir("excelAktarımToolStripMenuItem_Click", null, EventArgs.Empty));
+            Assert.True(mesajlar.Any(x => x.StartsWith("Lisans Bulunamadı") && x.Contains("Bu ek modülün lisansı bulunmamaktadır.")), string.Join("|", mesajlar));
+        }
     }
 }
