@@ -252,5 +252,35 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal("İçecek " + ek, yeni.tabHizli.TabPages[1].Text);
             Ortam.FormlariKapat();
         }
+
+        [Fact]
+        public void YazarKasaAcikkenKartlaSatisCihazOnayiylaYazilir()
+        {
+            string b1 = "V1" + ek;
+            StokEkle(b1, 50);
+            Properties.Settings.Default.VrfnYazarKasaAktif = true;
+            try
+            {
+                // Kullanıcı yazarkasa ayarını kaydeder, ana pencere cihaza bağlanır (VerifoneOtomatikBaglanti'nin yaptığı gibi).
+                var ayar = new VerifoneMx915frm();
+                Ortam.Goster(ayar);
+                ((TextBox)ayar.Controls["txtComPort"]).Text = "COM1";
+                Ortam.Mesajlar(() => Alan<Button>(ayar, "btnKaydet").PerformClick());
+                var ana = (AnaForm)Application.OpenForms["AnaForm"];
+                Assert.True(ana.VerifoneCalistir() && ana.UsbBaglanti());
+                var frm = Ac();
+                Barkodla(frm, b1);
+                var mesajlar = Ortam.Mesajlar(() => Alan<Button>(frm, "btnTekCekimOdeme").PerformClick());
+                DataRow fat = SonFatura();
+                Assert.True(fat != null, string.Join(" | ", mesajlar));
+                Assert.Equal("Kredi Kartı", fat["odeme_sekli"].ToString());
+                Assert.Equal(60m, EnumCeviri.ToDecimal(Tablo("select * from banka_isl where fat_id = ?id?", new { id = fat["ID"] }).Rows[0]["tutar"]));
+            }
+            finally
+            {
+                Properties.Settings.Default.VrfnYazarKasaAktif = false;
+                Ortam.Mesajlar(() => Ortam.FormlariKapat());
+            }
+        }
     }
 }
