@@ -336,7 +336,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void txtAraStokBarkod_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData.ToString() == "Return")
+            if (e.KeyData == Keys.Return)
             {
                 dgvStokArama(false);
             }
@@ -344,7 +344,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void txtAraStokislTarih_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData.ToString() == "Return")
+            if (e.KeyData == Keys.Return)
             {
                 dgvStokIslArama();
             }

@@ -251,7 +251,7 @@ namespace Csharp_Elnovan_Muhasebe
         }
         private void txtBasitArama_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData.ToString() == "Return")
+            if (e.KeyData == Keys.Return)
             {
                 dgvStokArama(true);
             }
