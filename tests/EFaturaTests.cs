@@ -240,5 +240,20 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(new[] { 10m, 5m }, VeriServisleri.goster<decimal>("select MIKTAR from FAT_ISL where FAT_ID = ?id? order by ID", new { id = Faturafrm.sonfaturaid }).ToArray());
             Assert.Single(VeriServisleri.goster<int>("select id from cari_kart where vergi_no = '3333333333'", new { }));
         }
+
+        [Fact]
+        public void GidenDurumKontrolu_EntegratordekiDurumuGosterirFaturaDurumunuDegistirmez()
+        {
+            var (ettn, id) = Gonder("SATIŞ FATURASI", KayitliVkn, false);
+            var form = EFaturaAc();
+            Ortam.Mesajlar(() => Alan<ToolStripMenuItem>(form, "faturaListesiToolStripMenuItem").PerformClick());
+            var giden = Alan<DataGridView>(form, "dgvGidenFaturalar");
+            Ortam.Mesajlar(() => giden.CurrentCell = giden.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn).Cells["EVRAK_NO"]);
+
+            var mesajlar = Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenFaturaDurumKontrol")));
+
+            Assert.Contains(mesajlar, x => x.Contains("kuyruğuna alındı"));
+            Assert.Equal("Kuyrukta", VeriServisleri.IstenilenBilgiVer("FATURA", "ID", "eFaturaDurum", id.ToString(), " = "));
+        }
 }
 }
