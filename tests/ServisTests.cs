@@ -122,6 +122,51 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             }
         }
 
+        [Fact]
+        public void IzlenenUrunSatisiUTSBildirimiGonderirVeLoglar()
+        {
+            var servis = UTSServisi.Sunucu.Baslat("http://127.0.0.1:18089/");
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18089/";
+                VeriServisleri.calistir("delete from utsayar", "", false, false);
+                VeriServisleri.calistir("insert into utsayar (subeAdi, token) values ('Merkez', 'tok-satis')", "", false, false);
+                Ortam.Mesajlar(() => Ortam.GirisYap());
+                var ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+                var stokId = (int)VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) values (?ek?, ?ek?, ?barkod?, 'Adet', 5, 10, 18, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { ek, barkod = "869" + ek });
+                var lotId = (int)VeriServisleri.calistir("insert into stoklot (stok_id, LotNumarasi, SeriNumarasi, UrunNumarasi, BelgeNumarasi, KurumNumarasi, subeAdi) values (?stokId?, 'L1', 'SN1', ?urun?, 'B1', '12345678901', 'Merkez')", new { stokId, urun = "UR" + ek });
+                var cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, subeAdi) values (?ek?, ?ek?, 'Merkez')", new { ek });
+
+                VeriServisleri.faturaTuru = "SATIŞ FATURASI";
+                Ortam.Goster(new Faturafrm());
+                SatisYapfrm frm = null;
+                Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
+                SatisYapCariArafrm.SatisYapfrmCariDoldur(frm, cariId);
+                frm.txtFaturaNo.Text = "U" + ek;
+                // An ordinary product barcode: one starting with 27/28/29 is read as a scale barcode.
+                frm.txtBarkod.Text = "869" + ek;
+                Assert.Empty(Ortam.Mesajlar(() => typeof(SatisYapfrm).GetMethod("txtBarkod_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, new object[] { frm.txtBarkod, new KeyEventArgs(Keys.Enter) })));
+                frm.dgvSatisUrun.Rows[0].Cells["lot_id"].Value = lotId;
+                frm.chkUTSVermeBildirimi.Checked = true;
+                var mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+
+                var bildirim = servis.Bildirimler.Single();
+                Assert.Equal("verme", bildirim.Tur);
+                Assert.Equal("tok-satis", bildirim.Token);
+                Assert.Equal("UR" + ek, bildirim.Icerik["urunNumarasi"]);
+                Assert.Equal(1, VeriServisleri.goster<int>("select count(*) from utslog where UrunBilgiJson like ?urun?", new { urun = "%UR" + ek + "%" }).Single());
+                Assert.DoesNotContain(mesajlar, x => x.Contains("başarısız"));
+            }
+            finally
+            {
+                servis.Durdur();
+                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+                VeriServisleri.calistir("delete from utsayar", "", false, false);
+                Ortam.FormlariKapat();
+            }
+        }
+
         /// <summary>Runs the action, answering each message box with its first button (OK / Tamam).</summary>
         static void Onaylayarak(Action islem)
         {
