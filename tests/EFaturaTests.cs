@@ -255,5 +255,20 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(mesajlar, x => x.Contains("kuyruğuna alındı"));
             Assert.Equal("Kuyrukta", VeriServisleri.IstenilenBilgiVer("FATURA", "ID", "eFaturaDurum", id.ToString(), " = "));
         }
+
+        [Fact]
+        public void TaslakYazdir_EntegratordenTaslaginPdfiniGeciciKlasoreYazar()
+        {
+            var (ettn, _) = Gonder("SATIŞ FATURASI", KayitliVkn, true);
+            var form = EFaturaAc();
+            var taslaklar = Alan<DataGridView>(form, "dgvTaslaklar");
+            Ortam.Mesajlar(() => taslaklar.CurrentCell = taslaklar.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn).Cells["EVRAK_NO"]);
+
+            Assert.Empty(Onaylayarak(() => Tikla(Alan<Button>(form, "btnTaslakYazdir"))));
+
+            var pdf = Path.Combine(Path.GetTempPath(), "ElnovanEFatura", ettn + ".pdf");
+            Assert.Contains("ETTN: " + ettn, File.ReadAllText(pdf));
+            Assert.True(Alan<TabControl>(form, "tbcEfatura").Enabled);
+        }
 }
 }
