@@ -118,7 +118,7 @@ namespace Csharp_Elnovan_Muhasebe
                 MessageBox.Show("Şifre boş olamaz ve boşluk içeremez.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            VeriServisleri.calistirSozluk("update users set sifre = ?sifre? where id = ?id?", new Dictionary<string, object> { { "sifre", txtSifre.Text }, { "id", VeriServisleri.kullanici_id } });
+            VeriServisleri.calistir("update users set sifre = ?sifre? where id = ?id?", new Dictionary<string, object> { { "sifre", txtSifre.Text }, { "id", VeriServisleri.kullanici_id } });
             VeriServisleri.kullanici_sifre = txtSifre.Text;
             MessageBox.Show("Şifreniz değiştirildi.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();

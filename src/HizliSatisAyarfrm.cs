@@ -147,11 +147,11 @@ namespace Csharp_Elnovan_Muhasebe
             };
             var kolonlar = new List<string>(degerler.Keys);
             if (VeriServisleri.drPublicHizliAyar == null)
-                VeriServisleri.calistirSozluk("insert into hizlisatisayarlari (" + string.Join(", ", kolonlar) + ") values (?" + string.Join("?, ?", kolonlar) + "?)", degerler);
+                VeriServisleri.calistir("insert into hizlisatisayarlari (" + string.Join(", ", kolonlar) + ") values (?" + string.Join("?, ?", kolonlar) + "?)", degerler);
             else
             {
                 degerler["id"] = VeriServisleri.drPublicHizliAyar["id"];
-                VeriServisleri.calistirSozluk("update hizlisatisayarlari set " + string.Join(", ", kolonlar.ConvertAll(x => x + " = ?" + x + "?")) + " where id = ?id?", degerler);
+                VeriServisleri.calistir("update hizlisatisayarlari set " + string.Join(", ", kolonlar.ConvertAll(x => x + " = ?" + x + "?")) + " where id = ?id?", degerler);
             }
             VeriServisleri.HizliSatisAyarGetir();
             Bildirimfrm.Goster("Hızlı satış ayarları kaydedildi.", Bildirimfrm.BildirimTip.Basari);

@@ -50,7 +50,7 @@ namespace Csharp_Elnovan_Muhasebe
         private void FormYetkilendirmeKaydet(Form form, int kullaniciId)
         {
             if (VeriServisleri.gosterTablo("select id from users_yetki where kullanici_id = ?id?", new { id = kullaniciId }).Rows.Count == 0)
-                VeriServisleri.calistirSozluk("insert into users_yetki(kullanici_id) values (?id?)", new Dictionary<string, object> { { "id", kullaniciId } });
+                VeriServisleri.calistir("insert into users_yetki(kullanici_id) values (?id?)", new Dictionary<string, object> { { "id", kullaniciId } });
         }
     }
 }

@@ -91,12 +91,12 @@ namespace Csharp_Elnovan_Muhasebe
                     var adlar = subeyeGore ? kolonlar.Concat(new[] { "subeAdi" }).ToArray() : kolonlar;
                     if (subeyeGore)
                         degerler["subeAdi"] = VeriServisleri.kullanici_subeAdi;
-                    seciliId = (int)VeriServisleri.calistirSozluk("insert into " + tablo + "(" + string.Join(",", adlar) + ") values (" + string.Join(",", adlar.Select(x => "?" + x + "?")) + ")", degerler);
+                    seciliId = (int)VeriServisleri.calistir("insert into " + tablo + "(" + string.Join(",", adlar) + ") values (" + string.Join(",", adlar.Select(x => "?" + x + "?")) + ")", degerler);
                 }
                 else
                 {
                     degerler["id"] = seciliId;
-                    VeriServisleri.calistirSozluk("update " + tablo + " set " + string.Join(",", kolonlar.Select(x => x + " = ?" + x + "?")) + " where id = ?id?", degerler);
+                    VeriServisleri.calistir("update " + tablo + " set " + string.Join(",", kolonlar.Select(x => x + " = ?" + x + "?")) + " where id = ?id?", degerler);
                 }
                 Kaydedildi();
                 Listele();
@@ -113,7 +113,7 @@ namespace Csharp_Elnovan_Muhasebe
                 return;
             try
             {
-                VeriServisleri.calistirSozluk("delete from " + tablo + " where id = ?id?", new Dictionary<string, object> { { "id", seciliId } });
+                VeriServisleri.calistir("delete from " + tablo + " where id = ?id?", new Dictionary<string, object> { { "id", seciliId } });
                 seciliId = null;
                 Kaydedildi();
                 Listele();

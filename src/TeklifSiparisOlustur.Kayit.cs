@@ -193,7 +193,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (VeriServisleri.teklifSiparisYapEkleDuzenleMi == "duzelt")
                 {
                     degerler["ID"] = VeriServisleri.teklifSiparis_id;
-                    VeriServisleri.calistirSozluk("update teklifsiparis set " + string.Join(",", degerler.Keys.Where(x => x != "ID").Select(x => x + " = ?" + x + "?")) + " where ID = ?ID?", degerler);
+                    VeriServisleri.calistir("update teklifsiparis set " + string.Join(",", degerler.Keys.Where(x => x != "ID").Select(x => x + " = ?" + x + "?")) + " where ID = ?ID?", degerler);
                     VeriServisleri.calistir("delete from teklifsiparis_isl where TEKSIP_ID = ?id?", new { id = VeriServisleri.teklifSiparis_id });
                 }
                 else

@@ -8,24 +8,6 @@ namespace Csharp_Elnovan_Muhasebe
 {
     partial class VeriServisleri
     {
-        /// <summary>Değerleri ad-değer listesinden gelen ?ad? yer tutuculu yazma komutunu çalıştırır.</summary>
-        public static long calistirSozluk(string sql, IDictionary<string, object> degerler)
-        {
-            var prm = new DynamicParameters();
-            foreach (var deger in degerler)
-                prm.Add(deger.Key, deger.Value);
-            var baglan = (MySqlConnection)baglanti;
-            if (baglan.State == ConnectionState.Open)
-                baglan.Close();
-            baglan.Open();
-            baglan.Execute(ParametreliSql(sql), prm);
-            var sonId = baglan.ExecuteScalar<long>("select last_insert_id()");
-            sonKayitId = (int)sonId;
-            baglan.Close();
-            LogKaydet(sql, "");
-            return sonId;
-        }
-
         /// <summary>Kur Bilgileri'nde tutulan dolar, euro ve sterlin kurlarını okur.</summary>
         public static void KurlariAl()
         {

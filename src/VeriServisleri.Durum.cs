@@ -134,14 +134,12 @@ namespace Csharp_Elnovan_Muhasebe
             if (baglan.State == ConnectionState.Open)
                 baglan.Close();
             baglan.Open();
-            var komut = new MySqlCommand(ParametreliSql(sql), baglan);
-            foreach (var ozellik in typeof(T).GetProperties())
-                komut.Parameters.AddWithValue("@" + ozellik.Name, ozellik.GetValue(obj) ?? DBNull.Value);
-            komut.ExecuteNonQuery();
-            sonKayitId = (int)komut.LastInsertedId;
+            baglan.Execute(ParametreliSql(sql), obj);
+            var sonId = baglan.ExecuteScalar<long>("select last_insert_id()");
+            sonKayitId = (int)sonId;
             baglan.Close();
             LogKaydet(sql, "");
-            return komut.LastInsertedId;
+            return sonId;
         }
 
         /// <summary>MAC listesini win81.dll'e yazılacak biçime çevirir; Coz geri açar.</summary>

@@ -34,7 +34,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>Sözlükteki kolonlarla tabloya bir satır ekler, yeni id'yi döndürür.</summary>
         public static long satirEkle(string tablo, IDictionary<string, object> degerler)
         {
-            return calistirSozluk("insert into " + tablo + " (" + string.Join(",", degerler.Keys) + ") values (" + string.Join(",", degerler.Keys.Select(x => "?" + x + "?")) + ")", degerler);
+            return calistir("insert into " + tablo + " (" + string.Join(",", degerler.Keys) + ") values (" + string.Join(",", degerler.Keys.Select(x => "?" + x + "?")) + ")", degerler);
         }
     }
 }

@@ -76,11 +76,11 @@ namespace Csharp_Elnovan_Muhasebe
             degerler["subeAdi"] = VeriServisleri.kullanici_subeAdi;
             var kolonlar = new List<string>(degerler.Keys);
             if (kayitId == 0)
-                kayitId = (int)VeriServisleri.calistirSozluk("insert into PosMakineBilgileri (" + string.Join(", ", kolonlar) + ") values (?" + string.Join("?, ?", kolonlar) + "?)", degerler);
+                kayitId = (int)VeriServisleri.calistir("insert into PosMakineBilgileri (" + string.Join(", ", kolonlar) + ") values (?" + string.Join("?, ?", kolonlar) + "?)", degerler);
             else
             {
                 degerler["Id"] = kayitId;
-                VeriServisleri.calistirSozluk("update PosMakineBilgileri set " + string.Join(", ", kolonlar.ConvertAll(x => x + " = ?" + x + "?")) + " where Id = ?Id?", degerler);
+                VeriServisleri.calistir("update PosMakineBilgileri set " + string.Join(", ", kolonlar.ConvertAll(x => x + " = ?" + x + "?")) + " where Id = ?Id?", degerler);
             }
             CihazBilgiler.Baslat();
             Bildirimfrm.Goster("Yazarkasa ayarları kaydedildi.", Bildirimfrm.BildirimTip.Basari);

@@ -46,13 +46,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         [Fact]
         public void SubeyeGoreListeYalnizKendiSubesiniGosterir()
         {
-            VeriServisleri.calistirSozluk("insert into stok_depo(depo, subeAdi) values ('Başka Depo', 'Şube2')", new System.Collections.Generic.Dictionary<string, object>());
+            VeriServisleri.calistir("insert into stok_depo(depo, subeAdi) values ('Başka Depo', 'Şube2')", new System.Collections.Generic.Dictionary<string, object>());
             var frm = new StokDepoTanimlafrm();
             frm.Show();
             var depolar = frm.dgvListe.Rows.Cast<DataGridViewRow>().Select(x => x.Cells["depo"].Value.ToString()).ToList();
             Assert.Contains("Merkez Depo", depolar);
             Assert.DoesNotContain("Başka Depo", depolar);
-            VeriServisleri.calistirSozluk("delete from stok_depo where depo = 'Başka Depo'", new System.Collections.Generic.Dictionary<string, object>());
+            VeriServisleri.calistir("delete from stok_depo where depo = 'Başka Depo'", new System.Collections.Generic.Dictionary<string, object>());
         }
 
         [Fact]
@@ -82,7 +82,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         [Fact]
         public void KullaniciHaklariylaEklenirVeDuzeltilir()
         {
-            VeriServisleri.calistirSozluk("delete from users where kullanici = 'kasiyer'", new System.Collections.Generic.Dictionary<string, object>());
+            VeriServisleri.calistir("delete from users where kullanici = 'kasiyer'", new System.Collections.Generic.Dictionary<string, object>());
             var liste = new KullaniciAyarlarifrm();
             liste.Show();
             liste.btnYeni.PerformClick();
