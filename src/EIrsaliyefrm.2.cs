@@ -74,7 +74,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             return mesaj;
         }
-        private string mailBodyDuzenle(string firmaAdi, string faturaTarihi, string evrakNo, string tutar, string eFaturaSenaryo, string eFaturaTipi, string eFaturaSenaryoTipi)
+        internal static string mailBodyDuzenle(string firmaAdi, string faturaTarihi, string evrakNo, string tutar, string eFaturaSenaryo, string eFaturaTipi, string eFaturaSenaryoTipi)
         {
             // The mail template lives next to the executable. It is written from the embedded
             // resource only when the file is missing, so edits made to the file are kept.

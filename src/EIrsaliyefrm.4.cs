@@ -38,7 +38,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// All values are kept as strings, so the date and total arrive already formatted for the
         /// mail text.
         /// </summary>
-        private class MailGonderEIrsaliyeBilgileri
+        internal class MailGonderEIrsaliyeBilgileri
         {
             public string EVRAK_NO { get; set; }
             public string eFaturaSenaryoTipi { get; set; }

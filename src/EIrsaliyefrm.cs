@@ -612,7 +612,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// PDF is sent inline as Base64 together with company and note details. A missing file
         /// throws from ReadAllBytes.
         /// </summary>
-        bool GidenFaturaMailGonder(string gonderilecekMailAdresi, string konu, string icerik, string pdfEfaturaYolu, MailGonderEIrsaliyeBilgileri Faturabilgiler)
+        internal static bool GidenFaturaMailGonder(string gonderilecekMailAdresi, string konu, string icerik, string pdfEfaturaYolu, MailGonderEIrsaliyeBilgileri Faturabilgiler)
         {
             if (VeriServisleri.MailAyari.MailSunucuDegeri == false)
                 return VeriServisleri.MailGonder(gonderilecekMailAdresi, konu, icerik, pdfEfaturaYolu);

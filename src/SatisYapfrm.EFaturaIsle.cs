@@ -10,7 +10,8 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>
         /// Kaydedilen faturayı (SATIŞ İRSALİYESİ ise irsaliyeyi) entegratöre gönderir ve FATURA satırına
         /// e-belge numarasını ve durumunu yazar. E-Fatura (irsaliyede E-İrsaliye) ekranı açıkken
-        /// belge taslak olarak gider ve o ekranın taslak listesine düşer.
+        /// belge taslak olarak gider ve o ekranın taslak listesine düşer; o ekrandan düzenlenen
+        /// taslak (taslakGuid) ise asıl fatura olarak gider.
         /// </summary>
         private void EfaturaIsle()
         {
@@ -29,7 +30,8 @@ namespace Csharp_Elnovan_Muhasebe
             }
             else
             {
-                bool taslak = Application.OpenForms["EFaturafrm"] != null;
+                EFaturafrm eFaturaForm = (EFaturafrm)Application.OpenForms["EFaturafrm"];
+                bool taslak = eFaturaForm != null && eFaturaForm.taslakGuid == null;
                 Sonuc sonuc = EFaturafrm.CreateElnovanApiClient().gidenEfaturaGonder(fatura, VeriServisleri.FirmaBilgileri, taslak);
                 EBelgeSonucuYaz(sonuc.basariliMi, sonuc.mesaj, sonuc.efaturaNo, cbeFaturaSenaryoTipi.Text == "EARSIVFATURA" ? "E-Arşiv" : "E-Fatura", taslak);
             }

@@ -65,6 +65,24 @@ namespace Csharp_Elnovan_Muhasebe.EFaturaApiWS {
         [System.Web.Services.Protocols.SoapHeaderAttribute("AutHeaderValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthenticationValue")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("KullaniciBilgileriValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/gidenEfaturaYenidenGonder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sonuc gidenEfaturaYenidenGonder(Fatura fatura, FirmaBilgileri firma, bool taslakMi) {
+            object[] results = this.Invoke("gidenEfaturaYenidenGonder", new object[] { fatura, firma, taslakMi });
+            return ((Sonuc)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutHeaderValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthenticationValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("KullaniciBilgileriValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/gidenEfaturaTekrarGonder", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Sonuc gidenEfaturaTekrarGonder(string faturaId, string aciklama, bool taslakMi, int localId, string yeniNo) {
+            object[] results = this.Invoke("gidenEfaturaTekrarGonder", new object[] { faturaId, aciklama, taslakMi, localId, yeniNo });
+            return ((Sonuc)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AutHeaderValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthenticationValue")]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("KullaniciBilgileriValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/iptalEtGidenEfatura", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public Sonuc iptalEtGidenEfatura(string faturaId, string aciklama, bool eArsivMi, bool taslakMi) {
             object[] results = this.Invoke("iptalEtGidenEfatura", new object[] { faturaId, aciklama, eArsivMi, taslakMi });

@@ -163,9 +163,10 @@ namespace EntegratorServisi
                 case "gidenEfaturaGonder":
                 case "gidenEirsaliyeGonder":
                 case "gidenEirsaliyeYenidenGonder":
+                case "gidenEfaturaYenidenGonder":
                     {
                         var f = g.Element(T + "fatura");
-                        var irsaliye = ad != "gidenEfaturaGonder";
+                        var irsaliye = ad.Contains("Eirsaliye");
                         var seri = (string)basliklar?.Descendants(T + "EFaturaSeriBaslik").FirstOrDefault();
                         if (string.IsNullOrEmpty(seri)) seri = irsaliye ? "IRS" : "EFT";
                         var taslak = P(g, "taslakMi") == "true";
@@ -185,10 +186,12 @@ namespace EntegratorServisi
                         return Sonuc(true, belge.No + " numarası ile alındı.", E("efaturaNo", belge.Ettn) + E("efaturaId", belge.No) + E("efaturaSenaryo", belge.Senaryo));
                     }
                 case "gidenEirsaliyeTekrarGonder":
+                case "gidenEfaturaTekrarGonder":
                     {
-                        var belge = Bul(P(g, "irsaliyeId"));
+                        var id = P(g, "irsaliyeId") + P(g, "faturaId");
+                        var belge = Bul(id);
                         if (belge == null)
-                            return Sonuc(false, "Belge bulunamadı: " + P(g, "irsaliyeId"));
+                            return Sonuc(false, "Belge bulunamadı: " + id);
                         belge.Ettn = Guid.NewGuid().ToString().ToUpper();
                         belge.Durum = "Queued";
                         belge.Log.Add(DateTime.Now + " Yeniden gönderim kuyruğuna alındı (" + belge.Ettn + ").");
