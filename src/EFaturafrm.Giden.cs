@@ -122,11 +122,11 @@ namespace Csharp_Elnovan_Muhasebe
             return dgvGidenFaturalar.Rows[dgvGidenFaturalar.CurrentRow == null ? 0 : dgvGidenFaturalar.CurrentRow.Index];
         }
 
-        /// <summary>The invoice's FATURA and FAT_ISL rows, as faturaDondur and FaturaSatisYapDoldur take them.</summary>
-        private static DataSet FaturaSeti(int id)
+        /// <summary>The invoice's rows of the given tables (FATURA, FAT_ISL), as faturaDondur and FaturaSatisYapDoldur take them.</summary>
+        private static DataSet FaturaSeti(int id, params string[] tablolar)
         {
             DataSet ds = new DataSet();
-            foreach (var tablo in new[] { "FATURA", "FAT_ISL" })
+            foreach (var tablo in tablolar)
             {
                 DataTable dt = VeriServisleri.gosterTablo("select * from " + tablo + (tablo == "FATURA" ? " where ID = ?id?" : " where FAT_ID = ?id? order by ID"), new { id }).Copy();
                 dt.TableName = tablo;
@@ -217,13 +217,13 @@ namespace Csharp_Elnovan_Muhasebe
                     int fatId = EnumCeviri.ToInt(satir.Cells["ID"].Value.ToString());
                     VeriServisleri.EfaturaLogKaydet(faturaNo, "Tekrar", "", "eFatura-Giden", "");
                     VeriServisleri.calistir("update FATURA set eFaturaDurum = 'Hata' where ID = ?fatId?", new { fatId });
-                    DataSet ds = FaturaSeti(fatId);
+                    DataSet ds = FaturaSeti(fatId, "FATURA");
                     VeriServisleri.fatura_id = fatId;
                     if (yeniNumara)
                         ds.Tables["FATURA"].Rows[0]["EVRAK_NO"] = "";
-                    Faturafrm.FaturaSatisYapDoldur("SATIŞ FATURASI", "hayır", "hayır", yeniNumara ? "FATURA DÜZELT" : "", ds, FaturaSeti(fatId));
+                    Faturafrm.FaturaSatisYapDoldur("SATIŞ FATURASI", "hayır", "hayır", yeniNumara ? "FATURA DÜZELT" : "", ds, FaturaSeti(fatId, "FAT_ISL"));
                     VeriServisleri.EfaturaLogKaydet(faturaNo, "Tekrar-" + kip + "-Id-Başarılı", "", "eFatura-Giden", "");
-                    dgvGidenFaturalar.Rows.Remove(satir);
+                    dgvGidenFaturalar.Rows.RemoveAt(satir.Index);
                 }
             }
             catch (Exception ex)
@@ -258,7 +258,7 @@ namespace Csharp_Elnovan_Muhasebe
                     VeriServisleri.EfaturaLogKaydet(efaturaNo, "Tekrar", "", "eFatura-Giden", "");
                     ElnovanEfaturaApi client = CreateElnovanApiClient();
                     Sonuc son = client.AuthenticationValue.ApiTur == "Hizlibilisim"
-                        ? client.gidenEfaturaYenidenGonder(VeriServisleri.faturaDondur(FaturaSeti(id)), VeriServisleri.FirmaBilgileri, false)
+                        ? client.gidenEfaturaYenidenGonder(VeriServisleri.faturaDondur(FaturaSeti(id, "FATURA", "FAT_ISL")), VeriServisleri.FirmaBilgileri, false)
                         : client.gidenEfaturaTekrarGonder(efaturaNo, "", false, id, "");
                     if (son.basariliMi)
                     {
@@ -275,6 +275,25 @@ namespace Csharp_Elnovan_Muhasebe
             catch (Exception ex)
             {
                 MessageBox.Show(EnumCeviri.HataCek(ex, logNesnesi).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnGidenRapor_Click(object sender, EventArgs e)
+        {
+            GidenObjeKitleCoz(true, false);
+            Application.DoEvents();
+            using (EFaturaRaporufrm rapor = new EFaturaRaporufrm(" where FATURA_TURU like '%SATIŞ FATURASI' and subeAdi = '" + SqlMetni(VeriServisleri.kullanici_subeAdi) + "' and eFaturaDurum <> 'Taslak' " + GidenAraCumlesiHazirla(false)))
+                rapor.ShowDialog();
+            GidenObjeKitleCoz(false, false);
+        }
+
+        private void btnGidenExceleAktar_Click(object sender, EventArgs e)
+        {
+            if (dgvGidenFaturalar.Rows.Count > 0)
+            {
+                GidenObjeKitleCoz(true, false);
+                ExceleAktar(dgvGidenFaturalar, "GidenE-Fatura", pbGiden);
+                GidenObjeKitleCoz(false, false);
             }
         }
     }

@@ -64,14 +64,16 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         static T Alan<T>(Form form, string ad) { return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form); }
 
-        /// <summary>Runs the action, answering each message box with its first button (OK / Tamam); returns their texts (Mono keeps the text in a field).</summary>
+        /// <summary>Runs the action, answering each message box and MesajKutusu with its first button (OK / Tamam) and cancelling folder dialogs (the code then keeps its preset folder); returns the message texts (Mono keeps the text in a field).</summary>
         static List<string> Onaylayarak(Action islem)
         {
             var mesajlar = new List<string>();
             var zamanlayici = new Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList())
+                    form.DialogResult = DialogResult.Cancel;
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" || x is MesajKutusu).ToList())
                 {
                     mesajlar.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form))));
                     var buton = form.Controls.OfType<Button>().OrderBy(x => x.Left).FirstOrDefault();
@@ -172,6 +174,24 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(3m, onay.Satirlar[0].KabulEdilmeyenMiktar);
         }
     
+        /// <summary>With the E-Fatura screen open, sells one new product to a registered taxpayer as an e-invoice through the sales screen (eFaturaAktif and tr-TR set by the caller).</summary>
+        static (EFaturafrm form, string ek, List<string> mesajlar) EFaturaOlarakSat()
+        {
+            string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+            VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) values (?b?, ?b?, ?b?, 'Adet', 50, 100, 18, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { b = "E" + ek });
+            int cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, yetkili, vergi_no, vergi_dairesi, fatura_il, fatura_ilce, fatura_adres, subeAdi) values ('Alıcı A.Ş.', 'Ali Veli', ?vkn?, 'Merkez VD', 'Ankara', 'Çankaya', 'Adres', 'Merkez')", new { vkn = KayitliVkn });
+            var form = EFaturaAc();
+            Ortam.Goster(new Faturafrm());
+            SatisYapfrm frm = null;
+            Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
+            SatisYapCariArafrm.SatisYapfrmCariDoldur(frm, cari);
+            frm.txtFaturaNo.Text = "EF" + ek;
+            frm.txtBarkod.Text = "E" + ek;
+            typeof(SatisYapfrm).GetMethod("txtBarkod_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm.txtBarkod, new KeyEventArgs(Keys.Enter) });
+            frm.chbEFaturaOlarakIsle.Checked = true;
+            return (form, ek, Onaylayarak(() => frm.btnSatisKaydet.PerformClick()));
+        }
+
         [Fact]
         public void EFaturaOlarakKaydedilenSatis_EFaturaEkraniAcikkenTaslakOlarakEntegratoreGider()
         {
@@ -180,21 +200,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Properties.Settings.Default.eFaturaAktif = true;
             try
             {
-                string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
-                VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) values (?b?, ?b?, ?b?, 'Adet', 50, 100, 18, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { b = "E" + ek });
-                int cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, yetkili, vergi_no, vergi_dairesi, fatura_il, fatura_ilce, fatura_adres, subeAdi) values ('Alıcı A.Ş.', 'Ali Veli', ?vkn?, 'Merkez VD', 'Ankara', 'Çankaya', 'Adres', 'Merkez')", new { vkn = KayitliVkn });
-                var form = EFaturaAc();
-                Ortam.Goster(new Faturafrm());
-                SatisYapfrm frm = null;
-                Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
-                SatisYapCariArafrm.SatisYapfrmCariDoldur(frm, cari);
-                frm.txtFaturaNo.Text = "EF" + ek;
-                frm.txtBarkod.Text = "E" + ek;
-                typeof(SatisYapfrm).GetMethod("txtBarkod_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm.txtBarkod, new KeyEventArgs(Keys.Enter) });
-                frm.chbEFaturaOlarakIsle.Checked = true;
-
-                var mesajlar = Onaylayarak(() => frm.btnSatisKaydet.PerformClick());
-
+                var (form, ek, mesajlar) = EFaturaOlarakSat();
                 var satir = VeriServisleri.gosterTablo("select eFaturaNo, eFaturaDurum, eFaturaSenaryo from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek });
                 Assert.True(satir.Rows.Count == 1, string.Join(" | ", mesajlar));
                 Assert.Equal("Taslak", satir.Rows[0]["eFaturaDurum"]);
@@ -270,5 +276,111 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains("ETTN: " + ettn, File.ReadAllText(pdf));
             Assert.True(Alan<TabControl>(form, "tbcEfatura").Enabled);
         }
-}
+        [Fact]
+        public void DuzenlenenTaslakKaydedilince_AsilFaturaOlarakGiderVeGidenlerdeNumarasiVeDurumuyla()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            bool aktif = Properties.Settings.Default.eFaturaAktif;
+            Properties.Settings.Default.eFaturaAktif = true;
+            try
+            {
+                var (form, ek, _) = EFaturaOlarakSat();
+                string taslakEttn = VeriServisleri.IstenilenBilgiVer("FATURA", "EVRAK_NO", "eFaturaNo", "EF" + ek, " = ");
+                var taslaklar = Alan<DataGridView>(form, "dgvTaslaklar");
+                Ortam.Mesajlar(() => taslaklar.CurrentCell = taslaklar.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == taslakEttn).Cells["EVRAK_NO"]);
+                Onaylayarak(() => Tikla(Alan<Button>(form, "btnTaslakFaturalandir")));
+                var frm = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+                Assert.Equal("EF" + ek, frm.txtFaturaNo.Text);
+                frm.chbEFaturaOlarakIsle.Checked = true;
+
+                var mesajlar = Onaylayarak(() => frm.btnSatisKaydet.PerformClick());
+
+                var satir = VeriServisleri.gosterTablo("select eFaturaNo, eFaturaDurum from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek });
+                Assert.True(satir.Rows.Count == 1, string.Join(" | ", mesajlar));
+                Assert.Equal("Kuyrukta", satir.Rows[0]["eFaturaDurum"]);
+                string ettn = satir.Rows[0]["eFaturaNo"].ToString();
+                Assert.NotEqual(taslakEttn, ettn);
+                Assert.DoesNotContain(taslaklar.Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == taslakEttn);
+                Ortam.Mesajlar(() => Alan<ToolStripMenuItem>(form, "faturaListesiToolStripMenuItem").PerformClick());
+                var giden = Alan<DataGridView>(form, "dgvGidenFaturalar").Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
+                Assert.Equal("Kuyrukta", giden.Cells["eFaturaDurum"].Value);
+            }
+            finally { Properties.Settings.Default.eFaturaAktif = aktif; }
+        }
+
+        /// <summary>Opens the outgoing list with the given invoice as the current row.</summary>
+        static (EFaturafrm form, DataGridView giden) GidenSec(string ettn)
+        {
+            var form = EFaturaAc();
+            Ortam.Mesajlar(() => Alan<ToolStripMenuItem>(form, "faturaListesiToolStripMenuItem").PerformClick());
+            var giden = Alan<DataGridView>(form, "dgvGidenFaturalar");
+            Ortam.Mesajlar(() => giden.CurrentCell = giden.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn).Cells["EVRAK_NO"]);
+            return (form, giden);
+        }
+
+        [Fact]
+        public void GidenFaturaMaille_PdfEkiyleGiderVeGonderildiIsaretlenir()
+        {
+            Properties.Settings.Default["EpostaSunucu"] = "127.0.0.1";
+            Properties.Settings.Default["EpostaPort"] = 2525;
+            var (ettn, id) = Gonder("SATIŞ FATURASI", KayitliVkn, false);
+            VeriServisleri.calistir("update FATURA set CARI_MAIL = 'alici@alici.example' where ID = ?id?", new { id });
+            var (form, _) = GidenSec(ettn);
+
+            var mesajlar = Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenEmailGonder")));
+
+            Assert.Equal(1, VeriServisleri.goster<int>("select eFaturaMailGonderildiMi from FATURA where ID = ?id?", new { id }).Single());
+            var posta = Directory.GetFiles(Path.Combine(Dizin, "posta"), "*.eml").Select(File.ReadAllText).Where(x => x.Contains(ettn + ".pdf")).ToList();
+            Assert.True(posta.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Contains("X-Kime: <alici@alici.example>", posta[0]);
+        }
+
+        [Fact]
+        public void HataliGidenFaturaTekrarGonderilince_EntegratordenYeniNumaraVeKuyruktaDurumuAlir()
+        {
+            var (ettn, id) = Gonder("SATIŞ FATURASI", KayitsizVkn, false);
+            VeriServisleri.calistir("update FATURA set eFaturaDurum = 'Hata' where ID = ?id?", new { id });
+            var (form, _) = GidenSec(ettn);
+
+            var mesajlar = Onaylayarak(() => Alan<ToolStripMenuItem>(form, "tekrarGönderToolStripMenuItem").PerformClick());
+
+            Assert.Contains(mesajlar, x => x.Contains("yeniden kuyruğa alındı"));
+            var satir = VeriServisleri.gosterTablo("select eFaturaNo, eFaturaDurum from FATURA where ID = ?id?", new { id });
+            Assert.Equal("Kuyrukta", satir.Rows[0]["eFaturaDurum"]);
+            Assert.NotEqual(ettn, satir.Rows[0]["eFaturaNo"]);
+            Assert.True(EFaturafrm.CreateElnovanApiClient().eFaturaYazdir(satir.Rows[0]["eFaturaNo"].ToString(), EFaturaApiWS.SenaryoEnum.TEMELFATURA, EFaturaApiWS.GidenGelenEnum.Giden, EFaturaApiWS.DosyaTuruEnum.Pdf, false).basariliMi);
+        }
+
+        [Fact]
+        public void GidenFaturaYeniNumarayaKopyalaninca_HataOlurVeNumarasizSatisEkranindaAcilir()
+        {
+            var (ettn, id) = Gonder("SATIŞ FATURASI", KayitsizVkn, false);
+            Ortam.Goster(new Faturafrm());
+            var (form, giden) = GidenSec(ettn);
+
+            var mesajlar = Onaylayarak(() => Alan<ToolStripMenuItem>(form, "yeniIDİleTaslakaKopyalamaToolStripMenuItem").PerformClick());
+
+            Assert.Equal("Hata", VeriServisleri.IstenilenBilgiVer("FATURA", "ID", "eFaturaDurum", id.ToString(), " = "));
+            var frm = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            Assert.Equal("", frm.txtFaturaNo.Text);
+            Assert.Equal("Alıcı", frm.txtUnvan.Text);
+            Assert.True(giden.Rows.Cast<DataGridViewRow>().All(x => x.Cells["eFaturaNo"].Value.ToString() != ettn), string.Join(" | ", mesajlar));
+        }
+
+        [Fact]
+        public void GidenFaturaXmlVePdfIndirilince_SecilenKlasoreYazilir()
+        {
+            var (ettn, _) = Gonder("SATIŞ FATURASI", KayitliVkn, false);
+            string klasor = Path.Combine(Dizin, "masaustu");
+            Directory.CreateDirectory(klasor);
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", klasor);
+            var (form, _) = GidenSec(ettn);
+
+            Assert.Empty(Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenXmlIndir"))));
+            Assert.Empty(Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenPDFIndir"))));
+
+            Assert.Contains(ettn, File.ReadAllText(Path.Combine(klasor, ettn + ".xml")));
+            Assert.Contains("ETTN: " + ettn, File.ReadAllText(Path.Combine(klasor, ettn + ".pdf")));
+        }
+    }
 }
