@@ -41,6 +41,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     gbSanalSantralDurum.Visible = true;
                     sanalSantralAyarToolStripMenuItem.Visible = true;
+                    btnBaglantiYenile_Click(btnBaglantiYenile, EventArgs.Empty);
                 }
                 ETicaretAyarlariAl();
                 _ = UTSBilgileriGetir();

@@ -250,7 +250,6 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 var yenile = (Button)ana.Controls.Find("btnBaglantiYenile", true)[0];
                 Assert.True(yenile.Parent.Visible);
 
-                yenile.PerformClick();
                 Bekle(() => santral.Hatlar.Count > 0);
                 Assert.Equal(1, santral.AramaGonder("2120000001", tel));
                 Bekle(() => Application.OpenForms["CariHesaplarfrm"] != null);
