@@ -192,13 +192,20 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             return (form, ek, Onaylayarak(() => frm.btnSatisKaydet.PerformClick()));
         }
 
-        [Fact]
-        public void EFaturaOlarakKaydedilenSatis_EFaturaEkraniAcikkenTaslakOlarakEntegratoreGider()
+        /// <summary>Runs the action in tr-TR with e-invoicing switched on, as the sales screen needs for e-invoices.</summary>
+        static void EFaturaAktifken(Action islem)
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             bool aktif = Properties.Settings.Default.eFaturaAktif;
             Properties.Settings.Default.eFaturaAktif = true;
-            try
+            try { islem(); }
+            finally { Properties.Settings.Default.eFaturaAktif = aktif; }
+        }
+
+        [Fact]
+        public void EFaturaOlarakKaydedilenSatis_EFaturaEkraniAcikkenTaslakOlarakEntegratoreGider()
+        {
+            EFaturaAktifken(() =>
             {
                 var (form, ek, mesajlar) = EFaturaOlarakSat();
                 var satir = VeriServisleri.gosterTablo("select eFaturaNo, eFaturaDurum, eFaturaSenaryo from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek });
@@ -208,8 +215,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 string ettn = satir.Rows[0]["eFaturaNo"].ToString();
                 Assert.Contains(Alan<DataGridView>(form, "dgvTaslaklar").Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
                 Assert.True(EFaturafrm.CreateElnovanApiClient().eFaturaYazdir(ettn, EFaturaApiWS.SenaryoEnum.TEMELFATURA, EFaturaApiWS.GidenGelenEnum.Giden, EFaturaApiWS.DosyaTuruEnum.Xml, true).basariliMi);
-            }
-            finally { Properties.Settings.Default.eFaturaAktif = aktif; }
+            });
         }
 
         [Fact]
@@ -276,13 +282,11 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains("ETTN: " + ettn, File.ReadAllText(pdf));
             Assert.True(Alan<TabControl>(form, "tbcEfatura").Enabled);
         }
+
         [Fact]
         public void DuzenlenenTaslakKaydedilince_AsilFaturaOlarakGiderVeGidenlerdeNumarasiVeDurumuyla()
         {
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
-            bool aktif = Properties.Settings.Default.eFaturaAktif;
-            Properties.Settings.Default.eFaturaAktif = true;
-            try
+            EFaturaAktifken(() =>
             {
                 var (form, ek, _) = EFaturaOlarakSat();
                 string taslakEttn = VeriServisleri.IstenilenBilgiVer("FATURA", "EVRAK_NO", "eFaturaNo", "EF" + ek, " = ");
@@ -304,8 +308,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.Mesajlar(() => Alan<ToolStripMenuItem>(form, "faturaListesiToolStripMenuItem").PerformClick());
                 var giden = Alan<DataGridView>(form, "dgvGidenFaturalar").Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
                 Assert.Equal("Kuyrukta", giden.Cells["eFaturaDurum"].Value);
-            }
-            finally { Properties.Settings.Default.eFaturaAktif = aktif; }
+            });
         }
 
         /// <summary>Opens the outgoing list with the given invoice as the current row.</summary>
