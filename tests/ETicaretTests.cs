@@ -30,6 +30,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             string dosya = Path.GetTempFileName();
             File.WriteAllText(dosya, @"{ ""kullanici"": ""demo"", ""sifre"": ""demo"", ""sonId"": 3,
                 ""stores"": [ { ""StoreId"": 7, ""IntegrationId"": 2, ""StoreName"": ""Mağaza"", ""IntegrationName"": ""Web"" } ],
+                ""sources"": [ { ""ProductSourceId"": 1, ""Name"": ""Web"" } ],
                 ""products"": [
                   { ""id"": ""1"", ""productCode"": ""A1"", ""name"": ""Kalem"", ""barcode"": ""111"", ""quantity"": ""40"", ""price1WithVAT"": ""10"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""2"", ""productCode"": ""B2"", ""name"": ""Defter"", ""barcode"": ""222"", ""quantity"": ""25"", ""price1WithVAT"": ""30"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
@@ -68,19 +69,19 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(kosul());
         }
 
-        static void AyarKaydet(string sifre)
+        static void AyarKaydet(string sifre, string tur = "Entegra")
         {
             var ayar = new ETicaretAyalarifrm();
             Ortam.Goster(ayar);
-            ayar.cbEntegrasyonTur.SelectedItem = "Entegra";
+            ayar.cbEntegrasyonTur.SelectedItem = tur;
             ayar.txtKullaniciAdi.Text = "demo";
             ayar.txtSifre.Text = sifre;
             Ortam.Mesajlar(() => ayar.btnKaydet.PerformClick());
         }
 
-        static void MagazayaGir()
+        static void MagazayaGir(string tur = "Entegra")
         {
-            AyarKaydet("demo");
+            AyarKaydet("demo", tur);
             var giris = new ETicaretGirisifrm();
             Ortam.Goster(giris);
             Alan<Button>(giris, "btnEntegra").PerformClick();
@@ -121,6 +122,19 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
             Alan<KullaniciKontrolKütüphane.ucSayfalama>(liste, "ucSayfalama").Controls[0].Controls.OfType<Button>().First(b => b.Text == ">").PerformClick();
             Bekle(() => dgv.Rows.Count == 1 && (string)dgv.Rows[0].Cells["productCode"].Value == "C3");
+        }
+
+        [Fact]
+        public void StockMountModundaUrunListesiKaynaktanGelir()
+        {
+            MagazayaGir("StockMount");
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (1, '{\"ProductId\":3}', 'StockMount', '3', 'C3')", new { });
+            var liste = new ETicaretUrunIslemlerifrm();
+            Ortam.Goster(liste);
+            var dgv = Alan<DataGridView>(liste, "dgvUrunler");
+            Bekle(() => dgv.Rows.Count == 3 && dgv.Columns.Contains("ProductId") && Convert.ToBoolean(dgv.Rows[2].Cells["EslestirildiMi"].Value));
+            Assert.Equal("Silgi", dgv.Rows[2].Cells["Name"].Value);
+            Assert.Equal("Web", Alan<ComboBox>(liste, "cbKaynaklar").Text);
         }
 
         [Fact]

@@ -195,7 +195,7 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
         {
             bool product = await Task.Run(() =>
             {
-                pnlLoading.Visible = true;
+                pnlLoading.BeginInvoke(new Action(() => pnlLoading.Visible = true));
                 Sonuc result = new Sonuc();
                 try
                 {
@@ -206,9 +206,12 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                     result = E_TicaretServisleri.GetSources(t);
                     if (result.Result)
                     {
-                        cbKaynaklar.DataSource = ((List<ProductSources>)result.Response).ToList();
-                        cbKaynaklar.DisplayMember = "Name";
-                        cbKaynaklar.ValueMember = "ProductSourceId";
+                        cbKaynaklar.BeginInvoke(new Action(() =>
+                        {
+                            cbKaynaklar.DataSource = ((List<ProductSources>)result.Response).ToList();
+                            cbKaynaklar.DisplayMember = "Name";
+                            cbKaynaklar.ValueMember = "ProductSourceId";
+                        }));
                     }
                     // The hide is posted to the UI thread, because this lambda runs on a
                     // thread-pool thread.
@@ -374,6 +377,9 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
             // DataSource reset, while the generated columns are rebuilt.
             dgvUrunler.Columns.Add(VeriServisleri.dgvChecboxEkle("EslestirildiMi", "Eşleştirildi Mi"));
             dgvUrunler.Columns["EslestirildiMi"].DisplayIndex = 0;
+            // StockMount lists the products of the source picked in cbKaynaklar, so the sources come first.
+            if (E_TicaretServisleri.entegrasyonTur == eTicaretEntegrasyonTur.StockMount)
+                await GetSource();
             // Load does not await this click. The first product load runs after the form has
             // finished loading.
             btnUrunGetir.PerformClick();
@@ -383,10 +389,10 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
         private async void btnUrunGetir_Click(object sender, EventArgs e)
         {
             pnlLoading2.Visible = true;
-            // The grid updates inside GetProductsElnovan are posted with BeginInvoke before the
+            // The grid updates inside GetProducts are posted with BeginInvoke before the
             // task completes. The continuation after this await is queued on the UI thread after
             // them, so the grid is already bound and formatted when UrunEslestirildiMi runs.
-            bool durum = await GetProductsElnovan();
+            bool durum = await GetProducts();
             UrunEslestirildiMi();
             pnlLoading2.Visible = false;
 
