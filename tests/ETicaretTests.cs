@@ -35,7 +35,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                   { ""id"": ""1"", ""productCode"": ""A1"", ""name"": ""Kalem"", ""barcode"": ""111"", ""quantity"": ""40"", ""price1WithVAT"": ""10"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""2"", ""productCode"": ""B2"", ""name"": ""Defter"", ""barcode"": ""222"", ""quantity"": ""25"", ""price1WithVAT"": ""30"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""3"", ""productCode"": ""C3"", ""name"": ""Silgi"", ""barcode"": ""333"", ""quantity"": ""9"", ""price1WithVAT"": ""5"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" } ],
-                ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
+                ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TaxNumber"": ""9990001112"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
             sunucu = new ETicaretServisi.Sunucu("http://127.0.0.1:" + port + "/", dosya) { SayfaBoyutu = 2 };
             sunucu.Baslat();
             var ayarlar = Properties.Settings.Default;
@@ -223,12 +223,14 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
-        public void SiparisFaturalandirilincaNakitSatisFaturasiVeSiparisBaglantisiYazilir()
+        public void SiparisFaturalandirilincaCarisiFiyatlariVeSiparisBaglantisiFaturayaYazilir()
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+            VeriServisleri.calistir("delete from cari_kart where vergi_no = '9990001112'", "", false, false);
+            int cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, vergi_no, subeAdi) values (?unvan?, ?kod?, '9990001112', 'Merkez')", new { unvan = "Siparis Cari " + ek, kod = "S" + ek });
             int stokId = (int)VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) " +
-                "values ('A1', 'Kalem', ?barkod?, 'Adet', 5, 10, 20, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { barkod = "E" + ek });
+                "values ('A1', 'Kalem', ?barkod?, 'Adet', 5, 8, 18, 'Kdv Dahil', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { barkod = "E" + ek });
             VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (?stokId?, '{}', 'Entegra', '1', 'A1')", new { stokId });
             MagazayaGir();
             var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
@@ -238,8 +240,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.NotNull(fatura);
             Assert.True(fatura.chkETicaretAktif.Checked);
             Assert.Equal(1, fatura.dgvSatisUrun.Rows.Count);
-            int cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, subeAdi) values (?unvan?, ?kod?, 'Merkez')", new { unvan = "Siparis Cari " + ek, kod = "S" + ek });
-            SatisYapCariArafrm.SatisYapfrmCariDoldur(fatura, cariId);
+            Assert.Equal("Siparis Cari " + ek, fatura.txtUnvan.Text);
             fatura.txtFaturaNo.Text = "F" + ek;
             Ortam.Goster(fatura);
             var mesajlar = Ortam.Mesajlar(() => fatura.btnSatisKaydet.PerformClick());
@@ -248,11 +249,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
             int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
             Assert.Equal("SATIŞ FATURASI", fat.Rows[0]["FATURA_TURU"].ToString());
-            Assert.Equal("Nakit", fat.Rows[0]["odeme_sekli"].ToString());
+            Assert.Equal(cariId, Convert.ToInt32(fat.Rows[0]["CARI_ID"]));
+            Assert.Equal("Siparis Cari " + ek, fat.Rows[0]["UNVAN"].ToString());
             Assert.Equal(36m, EnumCeviri.ToDecimal(fat.Rows[0]["GTOPLAM"]));
             var satir = VeriServisleri.gosterTablo("select * from FAT_ISL where FAT_ID = ?fatId?", new { fatId });
             Assert.Equal(stokId, Convert.ToInt32(satir.Rows.Cast<System.Data.DataRow>().Single()["STOK_ID"]));
             Assert.Equal(3m, EnumCeviri.ToDecimal(satir.Rows[0]["MIKTAR"]));
+            Assert.Equal(10m, EnumCeviri.ToDecimal(satir.Rows[0]["BRFIYAT"]));
             Assert.Equal("1001", VeriServisleri.gosterTablo("select eticSiparisId from fatura_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
             Assert.Equal("A1", VeriServisleri.gosterTablo("select product_code from fat_isl_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
         }
