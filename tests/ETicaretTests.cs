@@ -214,6 +214,43 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void SiparisinCarisiYoksaSiparisBilgileriyleKaydedilipSecilir()
+        {
+            VeriServisleri.calistir("delete from cari_kart where vergi_no = '9990001112'", "", false, false);
+            MagazayaGir();
+            var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
+            Bekle(() => ana.dgvSiparisler.Rows.Count == 1);
+            var mesajlar = new System.Collections.Generic.List<string>();
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        mesajlar.Add(f.Text);
+                        var tamam = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Replace("&", "") == "OK");
+                        if (f.Text == "Cari Bulunamadı" && tamam != null) tamam.PerformClick(); else f.Close();
+                    }
+                    else if (f is CariHesapCariEklefrm c && c.Visible && c.Tag == null)
+                    {
+                        c.Tag = "";
+                        c.BeginInvoke(new Action(() => c.btnKaydet.PerformClick()));
+                    }
+                }
+            };
+            zamanlayici.Start();
+            ana.btnFaturalandir.PerformClick();
+            zamanlayici.Stop();
+
+            Assert.Contains("Cari Bulunamadı", mesajlar);
+            var cari = VeriServisleri.gosterTablo("select id, fatura_unvan from cari_kart where vergi_no = '9990001112'", new { });
+            Assert.Equal("Ayşe Yılmaz", cari.Rows.Cast<System.Data.DataRow>().Single()["fatura_unvan"].ToString());
+            Assert.Equal(Convert.ToInt32(cari.Rows[0]["id"]), VeriServisleri.satisSecilenCariId);
+            Assert.Equal("Ayşe Yılmaz", ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).txtUnvan.Text);
+        }
+
+        [Fact]
         public void MagazalarListelenir()
         {
             MagazayaGir();
