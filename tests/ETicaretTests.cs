@@ -30,11 +30,12 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             string dosya = Path.GetTempFileName();
             File.WriteAllText(dosya, @"{ ""kullanici"": ""demo"", ""sifre"": ""demo"", ""sonId"": 3,
                 ""stores"": [ { ""StoreId"": 7, ""IntegrationId"": 2, ""StoreName"": ""Mağaza"", ""IntegrationName"": ""Web"" } ],
+                ""sources"": [ { ""ProductSourceId"": 1, ""Name"": ""Web"" } ],
                 ""products"": [
                   { ""id"": ""1"", ""productCode"": ""A1"", ""name"": ""Kalem"", ""barcode"": ""111"", ""quantity"": ""40"", ""price1WithVAT"": ""10"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""2"", ""productCode"": ""B2"", ""name"": ""Defter"", ""barcode"": ""222"", ""quantity"": ""25"", ""price1WithVAT"": ""30"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""3"", ""productCode"": ""C3"", ""name"": ""Silgi"", ""barcode"": ""333"", ""quantity"": ""9"", ""price1WithVAT"": ""5"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" } ],
-                ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
+                ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TaxNumber"": ""9990001112"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
             sunucu = new ETicaretServisi.Sunucu("http://127.0.0.1:" + port + "/", dosya) { SayfaBoyutu = 2 };
             sunucu.Baslat();
             var ayarlar = Properties.Settings.Default;
@@ -68,19 +69,19 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(kosul());
         }
 
-        static void AyarKaydet(string sifre)
+        static void AyarKaydet(string sifre, string tur = "Entegra")
         {
             var ayar = new ETicaretAyalarifrm();
             Ortam.Goster(ayar);
-            ayar.cbEntegrasyonTur.SelectedItem = "Entegra";
+            ayar.cbEntegrasyonTur.SelectedItem = tur;
             ayar.txtKullaniciAdi.Text = "demo";
             ayar.txtSifre.Text = sifre;
             Ortam.Mesajlar(() => ayar.btnKaydet.PerformClick());
         }
 
-        static void MagazayaGir()
+        static void MagazayaGir(string tur = "Entegra")
         {
-            AyarKaydet("demo");
+            AyarKaydet("demo", tur);
             var giris = new ETicaretGirisifrm();
             Ortam.Goster(giris);
             Alan<Button>(giris, "btnEntegra").PerformClick();
@@ -121,6 +122,19 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
             Alan<KullaniciKontrolKütüphane.ucSayfalama>(liste, "ucSayfalama").Controls[0].Controls.OfType<Button>().First(b => b.Text == ">").PerformClick();
             Bekle(() => dgv.Rows.Count == 1 && (string)dgv.Rows[0].Cells["productCode"].Value == "C3");
+        }
+
+        [Fact]
+        public void StockMountModundaUrunListesiKaynaktanGelir()
+        {
+            MagazayaGir("StockMount");
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (1, '{\"ProductId\":3}', 'StockMount', '3', 'C3')", new { });
+            var liste = new ETicaretUrunIslemlerifrm();
+            Ortam.Goster(liste);
+            var dgv = Alan<DataGridView>(liste, "dgvUrunler");
+            Bekle(() => dgv.Rows.Count == 3 && dgv.Columns.Contains("ProductId") && Convert.ToBoolean(dgv.Rows[2].Cells["EslestirildiMi"].Value));
+            Assert.Equal("Silgi", dgv.Rows[2].Cells["Name"].Value);
+            Assert.Equal("Web", Alan<ComboBox>(liste, "cbKaynaklar").Text);
         }
 
         [Fact]
@@ -200,6 +214,43 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void SiparisinCarisiYoksaSiparisBilgileriyleKaydedilipSecilir()
+        {
+            VeriServisleri.calistir("delete from cari_kart where vergi_no = '9990001112'", "", false, false);
+            MagazayaGir();
+            var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
+            Bekle(() => ana.dgvSiparisler.Rows.Count == 1);
+            var mesajlar = new System.Collections.Generic.List<string>();
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        mesajlar.Add(f.Text);
+                        var tamam = f.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Replace("&", "") == "OK");
+                        if (f.Text == "Cari Bulunamadı" && tamam != null) tamam.PerformClick(); else f.Close();
+                    }
+                    else if (f is CariHesapCariEklefrm c && c.Visible && c.Tag == null)
+                    {
+                        c.Tag = "";
+                        c.BeginInvoke(new Action(() => c.btnKaydet.PerformClick()));
+                    }
+                }
+            };
+            zamanlayici.Start();
+            ana.btnFaturalandir.PerformClick();
+            zamanlayici.Stop();
+
+            Assert.Contains("Cari Bulunamadı", mesajlar);
+            var cari = VeriServisleri.gosterTablo("select id, fatura_unvan from cari_kart where vergi_no = '9990001112'", new { });
+            Assert.Equal("Ayşe Yılmaz", cari.Rows.Cast<System.Data.DataRow>().Single()["fatura_unvan"].ToString());
+            Assert.Equal(Convert.ToInt32(cari.Rows[0]["id"]), VeriServisleri.satisSecilenCariId);
+            Assert.Equal("Ayşe Yılmaz", ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).txtUnvan.Text);
+        }
+
+        [Fact]
         public void MagazalarListelenir()
         {
             MagazayaGir();
@@ -209,12 +260,14 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
-        public void SiparisFaturalandirilincaNakitSatisFaturasiVeSiparisBaglantisiYazilir()
+        public void SiparisFaturalandirilincaCarisiFiyatlariVeSiparisBaglantisiFaturayaYazilir()
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
+            VeriServisleri.calistir("delete from cari_kart where vergi_no = '9990001112'", "", false, false);
+            int cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, vergi_no, subeAdi) values (?unvan?, ?kod?, '9990001112', 'Merkez')", new { unvan = "Siparis Cari " + ek, kod = "S" + ek });
             int stokId = (int)VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) " +
-                "values ('A1', 'Kalem', ?barkod?, 'Adet', 5, 10, 20, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { barkod = "E" + ek });
+                "values ('A1', 'Kalem', ?barkod?, 'Adet', 5, 8, 18, 'Kdv Dahil', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { barkod = "E" + ek });
             VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (?stokId?, '{}', 'Entegra', '1', 'A1')", new { stokId });
             MagazayaGir();
             var ana = (ETicaretAnafrm)Application.OpenForms["ETicaretAnafrm"];
@@ -224,8 +277,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.NotNull(fatura);
             Assert.True(fatura.chkETicaretAktif.Checked);
             Assert.Equal(1, fatura.dgvSatisUrun.Rows.Count);
-            int cariId = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, cari_kod, subeAdi) values (?unvan?, ?kod?, 'Merkez')", new { unvan = "Siparis Cari " + ek, kod = "S" + ek });
-            SatisYapCariArafrm.SatisYapfrmCariDoldur(fatura, cariId);
+            Assert.Equal("Siparis Cari " + ek, fatura.txtUnvan.Text);
             fatura.txtFaturaNo.Text = "F" + ek;
             Ortam.Goster(fatura);
             var mesajlar = Ortam.Mesajlar(() => fatura.btnSatisKaydet.PerformClick());
@@ -234,11 +286,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
             int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
             Assert.Equal("SATIŞ FATURASI", fat.Rows[0]["FATURA_TURU"].ToString());
-            Assert.Equal("Nakit", fat.Rows[0]["odeme_sekli"].ToString());
+            Assert.Equal(cariId, Convert.ToInt32(fat.Rows[0]["CARI_ID"]));
+            Assert.Equal("Siparis Cari " + ek, fat.Rows[0]["UNVAN"].ToString());
             Assert.Equal(36m, EnumCeviri.ToDecimal(fat.Rows[0]["GTOPLAM"]));
             var satir = VeriServisleri.gosterTablo("select * from FAT_ISL where FAT_ID = ?fatId?", new { fatId });
             Assert.Equal(stokId, Convert.ToInt32(satir.Rows.Cast<System.Data.DataRow>().Single()["STOK_ID"]));
             Assert.Equal(3m, EnumCeviri.ToDecimal(satir.Rows[0]["MIKTAR"]));
+            Assert.Equal(10m, EnumCeviri.ToDecimal(satir.Rows[0]["BRFIYAT"]));
             Assert.Equal("1001", VeriServisleri.gosterTablo("select eticSiparisId from fatura_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
             Assert.Equal("A1", VeriServisleri.gosterTablo("select product_code from fat_isl_etic where faturaId = ?fatId?", new { fatId }).Rows[0][0].ToString());
         }
