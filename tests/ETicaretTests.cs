@@ -110,6 +110,15 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void EntegrayaGirilinceEslenenUrununBilgisiSitedenGuncellenir()
+        {
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (1, ?urun_bilgi?, 'Entegra', '3', 'C3')", new { urun_bilgi = "{\"id\":\"3\",\"quantity\":\"1\"}" });
+            MagazayaGir();
+            var bilgi = JObject.Parse(VeriServisleri.goster<string>("select urun_bilgi from stok_eticaret where product_id = '3'").Single());
+            Assert.Equal("9", (string)bilgi["quantity"]);
+        }
+
+        [Fact]
         public void UrunListesiSayfaSayfaGelirVeStokKartinaBagliOlanIsaretlenir()
         {
             MagazayaGir();

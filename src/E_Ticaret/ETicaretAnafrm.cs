@@ -18,6 +18,10 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
 
         private void ETicaretAnafrm_Load(object sender, EventArgs e)
         {
+            // Once signed in to Entegra, the main window's sync writes the site's current data of
+            // the matched products into stok_eticaret.
+            if (E_TicaretServisleri.entegrasyonTur == eTicaretEntegrasyonTur.Entegra && Application.OpenForms["AnaForm"] is AnaForm anaForm)
+                anaForm.EntegraUrunGuncelle();
             btnSiparisGetir_Click(sender, e);
         }
 
