@@ -263,9 +263,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         public void MagazalarListelenir()
         {
             MagazayaGir();
-            var sonuc = E_TicaretServisleri.GetStores(new E_TicaretClass.Stores { ApiCode = E_TicaretServisleri.ApiCode });
-            Assert.True(sonuc.Result);
-            Assert.Equal("Mağaza", ((System.Collections.Generic.List<E_TicaretClass.Stores>)sonuc.Response).Single().StoreName);
+            var stok = new StokKartlarifrm();
+            Ortam.Goster(stok);
+            var kaynak = Alan<ComboBox>(stok, "cbKaynak");
+            typeof(Control).GetMethod("OnMouseLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kaynak, new object[] { EventArgs.Empty });
+            var magaza = (SatisYapUrunEklefrm.ComboboxItem)kaynak.Items.Cast<object>().Single();
+            Assert.Equal("Web", magaza.Adi);
+            Assert.Equal(7, Convert.ToInt32(magaza.Oran));
         }
 
         [Fact]
