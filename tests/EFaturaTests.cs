@@ -158,6 +158,21 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void GidenIrsaliyeYazdir_EntegratordenPdfiniGeciciKlasoreYazar()
+        {
+            var (ettn, _) = Gonder("SATIŞ İRSALİYESİ", KayitliVkn, false);
+            var form = new EIrsaliyefrm();
+            Ortam.Mesajlar(() => form.Show());
+            var giden = Alan<DataGridView>(form, "dgvGidenIrsaliyeler");
+            Ortam.Mesajlar(() => giden.CurrentCell = giden.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["eFaturaNo"].Value.ToString() == ettn).Cells["EVRAK_NO"]);
+
+            // Opening the PDF in a viewer fails here (no viewer on this machine): only the file is checked.
+            Onaylayarak(() => Tikla(Alan<Button>(form, "btnGidenYazdir")));
+
+            Assert.Contains("ETTN: " + ettn, File.ReadAllText(Path.Combine(Path.GetTempPath(), "ElnovanEFatura", ettn + ".pdf")));
+        }
+
+        [Fact]
         public void IrsaliyeKabulFormu_KabulEdilmeyeniGonderilendenKalanOlarakYazar()
         {
             var onay = new EIrsaliyeOnayRed { eIrsaliyeNo = "X", Evrak_No = "TED1", Satirlar = new[] { new EIrsaliyeOnayRedSatir { SatirId = "1", UrunAdi = "Vida", Birim = "C62", GonderilenMiktar = 10 } } };
@@ -175,11 +190,11 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
     
         /// <summary>With the E-Fatura screen open, sells one new product to a registered taxpayer as an e-invoice through the sales screen (eFaturaAktif and tr-TR set by the caller).</summary>
-        static (EFaturafrm form, string ek, List<string> mesajlar) EFaturaOlarakSat()
+        static (EFaturafrm form, string ek, List<string> mesajlar) EFaturaOlarakSat(string vkn = KayitliVkn)
         {
             string ek = Guid.NewGuid().ToString("N").Substring(0, 8);
             VeriServisleri.calistir("insert into stok (kod, ad, BARKOD, birim, a_fiyat, s_fiyat, kdv_oran, kdv_dahil, otv_oran, otv_dahil, oiv_oran, oiv_dahil, grup, subeAdi) values (?b?, ?b?, ?b?, 'Adet', 50, 100, 18, 'Kdv Haric', 0, 'Ötv Haric', 0, 'Öiv Haric', 'Genel', 'Merkez')", new { b = "E" + ek });
-            int cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, yetkili, vergi_no, vergi_dairesi, fatura_il, fatura_ilce, fatura_adres, subeAdi) values ('Alıcı A.Ş.', 'Ali Veli', ?vkn?, 'Merkez VD', 'Ankara', 'Çankaya', 'Adres', 'Merkez')", new { vkn = KayitliVkn });
+            int cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, yetkili, vergi_no, vergi_dairesi, fatura_il, fatura_ilce, fatura_adres, subeAdi) values ('Alıcı A.Ş.', 'Ali Veli', ?vkn?, 'Merkez VD', 'Ankara', 'Çankaya', 'Adres', 'Merkez')", new { vkn });
             var form = EFaturaAc();
             Ortam.Goster(new Faturafrm());
             SatisYapfrm frm = null;
@@ -215,6 +230,17 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 string ettn = satir.Rows[0]["eFaturaNo"].ToString();
                 Assert.Contains(Alan<DataGridView>(form, "dgvTaslaklar").Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
                 Assert.True(EFaturafrm.CreateElnovanApiClient().eFaturaYazdir(ettn, EFaturaApiWS.SenaryoEnum.TEMELFATURA, EFaturaApiWS.GidenGelenEnum.Giden, EFaturaApiWS.DosyaTuruEnum.Xml, true).basariliMi);
+            });
+        }
+
+        [Fact]
+        public void VergiNumarasiBosEBelge_KaydedilmezSebebiSoylenir()
+        {
+            EFaturaAktifken(() =>
+            {
+                var (_, ek, mesajlar) = EFaturaOlarakSat("");
+                Assert.Contains(mesajlar, x => x.Contains("Efatura işlemlerinde vergi numarası en az 10 hane olmalıdır."));
+                Assert.Empty(VeriServisleri.goster<int>("select ID from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek }));
             });
         }
 
