@@ -255,7 +255,7 @@ namespace Csharp_Elnovan_Muhasebe
             EIrsaliyeAc();
         }
 
-        // E-İrsaliye ekranı (AnaForm.EIrsaliye.cs), EIrsaliyefrm derlemeye girince.
+        // E-İrsaliye ekranı (AnaForm.EIrsaliye.cs).
         partial void EIrsaliyeAc();
 
         private void btnMustahsil_Click(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace Csharp_Elnovan_Muhasebe
         public int satirNo = -1;
         public string odemeSekli = "";
 
-        // Henüz derlemeye girmemiş ekranlara giden işler (Faturafrm.Gider.cs, Faturafrm.UTS.cs).
+        // Başka ekranlara giden işler (Faturafrm.Gider.cs, Faturafrm.UTS.cs).
         partial void GelirGiderIsleAc();
         partial void UTSKayitlariAc();
 

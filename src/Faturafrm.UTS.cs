@@ -6,7 +6,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class Faturafrm : Form
     {
-        // ÜTS kayıtları ekranı (UTSForm.UTSKayitlarifrm) derlemeye girince bu dosya da girer.
+        // ÜTS kayıtları ekranı (UTSForm.UTSKayitlarifrm).
         partial void UTSKayitlariAc()
         {
             if (Application.OpenForms["UTSKayitlarifrm"] == null)

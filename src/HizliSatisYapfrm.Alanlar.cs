@@ -16,7 +16,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>Son kaydedilen hızlı satış faturası (taksitlendirme formu okur).</summary>
         public static int HizliSatisFaturaId;
 
-        // Ana pencereye bağlı işler (genel analiz, yazarkasa işçisi): HizliSatisYapfrm.AnaForm.cs, AnaForm derlemeye girince girer.
+        // Ana pencereye bağlı işler (genel analiz, yazarkasa işçisi): HizliSatisYapfrm.AnaForm.cs.
         partial void AnaFormBilgiGuncelle();
         partial void YazarKasaKomutGonder();
         partial void YazarKasaDurumuAl(ref string gelenIslem, ref bool islemTamamlandiMi);

@@ -4,7 +4,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class HizliSatisYapfrm : Form
     {
-        // Ana pencere (AnaForm) derlemeye girince bu dosya da girer: genel analiz ve yazarkasa işçisi (RunWorkAsync, gelenIslem, islemTamamlandiMi).
+        // Ana pencereye (AnaForm) giden işler: genel analiz ve yazarkasa işçisi (RunWorkAsync, gelenIslem, islemTamamlandiMi).
         partial void AnaFormBilgiGuncelle()
         {
             AnaForm af = (AnaForm)Application.OpenForms["AnaForm"];

@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapUrunEklefrm : Form
     {
-        // VeriServisleri.LoadFormU (stok modülü) derlemeye girince bu dosya da girer.
+        // VeriServisleri.LoadFormU (stok modülü).
         partial void UcretsizFormYukle()
         {
             VeriServisleri.LoadFormU(this);

@@ -39,7 +39,7 @@ namespace Csharp_Elnovan_Muhasebe
         private long cariIslId;
         #endregion
 
-        // Henüz derlemeye girmemiş modüllere giden işler (SatisYapfrm.ETicaret.cs, .Teklif.cs, .UTS.cs, .EFatura.cs, .Stok.cs, .AnaForm.cs).
+        // Başka modüllere giden işler (SatisYapfrm.ETicaret.cs, .Teklif.cs, .UTS.cs, .EFatura.cs, .Stok.cs, .AnaForm.cs).
         partial void ETicaretSiparisleriniGuncelle();
         partial void ETicaretSiparisEsle();
         partial void ETicaretStokEsle();

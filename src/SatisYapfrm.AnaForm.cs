@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // Ana pencere (AnaForm) derlemeye girince bu dosya da girer.
+        // Ana pencereye (AnaForm) giden işler.
         partial void AnaFormBilgiGuncelle()
         {
             AnaForm aForm = (AnaForm)Application.OpenForms["AnaForm"];

@@ -6,7 +6,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // E-belge gönderimi: EFaturafrm (taslak listesi) derlemeye girince bu dosya da girer.
+        // E-belge gönderimi: EFaturafrm (taslak listesi).
         partial void EIslemleriYap()
         {
             if (Csharp_Elnovan_Muhasebe.Properties.Settings.Default.eFaturaAktif && VeriServisleri.EFaturaAyariDic.ContainsKey(VeriServisleri.EntegrasyonTur.EFatura))

@@ -6,7 +6,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // E-ticaret bağlantıları: e-ticaret modülü (E_TicaretServisleri, ETicaretAnafrm, MyOrder) derlemeye girince bu dosya da girer.
+        // E-ticaret bağlantıları: e-ticaret modülü (E_TicaretServisleri, ETicaretAnafrm, MyOrder).
         MyOrder myOrder;
 
         /// <summary>E-ticaret siparişini faturaya alır: cari, siparişin vergi numarasıyla cari kartlardan seçilir (yoksa e-faturadaki

@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // Stok modülünün parçaları (Bildirimfrm, StokEklefrm) derlemeye girince bu dosya da girer.
+        // Stok modülünün parçaları (Bildirimfrm, StokEklefrm).
         partial void BildirimGoster(string mesaj, bool basarili)
         {
             Bildirimfrm.Goster(mesaj, basarili ? Bildirimfrm.BildirimTip.Basari : Bildirimfrm.BildirimTip.Hata);

@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // Teklif/sipariş listesi (TeklifSiparisfrm) derlemeye girince bu dosya da girer.
+        // Teklif/sipariş listesi (TeklifSiparisfrm).
         partial void TeklifSiparisListesiGuncelle()
         {
             if (Application.OpenForms["TeklifSiparisfrm"] != null)

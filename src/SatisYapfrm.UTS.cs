@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class SatisYapfrm : Form
     {
-        // ÜTS ayar ekranı (UTSForm.UTSAyarfrm) derlemeye girince bu dosya da girer.
+        // ÜTS ayar ekranı (UTSForm.UTSAyarfrm).
         partial void UTSAyarAc()
         {
             if (Application.OpenForms["UTSAyarfrm"] == null)

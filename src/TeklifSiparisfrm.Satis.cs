@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace Csharp_Elnovan_Muhasebe
 {
     // Siparişi Faturafrm.FaturaSatisYapDoldur ile satış ekranına doldurur; SatisYapfrm kayıtta teklifSiparis_id'nin
-    // islem_durum/donusen_fatura_id'sini yazar. SatisYapfrm ve Faturafrm (satış ekibi) derlemeye girince bu dosya da girer.
+    // islem_durum/donusen_fatura_id'sini yazar.
     public partial class TeklifSiparisfrm
     {
         partial void FaturayaDonustur(string faturaTuru)

@@ -12,7 +12,7 @@ namespace Csharp_Elnovan_Muhasebe
         LogNesnesi logNesnesi = new LogNesnesi { ClassAdi = "TeklifSiparisfrm.cs" };
         public int satirNo = -1;
 
-        // Sipariş -> irsaliye/fatura: satış ekranı (TeklifSiparisfrm.Satis.cs) derlemeye girince.
+        // Sipariş -> irsaliye/fatura: satış ekranı (TeklifSiparisfrm.Satis.cs).
         partial void FaturayaDonustur(string faturaTuru);
 
         public TeklifSiparisfrm()

@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     public partial class VerifoneOtomatikBaglanti
     {
-        // Ana pencere (AnaForm) derlemeye girince bu dosya da girer: VerifoneCalistir, UsbBaglanti/EthernetBaglanti, RunWorkAsync.
+        // Ana pencerenin yazarkasa arayüzü: VerifoneCalistir, UsbBaglanti/EthernetBaglanti, RunWorkAsync.
         partial void BaglantiKur(ref bool basarili)
         {
             AnaForm ana = (AnaForm)Application.OpenForms["AnaForm"];

@@ -12,7 +12,7 @@ namespace Csharp_Elnovan_Muhasebe
         public bool tumIslemlerBasarili;
         private Label lblDurum;
 
-        // Bağlantıyı ana pencerenin yazarkasa arayüzü kurar: VerifoneOtomatikBaglanti.AnaForm.cs, AnaForm derlemeye girince girer.
+        // Bağlantıyı ana pencerenin yazarkasa arayüzü kurar: VerifoneOtomatikBaglanti.AnaForm.cs.
         partial void BaglantiKur(ref bool basarili);
 
         public VerifoneOtomatikBaglanti()
