@@ -7,95 +7,96 @@ using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
 
 namespace Csharp_Elnovan_Muhasebe
 {
-    /// <summary>Outgoing-invoice buttons, joined to this form's print/download/status methods as EIrsaliyefrm joins its own.</summary>
+    /// <summary>Outgoing-invoice buttons, joined to this form's print/download/status methods as EIrsaliyefrm joins its own; the print and download helpers also serve the draft list.</summary>
     public partial class EFaturafrm : Form
     {
-        private string GidenSeciliEFaturaNo()
+        /// <summary>The list's current row, or its first row when none is current.</summary>
+        private static DataGridViewRow SeciliSatir(DataGridView dgv)
         {
-            int indeks = dgvGidenFaturalar.CurrentRow == null ? 0 : dgvGidenFaturalar.CurrentRow.Index;
-            return dgvGidenFaturalar.Rows[indeks].Cells["eFaturaNo"].Value.ToString();
+            return dgv.Rows[dgv.CurrentRow == null ? 0 : dgv.CurrentRow.Index];
         }
 
-        private void btnGidenYazdir_Click(object sender, EventArgs e)
+        private static string SeciliEFaturaNo(DataGridView dgv)
+        {
+            return SeciliSatir(dgv).Cells["eFaturaNo"].Value.ToString();
+        }
+
+        /// <summary>Prints the list's current invoice (drafts or outgoing), with the list's lock helper around it.</summary>
+        private void ListedenYazdir(DataGridView dgv, SenaryoEnum senaryo, bool taslakMi, Action<bool, bool> kitleCoz)
         {
             try
             {
-                if (dgvGidenFaturalar.Rows.Count > 0)
+                if (dgv.Rows.Count > 0)
                 {
-                    GidenObjeKitleCoz(true, false);
+                    kitleCoz(true, false);
                     Application.DoEvents();
-                    EFaturaYazdir(GidenSeciliEFaturaNo(), eFaturaGidenSenaryo, true, false, false);
-                    GidenObjeKitleCoz(false, false);
+                    EFaturaYazdir(SeciliEFaturaNo(dgv), senaryo, true, false, taslakMi);
+                    kitleCoz(false, false);
                 }
             }
             catch (IOException)
             {
-                GidenObjeKitleCoz(false, false);
+                kitleCoz(false, false);
                 MessageBox.Show("Dosya şuanda açık olduğu için tekrar indirilemiyor. Açık olan dosyayı kapatınız!", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception err)
             {
-                GidenObjeKitleCoz(false, false);
+                kitleCoz(false, false);
                 MessageBox.Show(EnumCeviri.HataCek(err, logNesnesi).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
-        private void btnGidenPDFIndir_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Downloads the list's checked invoices as PDF or XML in one multi-download when more than one is
+        /// checked, otherwise the current one; kitleCoz is told whether it is a multi-download.
+        /// </summary>
+        private void ListedenIndir(DataGridView dgv, SenaryoEnum senaryo, bool taslakMi, bool pdf, Action<bool, bool> kitleCoz)
         {
             try
             {
-                if (dgvGidenFaturalar.Rows.Count > 0)
+                if (dgv.Rows.Count > 0)
                 {
-                    PdfEfaturaCokluIndirme[] fatPDFList = dgvGidenFaturalar.Rows.Cast<DataGridViewRow>().Where(x => EnumCeviri.ToBoolean(x.Cells["Sec"].Value)).Select(x => new PdfEfaturaCokluIndirme
-                    {
-                        eFaturaID = x.Cells["eFaturaNo"].Value.ToString(),
-                        GelenMi = false,
-                        TaslakMi = false,
-                        Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString())
-                    }).ToArray();
-                    GidenObjeKitleCoz(true, false);
+                    var secili = dgv.Rows.Cast<DataGridViewRow>().Where(x => EnumCeviri.ToBoolean(x.Cells["Sec"].Value)).ToList();
+                    bool coklu = secili.Count > 1;
+                    kitleCoz(true, coklu);
                     Application.DoEvents();
-                    if (fatPDFList.Length > 1)
-                        PdfEfaturaCokluIndir(fatPDFList);
+                    if (coklu && pdf)
+                        PdfEfaturaCokluIndir(secili.Select(x => new PdfEfaturaCokluIndirme { eFaturaID = x.Cells["eFaturaNo"].Value.ToString(), GelenMi = false, TaslakMi = taslakMi, Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString()) }).ToArray());
+                    else if (coklu)
+                        XmlEfaturaIndirCoklu(secili.Select(x => new XMLEfaturaCokluIndirme { eFaturaID = x.Cells["eFaturaNo"].Value.ToString(), GelenMi = false, TaslakMi = taslakMi, Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString()) }).ToArray());
+                    else if (pdf)
+                        PdfEfaturaIndir(SeciliEFaturaNo(dgv), senaryo, false, taslakMi);
                     else
-                        PdfEfaturaIndir(GidenSeciliEFaturaNo(), eFaturaGidenSenaryo, false, false);
-                    GidenObjeKitleCoz(false, false);
+                        XmlEfaturaIndir(SeciliEFaturaNo(dgv), senaryo, false, taslakMi);
+                    kitleCoz(false, coklu);
                 }
             }
             catch (Exception ex)
             {
-                GidenObjeKitleCoz(false, false);
+                kitleCoz(false, false);
                 MessageBox.Show(EnumCeviri.HataCek(ex, logNesnesi).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
+        /// <summary>The outgoing list locks the same way for one invoice or several.</summary>
+        private void GidenKitleCoz(bool kitle, bool cokluIslem)
+        {
+            GidenObjeKitleCoz(kitle, false);
+        }
+
+        private void btnGidenYazdir_Click(object sender, EventArgs e)
+        {
+            ListedenYazdir(dgvGidenFaturalar, eFaturaGidenSenaryo, false, GidenKitleCoz);
+        }
+
+        private void btnGidenPDFIndir_Click(object sender, EventArgs e)
+        {
+            ListedenIndir(dgvGidenFaturalar, eFaturaGidenSenaryo, false, true, GidenKitleCoz);
+        }
+
         private void btnGidenXmlIndir_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (dgvGidenFaturalar.Rows.Count > 0)
-                {
-                    XMLEfaturaCokluIndirme[] efaturaXml = dgvGidenFaturalar.Rows.Cast<DataGridViewRow>().Where(x => EnumCeviri.ToBoolean(x.Cells["Sec"].Value)).Select(x => new XMLEfaturaCokluIndirme
-                    {
-                        eFaturaID = x.Cells["eFaturaNo"].Value.ToString(),
-                        GelenMi = false,
-                        TaslakMi = false,
-                        Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString())
-                    }).ToArray();
-                    GidenObjeKitleCoz(true, false);
-                    Application.DoEvents();
-                    if (efaturaXml.Length > 1)
-                        XmlEfaturaIndirCoklu(efaturaXml);
-                    else
-                        XmlEfaturaIndir(GidenSeciliEFaturaNo(), eFaturaGidenSenaryo, false, false);
-                    GidenObjeKitleCoz(false, false);
-                }
-            }
-            catch (Exception ex)
-            {
-                GidenObjeKitleCoz(false, false);
-                MessageBox.Show(EnumCeviri.HataCek(ex, logNesnesi).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            ListedenIndir(dgvGidenFaturalar, eFaturaGidenSenaryo, false, false, GidenKitleCoz);
         }
 
         private void btnGidenFaturaDurumKontrol_Click(object sender, EventArgs e)
@@ -106,7 +107,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     GidenObjeKitleCoz(true, false);
                     Application.DoEvents();
-                    GidenFaturalarDurumu(GidenSeciliEFaturaNo());
+                    GidenFaturalarDurumu(SeciliEFaturaNo(dgvGidenFaturalar));
                     GidenObjeKitleCoz(false, false);
                 }
             }
@@ -115,11 +116,6 @@ namespace Csharp_Elnovan_Muhasebe
                 GidenObjeKitleCoz(false, false);
                 MessageBox.Show(EnumCeviri.HataCek(ex, logNesnesi).Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        private DataGridViewRow GidenSeciliSatir()
-        {
-            return dgvGidenFaturalar.Rows[dgvGidenFaturalar.CurrentRow == null ? 0 : dgvGidenFaturalar.CurrentRow.Index];
         }
 
         /// <summary>The invoice's rows of the given tables (FATURA, FAT_ISL), as faturaDondur and FaturaSatisYapDoldur take them.</summary>
@@ -158,7 +154,7 @@ namespace Csharp_Elnovan_Muhasebe
                 }
                 else
                 {
-                    satirlar.Add(GidenSeciliSatir());
+                    satirlar.Add(SeciliSatir(dgvGidenFaturalar));
                     adres = satirlar[0].Cells["CARI_MAIL"].Value.ToString();
                     string mesaj = (EnumCeviri.ToBoolean(satirlar[0].Cells["eFaturaMailGonderildiMi"].Value) ? "Seçilen fatura daha önce mail olarak gönderilmiş. Tekrar göndermek istiyor musunuz." : "Faturayı mail olarak göndermek istiyor musunuz.") + "\nGönderilecek mail adresi: " + adres;
                     MesajKutusu epostaSorgula = new MesajKutusu(mesaj, adres, "E-Fatura Mail Gönder", "Tamam", "İptal", true);
@@ -212,7 +208,7 @@ namespace Csharp_Elnovan_Muhasebe
                 string kip = yeniNumara ? "Yeni" : "Aynı";
                 if (dgvGidenFaturalar.Rows.Count > 0 && MessageBox.Show("Giden faturayı " + kip.ToLower() + " numara ile göndermek istiyor musunuz", "Giden Faturayı " + kip + " Numara İle Tekrar Gönder", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    DataGridViewRow satir = GidenSeciliSatir();
+                    DataGridViewRow satir = SeciliSatir(dgvGidenFaturalar);
                     string faturaNo = satir.Cells["EVRAK_NO"].Value.ToString();
                     int fatId = EnumCeviri.ToInt(satir.Cells["ID"].Value.ToString());
                     VeriServisleri.EfaturaLogKaydet(faturaNo, "Tekrar", "", "eFatura-Giden", "");
@@ -252,7 +248,7 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 if (dgvGidenFaturalar.Rows.Count > 0)
                 {
-                    DataGridViewRow satir = GidenSeciliSatir();
+                    DataGridViewRow satir = SeciliSatir(dgvGidenFaturalar);
                     string efaturaNo = satir.Cells["eFaturaNo"].Value.ToString();
                     int id = EnumCeviri.ToInt(satir.Cells["ID"].Value.ToString());
                     VeriServisleri.EfaturaLogKaydet(efaturaNo, "Tekrar", "", "eFatura-Giden", "");
