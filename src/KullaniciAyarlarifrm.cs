@@ -17,7 +17,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void KullaniciAyarlarifrm_Load(object sender, EventArgs e)
         {
-            dgvKullaniciler.DataSource = VeriServisleri.goster("select * from users where subeAdi like '" + (subeSuzgeci).Replace("\\", "\\\\").Replace("'", "''") + "'").Tables["tablo"];
+            dgvKullaniciler.DataSource = VeriServisleri.gosterTablo("select * from users where subeAdi like ?sube?", new { sube = subeSuzgeci });
         }
 
         private void dgvKullaniciler_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)

@@ -59,7 +59,8 @@ namespace Csharp_Elnovan_Muhasebe
             try
             {
                 BaglantiKur();
-                ds = VeriServisleri.goster("select * from users where kullanici = '" + txtKullaniciAdi.Text.Replace("'", "''").Replace("\\", "\\\\") + "' and sifre = '" + txtSifre.Text.Replace("'", "''").Replace("\\", "\\\\") + "'");
+                ds = new DataSet();
+                ds.Tables.Add(VeriServisleri.gosterTablo("select * from users where kullanici = ?kullanici? and sifre = ?sifre?", new { kullanici = txtKullaniciAdi.Text, sifre = txtSifre.Text }));
             }
             catch (Exception hata)
             {

@@ -23,7 +23,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void Listele()
         {
-            dgvFiyatlar.DataSource = VeriServisleri.goster("select id,tur,aciklama,fiyat from stok_fiyatlar where stok_id = " + VeriServisleri.stok_id + " order by tur,aciklama", false).Tables["tablo"];
+            dgvFiyatlar.DataSource = VeriServisleri.gosterTablo("select id,tur,aciklama,fiyat from stok_fiyatlar where stok_id = ?stok_id? order by tur,aciklama", new { VeriServisleri.stok_id });
             dgvFiyatlar.Columns["id"].Visible = false;
             dgvFiyatlar.Columns["tur"].HeaderText = "Tür";
             dgvFiyatlar.Columns["aciklama"].HeaderText = "Açıklama";

@@ -17,11 +17,12 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void StokDepoAktarmafrm_Load(object sender, EventArgs e)
         {
-            string sql = "select id,depo from stok_depo where subeAdi like '" + (VeriServisleri.stok_subeAdi ?? "").Replace("'", "''") + "'";
-            cbKaynakDepo.DataSource = VeriServisleri.goster(sql, false).Tables["tablo"];
+            string sql = "select id,depo from stok_depo where subeAdi like ?sube?";
+            var sube = new { sube = VeriServisleri.stok_subeAdi ?? "" };
+            cbKaynakDepo.DataSource = VeriServisleri.gosterTablo(sql, sube);
             cbKaynakDepo.DisplayMember = "depo";
             cbKaynakDepo.ValueMember = "id";
-            cbHedefDepo.DataSource = VeriServisleri.goster(sql, false).Tables["tablo"];
+            cbHedefDepo.DataSource = VeriServisleri.gosterTablo(sql, sube);
             cbHedefDepo.DisplayMember = "depo";
             cbHedefDepo.ValueMember = "id";
             if (cbHedefDepo.Items.Count > 1) cbHedefDepo.SelectedIndex = 1;

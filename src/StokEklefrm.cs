@@ -16,7 +16,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void StokEklefrm_Load(object sender, EventArgs e)
         {
-            cbBirim.DataSource = VeriServisleri.goster("select birim from stok_birim where subeAdi like '" + (VeriServisleri.kullanici_subeAdi ?? "").Replace("'", "''") + "' group by birim", false).Tables[0];
+            cbBirim.DataSource = VeriServisleri.gosterTablo("select birim from stok_birim where subeAdi like ?sube? group by birim", new { sube = VeriServisleri.kullanici_subeAdi ?? "" });
             cbBirim.DisplayMember = "birim";
             cbKdvDahilMi.SelectedIndex = Convert.ToBoolean(VeriServisleri.AyarGetir("YeniStokVarsayilanKDVDahil").AyarDeger) ? 0 : 1;
         }

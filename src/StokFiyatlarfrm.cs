@@ -25,7 +25,7 @@ namespace Csharp_Elnovan_Muhasebe
         private void Listele()
         {
             degisenler.Clear();
-            dgvFiyatlar.DataSource = VeriServisleri.goster("select id,BARKOD,kod,ad,a_fiyat,s_fiyat from stok where subeAdi like '" + (VeriServisleri.kullanici_subeAdi ?? "").Replace("'", "''") + "' and ad like '%" + txtAra.Text.Replace("'", "''").Replace("\\", "\\\\") + "%' order by ad", false).Tables["tablo"];
+            dgvFiyatlar.DataSource = VeriServisleri.gosterTablo("select id,BARKOD,kod,ad,a_fiyat,s_fiyat from stok where subeAdi like ?sube? and ad like ?ara? order by ad", new { sube = VeriServisleri.kullanici_subeAdi ?? "", ara = "%" + txtAra.Text + "%" });
             dgvFiyatlar.Columns["id"].Visible = false;
             foreach (DataGridViewColumn sutun in dgvFiyatlar.Columns)
                 sutun.ReadOnly = sutun.Name != "a_fiyat" && sutun.Name != "s_fiyat";

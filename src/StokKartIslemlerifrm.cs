@@ -20,7 +20,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void StokKartIslemlerifrm_Load(object sender, EventArgs e)
         {
-            cbDepo.DataSource = VeriServisleri.goster("select id,depo from stok_depo where subeAdi like '" + (VeriServisleri.kullanici_subeAdi ?? "").Replace("'", "''") + "'", false).Tables["tablo"];
+            cbDepo.DataSource = VeriServisleri.gosterTablo("select id,depo from stok_depo where subeAdi like ?sube?", new { sube = VeriServisleri.kullanici_subeAdi ?? "" });
             cbDepo.DisplayMember = "depo";
             cbDepo.ValueMember = "id";
             Yukle();

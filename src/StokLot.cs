@@ -22,7 +22,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void Listele()
         {
-            dgvLotlar.DataSource = VeriServisleri.goster("select id,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,aciklama from stoklot where stok_id = " + VeriServisleri.stok_id + " order by id desc", false).Tables["tablo"];
+            dgvLotlar.DataSource = VeriServisleri.gosterTablo("select id,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,aciklama from stoklot where stok_id = ?stok_id? order by id desc", new { VeriServisleri.stok_id });
             dgvLotlar.Columns["id"].Visible = false;
         }
 

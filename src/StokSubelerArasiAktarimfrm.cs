@@ -18,10 +18,10 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void StokSubelerArasiAktarimfrm_Load(object sender, EventArgs e)
         {
-            cbKaynakDepo.DataSource = VeriServisleri.goster("select id,depo from stok_depo where subeAdi like '" + (VeriServisleri.stok_subeAdi ?? "").Replace("'", "''") + "'", false).Tables["tablo"];
+            cbKaynakDepo.DataSource = VeriServisleri.gosterTablo("select id,depo from stok_depo where subeAdi like ?sube?", new { sube = VeriServisleri.stok_subeAdi ?? "" });
             cbKaynakDepo.DisplayMember = "depo";
             cbKaynakDepo.ValueMember = "id";
-            cbSube.DataSource = VeriServisleri.goster("select subeAdi from subeler where subeAdi <> '" + (VeriServisleri.stok_subeAdi ?? "").Replace("'", "''") + "' order by subeAdi", false).Tables["tablo"];
+            cbSube.DataSource = VeriServisleri.gosterTablo("select subeAdi from subeler where subeAdi <> ?sube? order by subeAdi", new { sube = VeriServisleri.stok_subeAdi ?? "" });
             cbSube.DisplayMember = "subeAdi";
             cbSube.ValueMember = "subeAdi";
             cbSube_SelectedIndexChanged(cbSube, e);
@@ -34,7 +34,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void cbSube_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbHedefDepo.DataSource = VeriServisleri.goster("select id,depo from stok_depo where subeAdi = '" + cbSube.Text.Replace("'", "''") + "'", false).Tables["tablo"];
+            cbHedefDepo.DataSource = VeriServisleri.gosterTablo("select id,depo from stok_depo where subeAdi = ?sube?", new { sube = cbSube.Text });
             cbHedefDepo.DisplayMember = "depo";
             cbHedefDepo.ValueMember = "id";
         }

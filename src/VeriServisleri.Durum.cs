@@ -77,8 +77,8 @@ namespace Csharp_Elnovan_Muhasebe
 
         public static void KullaniciJsonAyarYenile(string kullanici)
         {
-            var ds = goster("select programAyarListe from users where kullanici = '" + sqlDegerKacir(kullanici) + "'");
-            ProgramGenelAyarlarListe = KullaniciAyarListesi(ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["programAyarListe"].ToString() : "");
+            var tablo = gosterTablo("select programAyarListe from users where kullanici = ?kullanici?", new { kullanici });
+            ProgramGenelAyarlarListe = KullaniciAyarListesi(tablo.Rows.Count > 0 ? tablo.Rows[0]["programAyarListe"].ToString() : "");
         }
 
         public static ProgramAyar AyarGetir(string ayarAdi)
@@ -102,14 +102,14 @@ namespace Csharp_Elnovan_Muhasebe
 
         public static string IstenilenBilgiVer(string tablo, string kosulKolon, string istenen, string deger, string op)
         {
-            var ds = goster("select " + istenen + " from " + tablo + " where " + kosulKolon + op + "'" + sqlDegerKacir(deger) + "'");
-            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "";
+            var sonuc = gosterTablo("select " + istenen + " from " + tablo + " where " + kosulKolon + op + "?deger?", new { deger = deger ?? "" });
+            return sonuc.Rows.Count > 0 ? sonuc.Rows[0][0].ToString() : "";
         }
 
         public static int IstenilenSonBilgiVerInt(string tablo, string kolon, string istenen, string deger)
         {
-            var ds = goster("select " + istenen + " from " + tablo + " where " + kolon + " = '" + sqlDegerKacir(deger) + "' order by " + istenen + " desc limit 1");
-            return ds.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.Tables[0].Rows[0][0]) : 0;
+            var sonuc = gosterTablo("select " + istenen + " from " + tablo + " where " + kolon + " = ?deger? order by " + istenen + " desc limit 1", new { deger = deger ?? "" });
+            return sonuc.Rows.Count > 0 ? Convert.ToInt32(sonuc.Rows[0][0]) : 0;
         }
 
         /// <summary>?ad? yer tutucularını nesnenin özelliklerinden gelen parametrelere çevirir.</summary>

@@ -55,7 +55,7 @@ namespace Csharp_Elnovan_Muhasebe
         {
             get
             {
-                try { return firmaDondur(goster("select * from firma where subeAdi = '" + sqlDegerKacir(kullanici_subeAdi ?? "") + "'", false).Tables[0]); }
+                try { return firmaDondur(gosterTablo("select * from firma where subeAdi = ?sube?", new { sube = kullanici_subeAdi ?? "" })); }
                 catch { return new EFaturaApiWS.FirmaBilgileri(); }
             }
         }
