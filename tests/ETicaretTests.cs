@@ -39,9 +39,9 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             sunucu = new ETicaretServisi.Sunucu("http://127.0.0.1:" + port + "/", dosya) { SayfaBoyutu = 2 };
             sunucu.Baslat();
             var ayarlar = Properties.Settings.Default;
-            ayarlar.ETicaretApiAdresi = "http://127.0.0.1:" + port + "/eticaret/";
-            ayarlar.EntegraApiAdresi = "http://127.0.0.1:" + port + "/entegra/";
-            ayarlar.StockMountApiAdresi = "http://127.0.0.1:" + port + "/stockmount/api/";
+            ayarlar["ETicaretApiAdresi"] = "http://127.0.0.1:" + port + "/eticaret/";
+            ayarlar["EntegraApiAdresi"] = "http://127.0.0.1:" + port + "/entegra/";
+            ayarlar["StockMountApiAdresi"] = "http://127.0.0.1:" + port + "/stockmount/api/";
             E_TicaretServisleri.ApiCode = "";
             Ortam.GirisYap();
             VeriServisleri.calistir("delete from eticaretayarlar", "", false, false);

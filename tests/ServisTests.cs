@@ -35,7 +35,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             var servis = UTSServisi.Sunucu.Baslat("http://127.0.0.1:18087/");
             try
             {
-                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18087/";
+                Properties.Settings.Default["UTSServisAdresi"] = "http://127.0.0.1:18087/";
                 UTSServisleri.systemToken = "tok-servis";
                 var urun = "UR" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -59,7 +59,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             finally
             {
                 servis.Durdur();
-                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+                Properties.Settings.Default["UTSServisAdresi"] = "https://utsuygulama.saglik.gov.tr/";
                 Ortam.FormlariKapat();
             }
         }
@@ -70,7 +70,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             var servis = UTSServisi.Sunucu.Baslat("http://127.0.0.1:18088/");
             try
             {
-                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18088/";
+                Properties.Settings.Default["UTSServisAdresi"] = "http://127.0.0.1:18088/";
                 UTSServisleri.systemToken = null;
                 var lot = "LOT" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -84,7 +84,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             finally
             {
                 servis.Durdur();
-                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+                Properties.Settings.Default["UTSServisAdresi"] = "https://utsuygulama.saglik.gov.tr/";
             }
         }
 
@@ -129,7 +129,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             try
             {
                 Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
-                Properties.Settings.Default.UTSServisAdresi = "http://127.0.0.1:18089/";
+                Properties.Settings.Default["UTSServisAdresi"] = "http://127.0.0.1:18089/";
                 VeriServisleri.calistir("delete from utsayar", "", false, false);
                 VeriServisleri.calistir("insert into utsayar (subeAdi, token) values ('Merkez', 'tok-satis')", "", false, false);
                 Ortam.Mesajlar(() => Ortam.GirisYap());
@@ -161,7 +161,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             finally
             {
                 servis.Durdur();
-                Properties.Settings.Default.UTSServisAdresi = "https://utsuygulama.saglik.gov.tr/";
+                Properties.Settings.Default["UTSServisAdresi"] = "https://utsuygulama.saglik.gov.tr/";
                 VeriServisleri.calistir("delete from utsayar", "", false, false);
                 Ortam.FormlariKapat();
             }

@@ -1,5 +1,10 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
+using Microsoft.CSharp;
 using Xunit;
 
 namespace Csharp_Elnovan_Muhasebe.Tests
@@ -34,6 +39,26 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             long id = VeriServisleri.calistir("insert into kasalar (kasaAdi, subeAdi) values (?kasaAdi?, ?subeAdi?)", new { kasaAdi = ad, subeAdi = "Merkez" });
             var satir = VeriServisleri.goster<KasaSatiri>("select id, kasaAdi from kasalar where id = ?id?", new { id }).Single();
             Assert.Equal(ad, satir.kasaAdi);
+        }
+
+        [Fact]
+        public void ProgramAyarlariAppConfigDegerleriniOkur()
+        {
+            var appConfig = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "src", "App.config"));
+            XElement Ayar(string ad) => appConfig.Descendants("setting").Single(x => (string)x.Attribute("name") == ad).Element("value");
+            // baslat.sh gibi yapılandırmada bir adresi yerel sunucuya çevirir; ayarları okuyan küçük bir program bu yapılandırmayla,
+            // programın kendi derlemesinin ayarlarını Mono altında okur.
+            Ayar("UTSServisAdresi").Value = "http://127.0.0.1:8087/";
+            var klasor = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            var program = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Csharp_Elnovan_Muhasebe.exe");
+            appConfig.Save(Path.Combine(klasor, "AyarOkuyucu.exe.config"));
+            var derleme = new CSharpCodeProvider().CompileAssemblyFromSource(new CompilerParameters(new[] { "System.dll", "System.Configuration.dll" }, Path.Combine(klasor, "AyarOkuyucu.exe")) { GenerateExecutable = true },
+                "class A { static void Main() { var s = (System.Configuration.ApplicationSettingsBase)System.Reflection.Assembly.LoadFrom(@\"" + program + "\").GetType(\"Csharp_Elnovan_Muhasebe.Properties.Settings\").GetProperty(\"Default\").GetValue(null); System.Console.Write(s[\"LocalMi\"] + \" \" + s[\"UTSServisAdresi\"]); } }");
+            Assert.Empty(derleme.Errors);
+            var islem = Process.Start(new ProcessStartInfo("mono", derleme.PathToAssembly) { RedirectStandardOutput = true, UseShellExecute = false });
+            var cikti = islem.StandardOutput.ReadToEnd();
+            Directory.Delete(klasor, true);
+            Assert.Equal(Ayar("LocalMi").Value + " http://127.0.0.1:8087/", cikti);
         }
 
         public class KasaSatiri

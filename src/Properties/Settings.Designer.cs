@@ -66,7 +66,7 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool LocalMi {
             get {
                 return ((bool)(this["LocalMi"]));
@@ -652,15 +652,12 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
             }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://utsuygulama.saglik.gov.tr/")]
         public string UTSServisAdresi {
             get {
                 return ((string)(this["UTSServisAdresi"]));
-            }
-            set {
-                this["UTSServisAdresi"] = value;
             }
         }
 
@@ -719,39 +716,30 @@ namespace Csharp_Elnovan_Muhasebe.Properties {
             }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://eticaretapi.example/")]
         public string ETicaretApiAdresi {
             get {
                 return ((string)(this["ETicaretApiAdresi"]));
             }
-            set {
-                this["ETicaretApiAdresi"] = value;
-            }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://api.entegrabilisim.com/")]
         public string EntegraApiAdresi {
             get {
                 return ((string)(this["EntegraApiAdresi"]));
             }
-            set {
-                this["EntegraApiAdresi"] = value;
-            }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://out.stockmount.com/api/")]
         public string StockMountApiAdresi {
             get {
                 return ((string)(this["StockMountApiAdresi"]));
-            }
-            set {
-                this["StockMountApiAdresi"] = value;
             }
         }
     }
