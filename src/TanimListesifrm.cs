@@ -74,8 +74,8 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void btnYeni_Click(object sender, EventArgs e)
         {
-            seciliId = null;
             dgvListe.ClearSelection();
+            seciliId = null;
             foreach (var kutu in kutular.Values)
                 kutu.Clear();
             kutular[kolonlar[0]].Focus();

@@ -31,16 +31,25 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         {
             var frm = new StokGruplarfrm();
             frm.Show();
-            frm.btnYeni.PerformClick();
-            frm.kutular["grup"].Text = "Deneme Grubu";
+            foreach (var grup in new[] { "Deneme Gıda", "Deneme Temizlik" })
+            {
+                frm.btnYeni.PerformClick();
+                frm.kutular["grup"].Text = grup;
+                frm.btnKaydet.PerformClick();
+            }
+            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Gıda' and subeAdi = 'Merkez'"));
+            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Temizlik' and subeAdi = 'Merkez'"));
+            // Bir satır seçilip Kaydet yalnız o satırı düzeltir, Sil onu siler.
+            frm.dgvListe.CurrentCell = frm.dgvListe.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["grup"].Value.ToString() == "Deneme Temizlik").Cells["grup"];
+            frm.kutular["grup"].Text = "Deneme Temizlik 2";
             frm.btnKaydet.PerformClick();
-            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Grubu' and subeAdi = 'Merkez'"));
-            frm.kutular["grup"].Text = "Deneme Grubu 2";
-            frm.btnKaydet.PerformClick();
-            Assert.Equal(0, Say("select id from stok_grup where grup = 'Deneme Grubu'"));
-            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Grubu 2'"));
+            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Gıda'"));
+            Assert.Equal(1, Say("select id from stok_grup where grup = 'Deneme Temizlik 2'"));
+            Assert.Equal(0, Say("select id from stok_grup where grup = 'Deneme Temizlik'"));
+            frm.dgvListe.CurrentCell = frm.dgvListe.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["grup"].Value.ToString() == "Deneme Gıda").Cells["grup"];
             frm.btnSil.PerformClick();
-            Assert.Equal(0, Say("select id from stok_grup where grup like 'Deneme Grubu%'"));
+            Assert.Equal(0, Say("select id from stok_grup where grup = 'Deneme Gıda'"));
+            VeriServisleri.calistir("delete from stok_grup where grup like 'Deneme%'", new System.Collections.Generic.Dictionary<string, object>());
         }
 
         [Fact]
