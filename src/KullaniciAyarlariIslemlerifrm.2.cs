@@ -309,7 +309,7 @@ namespace Csharp_Elnovan_Muhasebe
                             VeriServisleri.trTR();
                         }
 
-
+                        VeriServisleri.trTR();
                         DataSet ds = new DataSet();
                         ds = VeriServisleri.goster("select * from users where subeAdi like '" + SqlMetni(KullaniciSubeAdiGiris) + "'");
                         DataGridView dgv = new DataGridView();
