@@ -108,6 +108,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal("True", satir["kasa_btnSil"].ToString());
             Assert.Equal("False", satir["cari_kart"].ToString());
             Assert.Equal(1, Say("select id from users_yetki where kullanici_id = ?id?", new { id = satir["id"] }));
+            // Kayıt en-GB ile yazılır; ardından program Türkçe biçimlere döner.
+            Assert.Equal("tr-TR", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
 
             liste.dgvKullaniciler.CurrentCell = liste.dgvKullaniciler.Rows.Cast<DataGridViewRow>().First(x => x.Cells["kullanici"].Value.ToString() == "kasiyer").Cells["kullanici"];
             liste.btnDuzenle.PerformClick();
