@@ -22,8 +22,10 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void dgvKullaniciler_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
+            // Gizli kolonlar doldurmaya katılmaz (Mono'da katılınca görünen üç kolon en dar genişlikte kalır).
             foreach (DataGridViewColumn kolon in dgvKullaniciler.Columns)
-                kolon.Visible = kolon.Name == "kullanici" || kolon.Name == "subeAdi" || kolon.Name == "yonetim";
+                if (!(kolon.Visible = kolon.Name == "kullanici" || kolon.Name == "subeAdi" || kolon.Name == "yonetim"))
+                    kolon.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
         }
 
         private void btnYeni_Click(object sender, EventArgs e)
