@@ -19,6 +19,8 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void CariHesapCariEklefrm_Load(object sender, EventArgs e)
         {
+            foreach (DataRow grup in VeriServisleri.gosterTablo("select grup from cari_grup where subeAdi like ?subeAdi? group by grup", new { subeAdi = VeriServisleri.kullanici_subeAdi }).Rows)
+                cbGrup.Items.Add(grup["grup"].ToString());
             if (VeriServisleri.cariKaydetDuzenleMi != "Düzenle")
                 return;
             Text = "Cari Kart Düzelt";
@@ -34,6 +36,7 @@ namespace Csharp_Elnovan_Muhasebe
             txtIl.Text = satir["fatura_il"].ToString();
             txtIlce.Text = satir["fatura_ilce"].ToString();
             txtAdres.Text = satir["fatura_adres"].ToString();
+            cbGrup.Text = satir["grup"].ToString();
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -58,6 +61,7 @@ namespace Csharp_Elnovan_Muhasebe
                     fatura_il = txtIl.Text.Trim(),
                     fatura_ilce = txtIlce.Text.Trim(),
                     fatura_adres = txtAdres.Text.Trim(),
+                    grup = cbGrup.Text.Trim(),
                     kullaniciAdi = VeriServisleri.kullanici_kullanici,
                     subeAdi = VeriServisleri.kullanici_subeAdi,
                     id = VeriServisleri.secilencari
@@ -65,12 +69,12 @@ namespace Csharp_Elnovan_Muhasebe
                 if (VeriServisleri.cariKaydetDuzenleMi == "Düzenle")
                 {
                     VeriServisleri.calistir("update cari_kart set cari_kod = ?cari_kod?, fatura_unvan = ?fatura_unvan?, yetkili = ?yetkili?, tel = ?tel?, cep = ?cep?, mail = ?mail?, vergi_dairesi = ?vergi_dairesi?, vergi_no = ?vergi_no?, " +
-                        "fatura_il = ?fatura_il?, fatura_ilce = ?fatura_ilce?, fatura_adres = ?fatura_adres?, adres = ?fatura_adres? where id = ?id?", cari);
+                        "fatura_il = ?fatura_il?, fatura_ilce = ?fatura_ilce?, fatura_adres = ?fatura_adres?, adres = ?fatura_adres?, grup = ?grup? where id = ?id?", cari);
                 }
                 else
                 {
-                    VeriServisleri.calistir("insert into cari_kart(cari_kod,fatura_unvan,yetkili,tel,cep,mail,vergi_dairesi,vergi_no,fatura_il,fatura_ilce,fatura_adres,adres,kullaniciAdi,subeAdi) " +
-                        "values (?cari_kod?,?fatura_unvan?,?yetkili?,?tel?,?cep?,?mail?,?vergi_dairesi?,?vergi_no?,?fatura_il?,?fatura_ilce?,?fatura_adres?,?fatura_adres?,?kullaniciAdi?,?subeAdi?)", cari);
+                    VeriServisleri.calistir("insert into cari_kart(cari_kod,fatura_unvan,yetkili,tel,cep,mail,vergi_dairesi,vergi_no,fatura_il,fatura_ilce,fatura_adres,adres,grup,kullaniciAdi,subeAdi) " +
+                        "values (?cari_kod?,?fatura_unvan?,?yetkili?,?tel?,?cep?,?mail?,?vergi_dairesi?,?vergi_no?,?fatura_il?,?fatura_ilce?,?fatura_adres?,?fatura_adres?,?grup?,?kullaniciAdi?,?subeAdi?)", cari);
                     VeriServisleri.secilencari = VeriServisleri.sonKayitId;
                 }
                 if (Application.OpenForms["CariHesaplarfrm"] != null)

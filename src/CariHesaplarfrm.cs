@@ -37,7 +37,7 @@ namespace Csharp_Elnovan_Muhasebe
         {
             int seciliId = SeciliCariId();
             string ara = "%" + txtCariAra.Text.Trim() + "%";
-            dgvCari.DataSource = VeriServisleri.gosterTablo("select cari_kart.id, cari_kart.cari_kod, cari_kart.fatura_unvan, cari_kart.yetkili, cari_kart.tel, cari_kart.cep, cari_kart.vergi_no, cari_kart.fatura_il, " +
+            dgvCari.DataSource = VeriServisleri.gosterTablo("select cari_kart.id, cari_kart.cari_kod, cari_kart.fatura_unvan, cari_kart.grup, cari_kart.yetkili, cari_kart.tel, cari_kart.cep, cari_kart.vergi_no, cari_kart.fatura_il, " +
                 "round(ifnull(b.borc,0),2) as borc, round(ifnull(b.alacak,0),2) as alacak, round(ifnull(b.borc,0)-ifnull(b.alacak,0),2) as bakiye " +
                 "from cari_kart left join (select cari_id, sum(borc) as borc, sum(alacak) as alacak from cari_isl group by cari_id) b on b.cari_id = cari_kart.id " +
                 "where cari_kart.subeAdi like ?sube? and (cari_kart.fatura_unvan like ?ara? or cari_kart.yetkili like ?ara? or cari_kart.tel like ?ara? or cari_kart.cep like ?ara? or cari_kart.vergi_no like ?ara? or cari_kart.cari_kod like ?ara?) " +

@@ -109,6 +109,24 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void CariKartindaGrupSecilirKaydedilirListedeGorunur()
+        {
+            foreach (var grup in new[] { "Bayi " + ek, "Perakende " + ek })
+                VeriServisleri.calistir("insert into cari_grup(grup, subeAdi) values (?grup?, 'Merkez')", new { grup });
+            var cariler = Ac(new CariHesaplarfrm());
+            Action<Form> yeni(string unvan, string grup) => f => { var c = (CariHesapCariEklefrm)f; c.txtUnvan.Text = unvan; c.cbGrup.SelectedItem = grup; c.btnKaydet.PerformClick(); };
+            Calistir(() => cariler.btnYeniCari.PerformClick(), yeni("Grup A " + ek, "Bayi " + ek));
+            Calistir(() => cariler.btnYeniCari.PerformClick(), yeni("Grup B " + ek, "Perakende " + ek));
+            string Grubu(string unvan) => cariler.dgvCari.Rows.Cast<DataGridViewRow>().First(x => x.Cells["fatura_unvan"].Value.ToString() == unvan).Cells["grup"].Value.ToString();
+            Assert.Equal("Bayi " + ek, Grubu("Grup A " + ek));
+            Assert.Equal("Perakende " + ek, Grubu("Grup B " + ek));
+
+            Sec(cariler.dgvCari, "fatura_unvan", "Grup A " + ek);
+            Calistir(() => cariler.btnCariDüzenle.PerformClick(), f => { var c = (CariHesapCariEklefrm)f; Assert.Equal("Bayi " + ek, c.cbGrup.Text); c.cbGrup.SelectedItem = "Perakende " + ek; c.btnKaydet.PerformClick(); });
+            Assert.Equal("Perakende " + ek, Grubu("Grup A " + ek));
+        }
+
+        [Fact]
         public void CaridenTahsilatKasayaGirerVeBakiyeyiDusurur()
         {
             int cariId = CariEkle("Tahsilat " + ek);
