@@ -152,7 +152,7 @@ namespace Csharp_Elnovan_Muhasebe
             try
             {
                 var sayilar = new Dictionary<string, int>();
-                using (var baglan = new MySqlConnection(VeriServisleri.baglanti.ConnectionString))
+                using (var baglan = (MySqlConnection)((ICloneable)VeriServisleri.baglanti).Clone())
                 {
                     baglan.Open();
                     var komut = new MySqlCommand("select concat(if(FATURA_TURU like '%ALIŞ FATURASI', 'Gelen', 'Giden'), eFaturaDurum) as durum, count(*) as sayi from FATURA where (FATURA_TURU like '%SATIŞ FATURASI' or FATURA_TURU like '%ALIŞ FATURASI') and eFaturaSenaryo <> 'Normal' and subeAdi = @sube group by durum", baglan);

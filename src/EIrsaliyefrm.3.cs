@@ -359,9 +359,9 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
         /// <summary>
-        /// After confirmation this handler only writes a log entry, keyed by DespatchNumber, and
-        /// builds the answer list. Only rows that come from the service carry the list item in
-        /// their Tag.
+        /// After confirmation this handler writes a log entry, keyed by DespatchNumber, sends the
+        /// rejection of the whole despatch and lists the incoming despatches again. Only rows that
+        /// come from the service carry the list item in their Tag.
         /// </summary>
         private void btnGelenReddet_Click(object sender, EventArgs e)
         {
@@ -384,12 +384,13 @@ namespace Csharp_Elnovan_Muhasebe
                         InboxDespatchListItem eIrsaliye = (InboxDespatchListItem)dgvGelenIrsaliyeler.Rows[secilen].Tag;
                         VeriServisleri.EfaturaLogKaydet(eIrsaliye.DespatchNumber.ToString(), "Gelen-Reddet", "", "E-İrsaliye", "");
 
-                        string[] cevaplar = new string[] { eIrsaliye.DespatchId };
-
-
-
+                        var cevap = client.gelenEirsaliyeKismiOnayla(new EIrsaliyeOnayRed { eIrsaliyeNo = eIrsaliye.DespatchId, Evrak_No = eIrsaliye.DespatchNumber }, true);
 
                         GelenObjeKitleCoz(false, false);
+                        if (!cevap.basariliMi)
+                            MessageBox.Show(cevap.mesaj);
+                        else
+                            btnGelenAra_Click(sender, e);
                     }
                 }
             }

@@ -17,6 +17,8 @@ namespace Csharp_Elnovan_Muhasebe
         {
             DataSet ds = KaydedilenFaturaSeti();
             Fatura fatura = VeriServisleri.faturaDondur(ds);
+            fatura.eFaturaSenaryoTipi = cbeFaturaSenaryoTipi.Text;
+            fatura.eFaturaTipi = cbeFaturaTipi.Text;
             if (fatura_turu == "SATIŞ İRSALİYESİ")
             {
                 EIrsaliyefrm irsaliyeForm = (EIrsaliyefrm)Application.OpenForms["EIrsaliyefrm"];

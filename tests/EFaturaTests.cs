@@ -15,6 +15,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         const string KayitliVkn = "1111111111", KayitsizVkn = "2222222222";
         static readonly string Dizin = Path.Combine(Path.GetTempPath(), "efatura-test-" + Guid.NewGuid().ToString("N"));
         static bool basladi;
+        static EntegratorServisi.Entegrator entegrator;
 
         public EFaturaTests()
         {
@@ -22,8 +23,10 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             {
                 Directory.CreateDirectory(Dizin);
                 File.WriteAllLines(Path.Combine(Dizin, "mukellefler.txt"), new[] { KayitliVkn + ";Alıcı A.Ş.;urn:mail:defaultpk@alici" });
-                File.WriteAllLines(Path.Combine(Dizin, "gelen-irsaliyeler.txt"), new[] { "GELEN-ETTN-1;TED2026000000001;3333333333;Tedarikçi Ltd.;" + DateTime.Today.ToString("yyyy-MM-dd") + ";TEMELIRSALIYE;Vida|10|C62;Somun|5|C62" });
-                new EntegratorServisi.Entegrator(Dizin).Baslat(8085);
+                File.WriteAllLines(Path.Combine(Dizin, "gelen-irsaliyeler.txt"), new[] { "GELEN-ETTN-1;TED2026000000001;3333333333;Tedarikçi Ltd.;" + DateTime.Today.ToString("yyyy-MM-dd") + ";TEMELIRSALIYE;Vida|10|C62;Somun|5|C62",
+                    "GELEN-ETTN-2;TED2026000000002;3333333333;Tedarikçi Ltd.;" + DateTime.Today.ToString("yyyy-MM-dd") + ";TEMELIRSALIYE;Civata|4|C62" });
+                entegrator = new EntegratorServisi.Entegrator(Dizin);
+                entegrator.Baslat(8085);
                 new EntegratorServisi.SmtpYakalayici(Path.Combine(Dizin, "posta")).Baslat(2525);
                 basladi = true;
             }
@@ -112,6 +115,14 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
             Assert.DoesNotContain(taslaklar.Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
             Assert.Empty(VeriServisleri.goster<int>("select ID from FATURA where ID = ?id?", new { id }));
+        }
+
+        [Fact]
+        public void EFaturaEkraniAcilinca_AnaSayfaSayilariDolar()
+        {
+            Gonder("SATIŞ FATURASI", KayitliVkn, false);
+            var form = EFaturaAc();
+            Assert.Equal("Giden Onay Bekleyen : 1", Alan<Label>(form, "lblAnaGidenOnayBekleyen").Text);
         }
 
         [Fact]
@@ -230,6 +241,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 string ettn = satir.Rows[0]["eFaturaNo"].ToString();
                 Assert.Contains(Alan<DataGridView>(form, "dgvTaslaklar").Rows.Cast<DataGridViewRow>(), x => x.Cells["eFaturaNo"].Value.ToString() == ettn);
                 Assert.True(EFaturafrm.CreateElnovanApiClient().eFaturaYazdir(ettn, EFaturaApiWS.SenaryoEnum.TEMELFATURA, EFaturaApiWS.GidenGelenEnum.Giden, EFaturaApiWS.DosyaTuruEnum.Xml, true).basariliMi);
+                var belge = entegrator.Belgeler.Single(x => x.Ettn == ettn);
+                Assert.Equal(("TEMELFATURA", "SATIS"), (belge.Senaryo, belge.Tip));
             });
         }
 
@@ -242,6 +255,21 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Assert.Contains(mesajlar, x => x.Contains("Efatura işlemlerinde vergi numarası en az 10 hane olmalıdır."));
                 Assert.Empty(VeriServisleri.goster<int>("select ID from FATURA where EVRAK_NO = ?no?", new { no = "EF" + ek }));
             });
+        }
+
+        [Fact]
+        public void GelenIrsaliyeReddedilince_EntegratordeTamamenReddedilirOnayBeklemez()
+        {
+            var form = new EIrsaliyefrm();
+            Ortam.Mesajlar(() => form.Show());
+            Ortam.Mesajlar(() => Tikla(Alan<Button>(form, "btnGelenAra")));
+            var gelen = Alan<DataGridView>(form, "dgvGelenIrsaliyeler");
+            gelen.CurrentCell = gelen.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["DespatchId"].Value.ToString() == "GELEN-ETTN-2").Cells["DespatchId"];
+
+            Onaylayarak(() => Tikla(Alan<Button>(form, "btnGelenReddet")));
+
+            Assert.Equal("Declined", entegrator.Belgeler.Single(x => x.Ettn == "GELEN-ETTN-2").Durum);
+            Assert.Equal("Reddedildi", gelen.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["DespatchId"].Value.ToString() == "GELEN-ETTN-2").Cells["InvoidceStatusName"].Value);
         }
 
         [Fact]

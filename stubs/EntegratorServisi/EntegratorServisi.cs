@@ -260,7 +260,7 @@ namespace EntegratorServisi
                             return Sonuc(false, "Gelen irsaliye bulunamadı.");
                         if (belge.Durum != "WaitingForAprovement")
                             return Sonuc(false, "İrsaliye daha önce yanıtlandı.");
-                        var satirlar = onay.Element(T + "Satirlar").Elements().ToList();
+                        var satirlar = onay.Element(T + "Satirlar")?.Elements().ToList() ?? new List<XElement>();
                         for (int i = 0; i < satirlar.Count && i < belge.Satirlar.Count; i++)
                             belge.Satirlar[i].KabulEdilen = P(g, "tamaminiReddet") == "true" ? 0 : decimal.Parse((string)satirlar[i].Element(T + "KabulEdilenMiktar"), CultureInfo.InvariantCulture);
                         belge.Durum = belge.Satirlar.All(x => x.KabulEdilen == x.Miktar) ? "Approved" : belge.Satirlar.All(x => x.KabulEdilen == 0) ? "Declined" : "PartialApproved";
