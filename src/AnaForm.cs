@@ -163,7 +163,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// The first four entries are the names of buttons declared on this form. They are plain
         /// strings, so renaming one of those buttons does not update this array.
         /// </summary>
-        string[] dahiletme = { "btnYardim", "btnPrimTanimla", "EfaturaMukellefiMisiniz", "btnKasa", "btnAyarKaydet" }; bool OturumuKapat = false;
+        string[] dahiletme = { "btnYardim", "btnPrimTanimla", "EfaturaMukellefiMisiniz", "btnKasa", "btnAyarKaydet" }; internal bool OturumuKapat = false;
         #endregion
 
         private bool BuyuduMuGunlukSatisGrafik = false;

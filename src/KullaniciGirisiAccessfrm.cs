@@ -1,4 +1,5 @@
 using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace Csharp_Elnovan_Muhasebe
@@ -18,7 +19,7 @@ namespace Csharp_Elnovan_Muhasebe
         protected override void BaglantiKur()
         {
             VeriServisleri.Donem = "_" + DateTime.Now.Year;
-            VeriServisleri.baglanti = null;
+            VeriServisleri.baglanti = new OleDbConnection("Provider=Microsoft.Jet.oledb.4.0;Data Source=" + Application.StartupPath + "\\data" + VeriServisleri.Donem + ".bll;Jet       OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;");
         }
     }
 }

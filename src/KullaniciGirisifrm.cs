@@ -85,7 +85,16 @@ namespace Csharp_Elnovan_Muhasebe
 
             Hide();
             var anaForm = new AnaForm();
-            anaForm.FormClosed += (s, a) => Close();
+            anaForm.FormClosed += (s, a) =>
+            {
+                if (!anaForm.OturumuKapat)
+                {
+                    Close();
+                    return;
+                }
+                txtKullaniciAdi.Text = txtSifre.Text = "";
+                Show();
+            };
             anaForm.Show();
         }
     }

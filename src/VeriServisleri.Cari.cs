@@ -1,7 +1,7 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using Dapper;
-using MySql.Data.MySqlClient;
 
 namespace Csharp_Elnovan_Muhasebe
 {
@@ -21,7 +21,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>?ad? yer tutuculu SELECT'i parametrelerle çalıştırır, sonucu tablo olarak döndürür.</summary>
         public static DataTable gosterTablo(string sql, object prm = null)
         {
-            var baglan = (MySqlConnection)baglanti;
+            var baglan = (DbConnection)baglanti;
             if (baglan.State == ConnectionState.Open)
                 baglan.Close();
             var tablo = new DataTable("tablo");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -112,15 +113,15 @@ namespace Csharp_Elnovan_Muhasebe
             return sonuc.Rows.Count > 0 ? Convert.ToInt32(sonuc.Rows[0][0]) : 0;
         }
 
-        /// <summary>?ad? yer tutucularını nesnenin özelliklerinden gelen parametrelere çevirir.</summary>
+        /// <summary>MySQL'de ?ad? yer tutucularını @ad parametrelerine çevirir; OleDb'de Dapper ?ad? biçimini olduğu gibi sıralı parametreye çevirir.</summary>
         static string ParametreliSql(string sql)
         {
-            return Regex.Replace(sql, @"\?(\w+)\?", "@$1");
+            return baglanti is MySqlConnection ? Regex.Replace(sql, @"\?(\w+)\?", "@$1") : sql;
         }
 
         public static IEnumerable<T> goster<T>(string sql, object prm = null)
         {
-            var baglan = (MySqlConnection)baglanti;
+            var baglan = (DbConnection)baglanti;
             if (baglan.State == ConnectionState.Open)
                 baglan.Close();
             var sonuc = baglan.Query<T>(ParametreliSql(sql), prm).ToList();
@@ -130,12 +131,12 @@ namespace Csharp_Elnovan_Muhasebe
 
         public static long calistir<T>(string sql, T obj)
         {
-            var baglan = (MySqlConnection)baglanti;
+            var baglan = (DbConnection)baglanti;
             if (baglan.State == ConnectionState.Open)
                 baglan.Close();
             baglan.Open();
             baglan.Execute(ParametreliSql(sql), obj);
-            var sonId = baglan.ExecuteScalar<long>("select last_insert_id()");
+            var sonId = baglan.ExecuteScalar<long>("select @@identity");
             sonKayitId = (int)sonId;
             baglan.Close();
             LogKaydet(sql, "");

@@ -48,6 +48,48 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(mesajlar, x => x.Contains("boş"));
         }
 
+        static ToolStripMenuItem Menu(AnaForm ana, string ad) => (ToolStripMenuItem)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ana);
+
+        [Fact]
+        public void OturumuKapatGiriseDonerVeYeniKullaniciKendiHaklariylaGirer()
+        {
+            VeriServisleri.calistir("delete from users where kullanici = 'kasasiz'", new { });
+            Ortam.GirisYap();
+            try
+            {
+                var ana = Application.OpenForms.OfType<AnaForm>().Single();
+                Menu(ana, "kullanıcıAyarlarıToolStripMenuItem").PerformClick();
+                ((KullaniciAyarlarifrm)Application.OpenForms["KullaniciAyarlarifrm"]).btnYeni.PerformClick();
+                var islem = (KullaniciAyarlariIslemlerifrm)Application.OpenForms["KullaniciAyarlariIslemlerifrm"];
+                islem.txtKullaniciAdi.Text = "kasasiz";
+                islem.txtSifre.Text = "1234";
+                islem.cbSubeler.SelectedItem = "Merkez";
+                Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
+
+                Menu(ana, "oturumuKapatToolStripMenuItem").PerformClick();
+                for (int i = 0; i < 5; i++)
+                    Application.DoEvents();
+                var giris = Application.OpenForms.OfType<KullaniciGirisifrm>().Single();
+                Assert.Equal(new[] { giris }, Application.OpenForms.Cast<Form>());
+                Assert.True(giris.Visible);
+                Assert.Equal("", giris.txtKullaniciAdi.Text + giris.txtSifre.Text);
+                Assert.Equal(Ortam.Sirket, giris.txtSirketKodu.Text);
+
+                giris.txtKullaniciAdi.Text = "kasasiz";
+                giris.txtSifre.Text = "1234";
+                Assert.Empty(Ortam.Mesajlar(() => giris.btnGiris.PerformClick()));
+                ana = Application.OpenForms.OfType<AnaForm>().Single();
+                Assert.Equal("kasasiz", VeriServisleri.kullanici_kullanici);
+                var mesajlar = Ortam.Mesajlar(() => Menu(ana, "gelirGiderToolStripMenuItem1").PerformClick());
+                Assert.Contains(mesajlar, x => x.Contains("Bu bölüm için yetkiniz bulunmamaktadır."));
+                Assert.Null(Application.OpenForms["Kasalarfrm"]);
+            }
+            finally
+            {
+                Ortam.FormlariKapat(true);
+            }
+        }
+
         [Fact]
         public void UcretsizSurumGirisiVeritabaniAcilamadiginiSoyler()
         {
@@ -59,7 +101,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.Goster(giris);
                 giris.txtKullaniciAdi.Text = "admin";
                 var mesajlar = Ortam.Mesajlar(() => giris.btnGiris.PerformClick());
-                Assert.Contains(mesajlar, x => x.Contains("açılamadı"));
+                Assert.Contains(mesajlar, x => x.Contains("açılamadı (): OleDb"));
+                Assert.DoesNotContain(mesajlar, x => x.Contains("Object reference"));
                 Assert.Empty(Application.OpenForms.OfType<AnaForm>());
             }
             finally
