@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -48,17 +49,18 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(mesajlar, x => x.Contains("boş"));
         }
 
-        static ToolStripMenuItem Menu(AnaForm ana, string ad) => (ToolStripMenuItem)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(ana);
+        const System.Reflection.BindingFlags Ozel = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        static T Alan<T>(AnaForm ana, string ad) => (T)typeof(AnaForm).GetField(ad, Ozel).GetValue(ana);
 
         [Fact]
         public void OturumuKapatGiriseDonerVeYeniKullaniciKendiHaklariylaGirer()
         {
-            VeriServisleri.calistir("delete from users where kullanici = 'kasasiz'", new { });
             Ortam.GirisYap();
             try
             {
+                VeriServisleri.calistir("delete from users where kullanici = 'kasasiz'", new { });
                 var ana = Application.OpenForms.OfType<AnaForm>().Single();
-                Menu(ana, "kullanıcıAyarlarıToolStripMenuItem").PerformClick();
+                Alan<ToolStripMenuItem>(ana, "kullanıcıAyarlarıToolStripMenuItem").PerformClick();
                 ((KullaniciAyarlarifrm)Application.OpenForms["KullaniciAyarlarifrm"]).btnYeni.PerformClick();
                 var islem = (KullaniciAyarlariIslemlerifrm)Application.OpenForms["KullaniciAyarlariIslemlerifrm"];
                 islem.txtKullaniciAdi.Text = "kasasiz";
@@ -66,7 +68,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 islem.cbSubeler.SelectedItem = "Merkez";
                 Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
 
-                Menu(ana, "oturumuKapatToolStripMenuItem").PerformClick();
+                Alan<ToolStripMenuItem>(ana, "oturumuKapatToolStripMenuItem").PerformClick();
                 for (int i = 0; i < 5; i++)
                     Application.DoEvents();
                 var giris = Application.OpenForms.OfType<KullaniciGirisifrm>().Single();
@@ -74,13 +76,16 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Assert.True(giris.Visible);
                 Assert.Equal("", giris.txtKullaniciAdi.Text + giris.txtSifre.Text);
                 Assert.Equal(Ortam.Sirket, giris.txtSirketKodu.Text);
+                Assert.Equal("tr-TR", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
 
                 giris.txtKullaniciAdi.Text = "kasasiz";
                 giris.txtSifre.Text = "1234";
                 Assert.Empty(Ortam.Mesajlar(() => giris.btnGiris.PerformClick()));
                 ana = Application.OpenForms.OfType<AnaForm>().Single();
                 Assert.Equal("kasasiz", VeriServisleri.kullanici_kullanici);
-                var mesajlar = Ortam.Mesajlar(() => Menu(ana, "gelirGiderToolStripMenuItem1").PerformClick());
+                // Kasa düğmesi hakkı olmayana kapalı görünür; Kasa ekranının kendi yolu da mesajla reddeder.
+                Assert.False(ana.btnKasalar.Enabled);
+                var mesajlar = Ortam.Mesajlar(() => typeof(AnaForm).GetMethod("kasaHaraketleriToolStripMenuItem_Click_1", Ozel).Invoke(ana, new object[] { ana, EventArgs.Empty }));
                 Assert.Contains(mesajlar, x => x.Contains("Bu bölüm için yetkiniz bulunmamaktadır."));
                 Assert.Null(Application.OpenForms["Kasalarfrm"]);
             }
