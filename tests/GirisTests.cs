@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -48,6 +49,52 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(mesajlar, x => x.Contains("boş"));
         }
 
+        const System.Reflection.BindingFlags Ozel = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+        static T Alan<T>(AnaForm ana, string ad) => (T)typeof(AnaForm).GetField(ad, Ozel).GetValue(ana);
+
+        [Fact]
+        public void OturumuKapatGiriseDonerVeYeniKullaniciKendiHaklariylaGirer()
+        {
+            Ortam.GirisYap();
+            try
+            {
+                VeriServisleri.calistir("delete from users where kullanici = 'kasasiz'", new { });
+                var ana = Application.OpenForms.OfType<AnaForm>().Single();
+                Alan<ToolStripMenuItem>(ana, "kullanıcıAyarlarıToolStripMenuItem").PerformClick();
+                ((KullaniciAyarlarifrm)Application.OpenForms["KullaniciAyarlarifrm"]).btnYeni.PerformClick();
+                var islem = (KullaniciAyarlariIslemlerifrm)Application.OpenForms["KullaniciAyarlariIslemlerifrm"];
+                islem.txtKullaniciAdi.Text = "kasasiz";
+                islem.txtSifre.Text = "1234";
+                islem.cbSubeler.SelectedItem = "Merkez";
+                Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
+
+                Alan<ToolStripMenuItem>(ana, "oturumuKapatToolStripMenuItem").PerformClick();
+                for (int i = 0; i < 5; i++)
+                    Application.DoEvents();
+                var giris = Application.OpenForms.OfType<KullaniciGirisifrm>().Single();
+                Assert.Equal(new[] { giris }, Application.OpenForms.Cast<Form>());
+                Assert.True(giris.Visible);
+                Assert.Equal("", giris.txtKullaniciAdi.Text + giris.txtSifre.Text);
+                Assert.Equal(Ortam.Sirket, giris.txtSirketKodu.Text);
+                Assert.Equal("tr-TR", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
+
+                giris.txtKullaniciAdi.Text = "kasasiz";
+                giris.txtSifre.Text = "1234";
+                Assert.Empty(Ortam.Mesajlar(() => giris.btnGiris.PerformClick()));
+                ana = Application.OpenForms.OfType<AnaForm>().Single();
+                Assert.Equal("kasasiz", VeriServisleri.kullanici_kullanici);
+                // Kasa düğmesi hakkı olmayana kapalı görünür; Kasa ekranının kendi yolu da mesajla reddeder.
+                Assert.False(ana.btnKasalar.Enabled);
+                var mesajlar = Ortam.Mesajlar(() => typeof(AnaForm).GetMethod("kasaHaraketleriToolStripMenuItem_Click_1", Ozel).Invoke(ana, new object[] { ana, EventArgs.Empty }));
+                Assert.Contains(mesajlar, x => x.Contains("Bu bölüm için yetkiniz bulunmamaktadır."));
+                Assert.Null(Application.OpenForms["Kasalarfrm"]);
+            }
+            finally
+            {
+                Ortam.FormlariKapat(true);
+            }
+        }
+
         [Fact]
         public void UcretsizSurumGirisiVeritabaniAcilamadiginiSoyler()
         {
@@ -59,7 +106,8 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Ortam.Goster(giris);
                 giris.txtKullaniciAdi.Text = "admin";
                 var mesajlar = Ortam.Mesajlar(() => giris.btnGiris.PerformClick());
-                Assert.Contains(mesajlar, x => x.Contains("açılamadı"));
+                Assert.Contains(mesajlar, x => x.Contains("açılamadı (): OleDb"));
+                Assert.DoesNotContain(mesajlar, x => x.Contains("Object reference"));
                 Assert.Empty(Application.OpenForms.OfType<AnaForm>());
             }
             finally
