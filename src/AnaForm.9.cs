@@ -290,11 +290,10 @@ namespace Csharp_Elnovan_Muhasebe
             ((ToolStripMenuItem)sender).ForeColor = Color.White;
         }
 
-        /// <summary>Oturumun ekranlarını ve ana pencereyi kapatır, bölge ayarını açılıştaki gibi kurar; giriş formu yeni bir giriş için yeniden görünür.</summary>
+        /// <summary>Oturumun ekranlarını ve ana pencereyi kapatır; giriş formu yeni bir giriş için yeniden görünür.</summary>
         private void oturumuKapatToolStripMenuItem_Click(object sender, EventArgs e)
         {
             OturumuKapat = true;
-            Program.UpdateRegionSettings();
             foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x != this && !(x is KullaniciGirisifrm)).ToList())
                 form.Close();
             Close();

@@ -76,7 +76,6 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 Assert.True(giris.Visible);
                 Assert.Equal("", giris.txtKullaniciAdi.Text + giris.txtSifre.Text);
                 Assert.Equal(Ortam.Sirket, giris.txtSirketKodu.Text);
-                Assert.Equal("tr-TR", System.Threading.Thread.CurrentThread.CurrentCulture.Name);
 
                 giris.txtKullaniciAdi.Text = "kasasiz";
                 giris.txtSifre.Text = "1234";
