@@ -34,7 +34,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 ""products"": [
                   { ""id"": ""1"", ""productCode"": ""A1"", ""name"": ""Kalem"", ""barcode"": ""111"", ""quantity"": ""40"", ""price1WithVAT"": ""10"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
                   { ""id"": ""2"", ""productCode"": ""B2"", ""name"": ""Defter"", ""barcode"": ""222"", ""quantity"": ""25"", ""price1WithVAT"": ""30"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" },
-                  { ""id"": ""3"", ""productCode"": ""C3"", ""name"": ""Silgi"", ""barcode"": ""333"", ""quantity"": ""9"", ""price1WithVAT"": ""5"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" } ],
+                  { ""id"": ""3"", ""productCode"": ""C3"", ""name"": ""Silgi"", ""barcode"": ""333"", ""quantity"": ""9"", ""price1WithVAT"": ""5.25"", ""kdv_id"": ""20"", ""date_add"": ""2026-01-05 10:00:00"", ""date_change"": ""2026-01-05 10:00:00"" } ],
                 ""orders"": [ { ""OrderId"": ""1001"", ""Fullname"": ""Ayşe Yılmaz"", ""TaxNumber"": ""9990001112"", ""TotalIncludedTax"": 36, ""OrderLines"": [ { ""ProductCode"": ""A1"", ""ProductName"": ""Kalem"", ""Quantity"": 3, ""Price"": 10, ""TaxRate"": 20 } ] } ] }");
             sunucu = new ETicaretServisi.Sunucu("http://127.0.0.1:" + port + "/", dosya) { SayfaBoyutu = 2 };
             sunucu.Baslat();
@@ -147,17 +147,50 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void StockMountModundaEklenenUrunListedeGorunur()
+        {
+            MagazayaGir("StockMount");
+            var liste = new ETicaretUrunIslemlerifrm();
+            Ortam.Goster(liste);
+            var dgv = Alan<DataGridView>(liste, "dgvUrunler");
+            Bekle(() => dgv.Rows.Count == 3);
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                if (Application.OpenForms["ETicaretUrunEklefrm"] is ETicaretUrunEklefrm ekle && ekle.txtKod.Text == "")
+                {
+                    ekle.txtKod.Text = "D4";
+                    ekle.txtAd.Text = "Cetvel";
+                    ekle.btnKaydet.PerformClick();
+                }
+            };
+            zamanlayici.Start();
+            Ortam.Mesajlar(() => Alan<Button>(liste, "btnUrunEkle").PerformClick());
+            zamanlayici.Stop();
+            Alan<Button>(liste, "btnUrunGetir").PerformClick();
+            Bekle(() => dgv.Rows.Count == 4);
+            dgv.CurrentCell = dgv.Rows[3].Cells["Name"];
+            Assert.Equal("Cetvel", dgv.Rows[3].Cells["Name"].Value);
+            Assert.Equal(int.Parse((string)Urun("D4")["id"]), Alan<int>(liste, "_productId"));
+        }
+
+        [Fact]
         public void UrunEklenirDuzenlenirStoguDegisirVeSilinir()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             MagazayaGir();
             var ekle = new ETicaretUrunEklefrm(false);
             Ortam.Goster(ekle);
             ekle.txtKod.Text = "D4";
             ekle.txtAd.Text = "Cetvel";
             ekle.txtMiktar.Text = "12";
+            ekle.txtGrup.Text = "Okul";
+            ekle.txtFiyat.Text = "14,90";
             Ortam.Mesajlar(() => ekle.btnKaydet.PerformClick());
             Assert.Equal(DialogResult.OK, ekle.DialogResult);
             Assert.Equal("Cetvel", (string)Urun("D4")["name"]);
+            Assert.Equal("Okul", (string)Urun("D4")["group"]);
+            Assert.Equal("14.9", (string)Urun("D4")["price1WithVAT"]);
             string id = (string)Urun("D4")["id"];
 
             var duzenle = new ETicaretUrunEklefrm(int.Parse(id)) { productEntegra = Urun("D4").ToObject<PorductList>() };
@@ -200,14 +233,16 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         [Fact]
         public void UrunIceriAktarilincaStokKartiVeBaglantisiOlusur()
         {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
             MagazayaGir();
             var aktar = new ETicaretUrunEklefrm(true) { productEntegra = Urun("C3").ToObject<PorductList>() };
             Ortam.Goster(aktar);
             Ortam.Mesajlar(() => aktar.btnKaydet.PerformClick());
             Assert.Equal(DialogResult.OK, aktar.DialogResult);
-            var bag = VeriServisleri.goster("select stok.ad, stok.BARKOD, stok_eticaret.product_id, stok_eticaret.entegrasyonTur from stok_eticaret join stok on stok.id = stok_eticaret.stok_id", false).Tables[0];
+            var bag = VeriServisleri.goster("select stok.ad, stok.BARKOD, stok.s_fiyat, stok_eticaret.product_id, stok_eticaret.entegrasyonTur from stok_eticaret join stok on stok.id = stok_eticaret.stok_id", false).Tables[0];
             Assert.Equal(1, bag.Rows.Count);
             Assert.Equal("Silgi", bag.Rows[0]["ad"].ToString());
+            Assert.Equal(5.25m, Convert.ToDecimal(bag.Rows[0]["s_fiyat"]));
             Assert.Equal("3", bag.Rows[0]["product_id"].ToString());
             Assert.Equal("Entegra", bag.Rows[0]["entegrasyonTur"].ToString());
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using Csharp_Elnovan_Muhasebe.E_TicaretClass;
 using Csharp_Elnovan_Muhasebe.E_TicaretClass.EntegraClass;
@@ -59,7 +60,9 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                 txtMarka.Text = productEntegra.brand;
                 txtGrup.Text = productEntegra.group;
                 txtAciklama.Text = productEntegra.description;
-                txtFiyat.Text = productEntegra.price1WithVAT;
+                // The store's prices are invariant text ("12.50"); the box shows them as prices are typed here.
+                decimal fiyat;
+                txtFiyat.Text = decimal.TryParse(productEntegra.price1WithVAT, NumberStyles.Number, CultureInfo.InvariantCulture, out fiyat) ? fiyat.ToString() : productEntegra.price1WithVAT;
                 txtMiktar.Text = productEntegra.quantity;
                 txtKdv.Text = productEntegra.kdv_id;
                 txtParaBirimi.Text = productEntegra.currencyType;
@@ -96,7 +99,7 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
         {
             if (StockMountMu)
                 return E_TicaretServisleri.AddProduct(new Product { ApiCode = E_TicaretServisleri.ApiCode, ProductSourceId = E_TicaretServisleri.KaynakId, Code = txtKod.Text, Name = txtAd.Text, Barcode = txtBarkod.Text, Brand = txtMarka.Text, Category = txtGrup.Text, Description = txtAciklama.Text, Price = EnumCeviri.TryToDecimal(txtFiyat.Text), Quantity = txtMiktar.Text.TryToInt(), TaxRate = EnumCeviri.TryToDecimal(txtKdv.Text) });
-            var urun = new List { productCode = txtKod.Text, productName = txtAd.Text, barcode = txtBarkod.Text, brand = txtMarka.Text, description = txtAciklama.Text, price1 = (double)EnumCeviri.TryToDecimal(txtFiyat.Text), quantity = txtMiktar.Text.TryToInt(), kdv_id = txtKdv.Text.TryToInt(), currencyType = txtParaBirimi.Text, status = 1 };
+            var urun = new List { productCode = txtKod.Text, productName = txtAd.Text, barcode = txtBarkod.Text, brand = txtMarka.Text, group = txtGrup.Text, description = txtAciklama.Text, price1 = (double)EnumCeviri.TryToDecimal(txtFiyat.Text), quantity = txtMiktar.Text.TryToInt(), kdv_id = txtKdv.Text.TryToInt(), currencyType = txtParaBirimi.Text, status = 1 };
             return E_TicaretServisleri.AddProductEntegra(new EntegraCreateProduct { list = new List<List> { urun } });
         }
 

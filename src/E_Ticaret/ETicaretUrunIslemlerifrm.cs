@@ -76,19 +76,17 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                 dgvUrunler.Columns["Price5"].HeaderText = "Price5";
                 dgvUrunler.Columns["ProductId"].Width = 74;
                 dgvUrunler.Columns["EslestirildiMi"].Width = 60;
-                // Column lookups by name ignore case, so "description", "barcode" and "brand"
-                // resolve to the Description, Barcode and Brand columns. A name that matches no
-                // column returns null, and setting a property on it throws. Every name used must
-                // exist on the bound type.
-                dgvUrunler.Columns["description"].Width = 100;
+                // A name that matches no column returns null, and setting a property on it throws.
+                // Every name used must exist on the bound type, in its case.
+                dgvUrunler.Columns["Description"].Width = 100;
                 dgvUrunler.Columns["Code"].Width = 100;
                 dgvUrunler.Columns["Code2"].Width = 80;
-                dgvUrunler.Columns["barcode"].Width = 100;
+                dgvUrunler.Columns["Barcode"].Width = 100;
                 dgvUrunler.Columns["Name"].Width = 150;
                 dgvUrunler.Columns["Subtitle"].Width = 130;
                 dgvUrunler.Columns["Price"].Width = 60;
                 dgvUrunler.Columns["Quantity"].Width = 60;
-                dgvUrunler.Columns["brand"].Width = 80;
+                dgvUrunler.Columns["Brand"].Width = 80;
                 dgvUrunler.Columns["TaxRate"].Width = 60;
                 dgvUrunler.Columns["Model"].Width = 80;
                 dgvUrunler.Columns["Category"].Width = 100;

@@ -33,7 +33,7 @@ namespace Csharp_Elnovan_Muhasebe.E_TicaretClass.EntegraClass
     {
         public string barcode { get; set; }
         public int status { get; set; }
-        public int group { get; set; }
+        public string group { get; set; }
         public string productCode { get; set; }
         public string productName { get; set; }
         /// <summary>
