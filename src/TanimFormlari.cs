@@ -81,10 +81,15 @@ namespace Csharp_Elnovan_Muhasebe
 
 namespace Csharp_Elnovan_Muhasebe.UTSForm
 {
-    /// <summary>Şubenin ÜTS sistem token'ı.</summary>
+    /// <summary>Şubenin ÜTS sistem token'ı; kaydedilince ana pencere bildirimlerin token'ını yeniden okur.</summary>
     public class UTSAyarfrm : TanimListesifrm
     {
         public UTSAyarfrm() : base("utsayar", "ÜTS Ayar", true, "token", "Token") { }
+
+        protected override void Kaydedildi()
+        {
+            _ = (System.Windows.Forms.Application.OpenForms["AnaForm"] as AnaForm)?.UTSBilgileriGetir();
+        }
     }
 }
 

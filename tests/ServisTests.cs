@@ -89,6 +89,27 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void UTSAyarindaKaydedilenTokenHemenKullanilir()
+        {
+            VeriServisleri.calistir("delete from utsayar", "", false, false);
+            try
+            {
+                Ortam.Mesajlar(() => Ortam.GirisYap());
+                var ana = (AnaForm)Application.OpenForms["AnaForm"];
+                ((ToolStripMenuItem)typeof(AnaForm).GetField("üTSAyarToolStripMenuItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ana)).PerformClick();
+                var ayar = (UTSAyarfrm)Application.OpenForms["UTSAyarfrm"];
+                ayar.kutular["token"].Text = "tok-yeni";
+                Assert.Empty(Ortam.Mesajlar(() => ((Button)ayar.Controls.Find("btnKaydet", true)[0]).PerformClick()));
+                Assert.Equal("tok-yeni", UTSServisleri.systemToken);
+            }
+            finally
+            {
+                VeriServisleri.calistir("delete from utsayar", "", false, false);
+                Ortam.FormlariKapat();
+            }
+        }
+
+        [Fact]
         public void SantraldenGelenAramaCariyiTelefonlaAcar()
         {
             var klasor = Path.Combine(Path.GetTempPath(), "elnovan-santral");
