@@ -25,6 +25,12 @@ namespace Csharp_Elnovan_Muhasebe
             this.dtpSonKullanma = new System.Windows.Forms.DateTimePicker();
             this.label4 = new System.Windows.Forms.Label();
             this.dtpUretim = new System.Windows.Forms.DateTimePicker();
+            this.label6 = new System.Windows.Forms.Label();
+            this.txtUrunNumarasi = new System.Windows.Forms.TextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txtBelgeNumarasi = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txtKurumNumarasi = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
             this.txtAciklama = new System.Windows.Forms.TextBox();
             this.btnEkle = new System.Windows.Forms.Button();
@@ -120,38 +126,86 @@ namespace Csharp_Elnovan_Muhasebe
             this.dtpUretim.Size = new System.Drawing.Size(162, 20);
             this.dtpUretim.TabIndex = 9;
             // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(12, 277);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(0, 13);
+            this.label6.TabIndex = 10;
+            this.label6.Text = "Ürün No";
+            // 
+            // txtUrunNumarasi
+            // 
+            this.txtUrunNumarasi.Location = new System.Drawing.Point(110, 274);
+            this.txtUrunNumarasi.Name = "txtUrunNumarasi";
+            this.txtUrunNumarasi.Size = new System.Drawing.Size(150, 20);
+            this.txtUrunNumarasi.TabIndex = 11;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(270, 277);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(0, 13);
+            this.label7.TabIndex = 12;
+            this.label7.Text = "Belge No";
+            // 
+            // txtBelgeNumarasi
+            // 
+            this.txtBelgeNumarasi.Location = new System.Drawing.Point(370, 274);
+            this.txtBelgeNumarasi.Name = "txtBelgeNumarasi";
+            this.txtBelgeNumarasi.Size = new System.Drawing.Size(162, 20);
+            this.txtBelgeNumarasi.TabIndex = 13;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(12, 304);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(0, 13);
+            this.label8.TabIndex = 14;
+            this.label8.Text = "Kurum No";
+            // 
+            // txtKurumNumarasi
+            // 
+            this.txtKurumNumarasi.Location = new System.Drawing.Point(110, 301);
+            this.txtKurumNumarasi.Name = "txtKurumNumarasi";
+            this.txtKurumNumarasi.Size = new System.Drawing.Size(150, 20);
+            this.txtKurumNumarasi.TabIndex = 15;
+            // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(12, 277);
+            this.label5.Location = new System.Drawing.Point(12, 331);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(0, 13);
-            this.label5.TabIndex = 10;
+            this.label5.TabIndex = 16;
             this.label5.Text = "Açıklama";
             // 
             // txtAciklama
             // 
-            this.txtAciklama.Location = new System.Drawing.Point(110, 274);
+            this.txtAciklama.Location = new System.Drawing.Point(110, 328);
             this.txtAciklama.Name = "txtAciklama";
             this.txtAciklama.Size = new System.Drawing.Size(422, 20);
-            this.txtAciklama.TabIndex = 11;
+            this.txtAciklama.TabIndex = 17;
             // 
             // btnEkle
             // 
-            this.btnEkle.Location = new System.Drawing.Point(352, 302);
+            this.btnEkle.Location = new System.Drawing.Point(352, 356);
             this.btnEkle.Name = "btnEkle";
             this.btnEkle.Size = new System.Drawing.Size(88, 25);
-            this.btnEkle.TabIndex = 12;
+            this.btnEkle.TabIndex = 18;
             this.btnEkle.Text = "Ekle";
             this.btnEkle.UseVisualStyleBackColor = true;
             this.btnEkle.Click += new System.EventHandler(this.btnEkle_Click);
             // 
             // btnSil
             // 
-            this.btnSil.Location = new System.Drawing.Point(444, 302);
+            this.btnSil.Location = new System.Drawing.Point(444, 356);
             this.btnSil.Name = "btnSil";
             this.btnSil.Size = new System.Drawing.Size(88, 25);
-            this.btnSil.TabIndex = 13;
+            this.btnSil.TabIndex = 19;
             this.btnSil.Text = "Sil";
             this.btnSil.UseVisualStyleBackColor = true;
             this.btnSil.Click += new System.EventHandler(this.btnSil_Click);
@@ -163,7 +217,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.MinimizeBox = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Lot Ekle";
-            this.ClientSize = new System.Drawing.Size(544, 339);
+            this.ClientSize = new System.Drawing.Size(544, 393);
             this.Controls.Add(this.lblStok);
             this.Controls.Add(this.dgvLotlar);
             this.Controls.Add(this.label1);
@@ -174,6 +228,12 @@ namespace Csharp_Elnovan_Muhasebe
             this.Controls.Add(this.dtpSonKullanma);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.dtpUretim);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.txtUrunNumarasi);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.txtBelgeNumarasi);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.txtKurumNumarasi);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.txtAciklama);
             this.Controls.Add(this.btnEkle);
@@ -195,6 +255,12 @@ namespace Csharp_Elnovan_Muhasebe
         public System.Windows.Forms.DateTimePicker dtpSonKullanma;
         private System.Windows.Forms.Label label4;
         public System.Windows.Forms.DateTimePicker dtpUretim;
+        private System.Windows.Forms.Label label6;
+        public System.Windows.Forms.TextBox txtUrunNumarasi;
+        private System.Windows.Forms.Label label7;
+        public System.Windows.Forms.TextBox txtBelgeNumarasi;
+        private System.Windows.Forms.Label label8;
+        public System.Windows.Forms.TextBox txtKurumNumarasi;
         private System.Windows.Forms.Label label5;
         public System.Windows.Forms.TextBox txtAciklama;
         public System.Windows.Forms.Button btnEkle;

@@ -5,7 +5,7 @@ namespace Csharp_Elnovan_Muhasebe
 {
     /// <summary>
     /// The lots of the selected card (VeriServisleri.stok_id) in stoklot: add a lot with its
-    /// number, dates and serial number, or delete one.
+    /// number, dates, serial number and the UTS product, document and institution numbers, or delete one.
     /// </summary>
     public partial class StokLot : Form
     {
@@ -22,7 +22,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         private void Listele()
         {
-            dgvLotlar.DataSource = VeriServisleri.gosterTablo("select id,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,aciklama from stoklot where stok_id = ?stok_id? order by id desc", new { VeriServisleri.stok_id });
+            dgvLotlar.DataSource = VeriServisleri.gosterTablo("select id,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,UrunNumarasi,BelgeNumarasi,KurumNumarasi,aciklama from stoklot where stok_id = ?stok_id? order by id desc", new { VeriServisleri.stok_id });
             dgvLotlar.Columns["id"].Visible = false;
         }
 
@@ -33,7 +33,7 @@ namespace Csharp_Elnovan_Muhasebe
                 MessageBox.Show("Lot numarası giriniz.", "Lot", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            VeriServisleri.calistir("insert into stoklot(stok_id,aciklama,subeAdi,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,tarih) values(?stok_id?,?aciklama?,?subeAdi?,?LotNumarasi?,?SonKullanmaTarihi?,?UretimTarihi?,?SeriNumarasi?,?tarih?)",
+            VeriServisleri.calistir("insert into stoklot(stok_id,aciklama,subeAdi,LotNumarasi,SonKullanmaTarihi,UretimTarihi,SeriNumarasi,UrunNumarasi,BelgeNumarasi,KurumNumarasi,tarih) values(?stok_id?,?aciklama?,?subeAdi?,?LotNumarasi?,?SonKullanmaTarihi?,?UretimTarihi?,?SeriNumarasi?,?UrunNumarasi?,?BelgeNumarasi?,?KurumNumarasi?,?tarih?)",
                 new
                 {
                     stok_id = VeriServisleri.stok_id,
@@ -43,6 +43,9 @@ namespace Csharp_Elnovan_Muhasebe
                     SonKullanmaTarihi = VeriServisleri.tarihFormatla(dtpSonKullanma.Value),
                     UretimTarihi = VeriServisleri.tarihFormatla(dtpUretim.Value),
                     SeriNumarasi = txtSeriNumarasi.Text,
+                    UrunNumarasi = txtUrunNumarasi.Text,
+                    BelgeNumarasi = txtBelgeNumarasi.Text,
+                    KurumNumarasi = txtKurumNumarasi.Text,
                     tarih = DateTime.Now
                 });
             txtLotNumarasi.Text = "";

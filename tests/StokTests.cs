@@ -228,6 +228,32 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
     
         [Fact]
+        public void LotUTSNumaralariylaEklenir()
+        {
+            FormBaglami();
+            int id = YeniStok("Test İğne", "", "0");
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                if (Application.OpenForms["StokLot"] is StokLot lot && lot.txtLotNumarasi.Text == "" && lot.dgvLotlar.Rows.Count == 0)
+                {
+                    lot.txtLotNumarasi.Text = "L1";
+                    lot.txtSeriNumarasi.Text = "SN1";
+                    lot.txtUrunNumarasi.Text = "UR1";
+                    lot.txtBelgeNumarasi.Text = "B1";
+                    lot.txtKurumNumarasi.Text = "12345678901";
+                    lot.btnEkle.PerformClick();
+                    lot.Close();
+                }
+            };
+            zamanlayici.Start();
+            try { frm.lotEkleToolStripMenuItem.PerformClick(); }
+            finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+            var satir = VeriServisleri.gosterTablo("select * from stoklot where stok_id = ?id?", new { id }).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("UR1 SN1 B1 12345678901", string.Join(" ", satir["UrunNumarasi"], satir["SeriNumarasi"], satir["BelgeNumarasi"], satir["KurumNumarasi"]));
+        }
+
+        [Fact]
         public void SubeBakiyeleriAyriGosterilir()
         {
             FormBaglami();
