@@ -95,11 +95,16 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             try
             {
                 Ortam.Mesajlar(() => Ortam.GirisYap());
-                var ana = (AnaForm)Application.OpenForms["AnaForm"];
-                ((ToolStripMenuItem)typeof(AnaForm).GetField("üTSAyarToolStripMenuItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(ana)).PerformClick();
+                // As the program starts with no token row for the branch.
+                UTSServisleri.systemToken = null;
+                VeriServisleri.faturaTuru = "SATIŞ FATURASI";
+                Ortam.Goster(new Faturafrm());
+                SatisYapfrm frm = null;
+                Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
+                Onaylayarak(() => frm.chkUTSVermeBildirimi.Checked = true);
                 var ayar = (UTSAyarfrm)Application.OpenForms["UTSAyarfrm"];
                 ayar.kutular["token"].Text = "tok-yeni";
-                Assert.Empty(Ortam.Mesajlar(() => ((Button)ayar.Controls.Find("btnKaydet", true)[0]).PerformClick()));
+                Assert.Empty(Ortam.Mesajlar(() => ayar.btnKaydet.PerformClick()));
                 Assert.Equal("tok-yeni", UTSServisleri.systemToken);
             }
             finally
