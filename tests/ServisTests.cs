@@ -89,6 +89,32 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void UTSAyarindaKaydedilenTokenHemenKullanilir()
+        {
+            VeriServisleri.calistir("delete from utsayar", "", false, false);
+            try
+            {
+                Ortam.Mesajlar(() => Ortam.GirisYap());
+                // As the program starts with no token row for the branch.
+                UTSServisleri.systemToken = null;
+                VeriServisleri.faturaTuru = "SATIŞ FATURASI";
+                Ortam.Goster(new Faturafrm());
+                SatisYapfrm frm = null;
+                Ortam.Mesajlar(() => frm = Faturafrm.YeniFaturaAc("SATIŞ FATURASI"));
+                Onaylayarak(() => frm.chkUTSVermeBildirimi.Checked = true);
+                var ayar = (UTSAyarfrm)Application.OpenForms["UTSAyarfrm"];
+                ayar.kutular["token"].Text = "tok-yeni";
+                Assert.Empty(Ortam.Mesajlar(() => ayar.btnKaydet.PerformClick()));
+                Assert.Equal("tok-yeni", UTSServisleri.systemToken);
+            }
+            finally
+            {
+                VeriServisleri.calistir("delete from utsayar", "", false, false);
+                Ortam.FormlariKapat();
+            }
+        }
+
+        [Fact]
         public void SantraldenGelenAramaCariyiTelefonlaAcar()
         {
             var klasor = Path.Combine(Path.GetTempPath(), "elnovan-santral");
