@@ -131,7 +131,11 @@ namespace Csharp_Elnovan_Muhasebe
             if (e.RowIndex < 0 || e.RowIndex >= dgvSatisUrun.Rows.Count)
                 return;
             var resim = dgvSatisUrun.Rows[e.RowIndex].Cells["resimYolu"].Value;
-            picbStokResim.ImageLocation = resim != null && resim.ToString() != "" ? resim.ToString() : Application.StartupPath + "\\Resim\\resimyok.jpg";
+            string yol = resim != null && resim.ToString() != "" ? resim.ToString() : Application.StartupPath + "\\Resim\\resimyok.jpg";
+            // Aynı resim yeniden yüklenmez: ürün eklenince satır olayı ve dgvUrunEkle bunu art arda çağırır, Mono'da süren
+            // yüklemenin üstüne başlatılan ikinci yükleme hata verir ve ürün "bulunamadı" görünür.
+            if (picbStokResim.ImageLocation != yol)
+                picbStokResim.ImageLocation = yol;
             picbStokResim.SizeMode = PictureBoxSizeMode.StretchImage;
         }
 

@@ -28,10 +28,13 @@ namespace Csharp_Elnovan_Muhasebe
             public override string ToString() { return Aciklama; }
         }
 
-        /// <summary>Stoğun fiyatlarını (satış türlerinde önce satış, alış türlerinde önce alış fiyatı) kutuya doldurur.</summary>
-        public static ComboBox comboboxFiyatGetir(ComboBox comboBox, string aciklama, string fiyat, int stokId, string faturaTuru)
+        /// <summary>
+        /// Stoğun fiyatlarını (satış türlerinde önce satış, alış türlerinde önce alış fiyatı) yeni bir kutuya doldurup onu döner;
+        /// çağıranlar dönen kutunun satırlarını kendi kutularına aktarır.
+        /// </summary>
+        public static ComboBox comboboxFiyatGetir(ComboBox cb, string aciklama, string fiyat, int stokId, string faturaTuru)
         {
-            comboBox.Items.Clear();
+            var comboBox = new ComboBox();
             var stok = goster<StokFiyat>("select id as Id, ad as Ad, a_fiyat as AlisFiyat, s_fiyat as SatisFiyat from stok where id = ?id?", new { id = stokId }).FirstOrDefault();
             if (stok == null)
                 return comboBox;
@@ -59,10 +62,10 @@ namespace Csharp_Elnovan_Muhasebe
             return hangisi == 0 ? new[] { "", "0" } : new[] { "", deger };
         }
 
-        /// <summary>Stoğun lotlarını kutuya doldurur; bosSecenek ise başa "Lot Yok" (0) eklenir.</summary>
-        public static ComboBox comboboxLotGetir(ComboBox comboBox, string aciklama, string lotId, int stokId, bool bosSecenek)
+        /// <summary>Stoğun lotlarını yeni bir kutuya doldurup onu döner; bosSecenek ise başa "Lot Yok" (0) eklenir.</summary>
+        public static ComboBox comboboxLotGetir(ComboBox cb, string aciklama, string lotId, int stokId, bool bosSecenek)
         {
-            comboBox.Items.Clear();
+            var comboBox = new ComboBox();
             if (bosSecenek)
                 comboBox.Items.Add(new ComboboxItem2 { Aciklama = "Lot Yok", LotId = 0 });
             foreach (var lot in goster<stoklot>("select id, stok_id, aciklama, LotNumarasi, SeriNumarasi from stoklot where stok_id = ?stokId? order by id", new { stokId }))
