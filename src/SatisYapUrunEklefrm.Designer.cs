@@ -608,6 +608,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.btnStokBul.Name = "btnStokBul";
             this.btnStokBul.Size = new System.Drawing.Size(80, 23);
             this.btnStokBul.Text = "Stok Bul";
+            this.btnStokBul.Click += new System.EventHandler(this.btnStokBul_Click);
             // 
             // label2
             // 
@@ -636,7 +637,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.txtUrunAdi.Location = new System.Drawing.Point(110, 60);
             this.txtUrunAdi.Name = "txtUrunAdi";
-            this.txtUrunAdi.Size = new System.Drawing.Size(385, 20);
+            this.txtUrunAdi.Size = new System.Drawing.Size(285, 20);
             this.txtUrunAdi.Text = "";
             // 
             // label4
@@ -791,7 +792,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(10, 243);
+            this.label7.Location = new System.Drawing.Point(410, 88);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(95, 13);
             this.label7.Text = "Toplam";
@@ -799,7 +800,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtToplam
             // 
-            this.txtToplam.Location = new System.Drawing.Point(110, 240);
+            this.txtToplam.Location = new System.Drawing.Point(510, 85);
             this.txtToplam.Name = "txtToplam";
             this.txtToplam.Size = new System.Drawing.Size(120, 20);
             this.txtToplam.Text = "";
@@ -807,7 +808,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(10, 268);
+            this.label8.Location = new System.Drawing.Point(410, 113);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(95, 13);
             this.label8.Text = "Genel Toplam";
@@ -815,7 +816,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtGenelToplam
             // 
-            this.txtGenelToplam.Location = new System.Drawing.Point(110, 265);
+            this.txtGenelToplam.Location = new System.Drawing.Point(510, 110);
             this.txtGenelToplam.Name = "txtGenelToplam";
             this.txtGenelToplam.Size = new System.Drawing.Size(120, 20);
             this.txtGenelToplam.Text = "";
@@ -823,7 +824,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(10, 293);
+            this.label17.Location = new System.Drawing.Point(410, 138);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(95, 13);
             this.label17.Text = "Maliyet";
@@ -831,17 +832,17 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtMaliyet
             // 
-            this.txtMaliyet.Location = new System.Drawing.Point(110, 290);
+            this.txtMaliyet.Location = new System.Drawing.Point(510, 135);
             this.txtMaliyet.Name = "txtMaliyet";
             this.txtMaliyet.Size = new System.Drawing.Size(120, 20);
-            this.txtMaliyet.Text = "";
+            this.txtMaliyet.Text = "0";
             this.txtMaliyet.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMaliyet_KeyPress);
             this.txtMaliyet.Leave += new System.EventHandler(this.txtMaliyet_Leave);
             this.txtMaliyet.TextChanged += new System.EventHandler(this.txtMaliyet_TextChanged);
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(10, 318);
+            this.label18.Location = new System.Drawing.Point(10, 268);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(95, 13);
             this.label18.Text = "Baskı Fiyatı";
@@ -850,7 +851,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtBaskiFiyat
             // 
-            this.txtBaskiFiyat.Location = new System.Drawing.Point(110, 315);
+            this.txtBaskiFiyat.Location = new System.Drawing.Point(110, 265);
             this.txtBaskiFiyat.Name = "txtBaskiFiyat";
             this.txtBaskiFiyat.Size = new System.Drawing.Size(120, 20);
             this.txtBaskiFiyat.Text = "";
@@ -919,9 +920,9 @@ namespace Csharp_Elnovan_Muhasebe
             this.grbm2Hesapla.Controls.Add(this.txtTopM2);
             this.grbm2Hesapla.Controls.Add(this.label43);
             this.grbm2Hesapla.Controls.Add(this.label44);
-            this.grbm2Hesapla.Location = new System.Drawing.Point(410, 90);
+            this.grbm2Hesapla.Location = new System.Drawing.Point(410, 160);
             this.grbm2Hesapla.Name = "grbm2Hesapla";
-            this.grbm2Hesapla.Size = new System.Drawing.Size(270, 100);
+            this.grbm2Hesapla.Size = new System.Drawing.Size(270, 95);
             this.grbm2Hesapla.Text = "m² Hesapla";
             this.grbm2Hesapla.Visible = false;
             // 
@@ -1009,9 +1010,9 @@ namespace Csharp_Elnovan_Muhasebe
             this.tabControl1.Controls.Add(this.tpIhracat);
             this.tabControl1.Controls.Add(this.tpStokKodlari);
             this.tabControl1.Controls.Add(this.tpHalTipiEkAlanlar);
-            this.tabControl1.Location = new System.Drawing.Point(10, 345);
+            this.tabControl1.Location = new System.Drawing.Point(690, 10);
             this.tabControl1.Name = "tabControl1";
-            this.tabControl1.Size = new System.Drawing.Size(670, 190);
+            this.tabControl1.Size = new System.Drawing.Size(335, 205);
             // 
             // tpVergiler
             // 
@@ -1025,7 +1026,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.tpVergiler.Controls.Add(this.cbKdvMuafiyetSebebi);
             this.tpVergiler.Controls.Add(this.label15);
             this.tpVergiler.Name = "tpVergiler";
-            this.tpVergiler.Size = new System.Drawing.Size(662, 164);
+            this.tpVergiler.Size = new System.Drawing.Size(327, 179);
             this.tpVergiler.Text = "Vergiler";
             this.tpVergiler.UseVisualStyleBackColor = true;
             // 
@@ -1046,7 +1047,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.tpIhracat.Controls.Add(this.label38);
             this.tpIhracat.Controls.Add(this.txtGumrukTakipNo);
             this.tpIhracat.Name = "tpIhracat";
-            this.tpIhracat.Size = new System.Drawing.Size(662, 164);
+            this.tpIhracat.Size = new System.Drawing.Size(327, 179);
             this.tpIhracat.Text = "İhracat";
             this.tpIhracat.UseVisualStyleBackColor = true;
             // 
@@ -1068,7 +1069,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.tpStokKodlari.Controls.Add(this.txtOzelKod4);
             this.tpStokKodlari.Controls.Add(this.label37);
             this.tpStokKodlari.Name = "tpStokKodlari";
-            this.tpStokKodlari.Size = new System.Drawing.Size(662, 164);
+            this.tpStokKodlari.Size = new System.Drawing.Size(327, 179);
             this.tpStokKodlari.Text = "Stok Kodları";
             this.tpStokKodlari.UseVisualStyleBackColor = true;
             // 
@@ -1081,7 +1082,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.tpHalTipiEkAlanlar.Controls.Add(this.label29);
             this.tpHalTipiEkAlanlar.Controls.Add(this.txtMalSahibiVknTckn);
             this.tpHalTipiEkAlanlar.Name = "tpHalTipiEkAlanlar";
-            this.tpHalTipiEkAlanlar.Size = new System.Drawing.Size(662, 164);
+            this.tpHalTipiEkAlanlar.Size = new System.Drawing.Size(327, 179);
             this.tpHalTipiEkAlanlar.Text = "Hal Tipi Ek Alanlar";
             this.tpHalTipiEkAlanlar.UseVisualStyleBackColor = true;
             // 
@@ -1095,7 +1096,7 @@ namespace Csharp_Elnovan_Muhasebe
             this.pnlOtv.Controls.Add(this.cbOtvTuru);
             this.pnlOtv.Location = new System.Drawing.Point(5, 5);
             this.pnlOtv.Name = "pnlOtv";
-            this.pnlOtv.Size = new System.Drawing.Size(320, 75);
+            this.pnlOtv.Size = new System.Drawing.Size(315, 55);
             // 
             // rdbOtv
             // 
@@ -1155,9 +1156,9 @@ namespace Csharp_Elnovan_Muhasebe
             this.pnlOiv.Controls.Add(this.label12);
             this.pnlOiv.Controls.Add(this.cbOivDurumu);
             this.pnlOiv.Controls.Add(this.cbOivTuru);
-            this.pnlOiv.Location = new System.Drawing.Point(330, 5);
+            this.pnlOiv.Location = new System.Drawing.Point(5, 60);
             this.pnlOiv.Name = "pnlOiv";
-            this.pnlOiv.Size = new System.Drawing.Size(320, 75);
+            this.pnlOiv.Size = new System.Drawing.Size(315, 55);
             // 
             // rdbOiv
             // 
@@ -1209,7 +1210,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(5, 88);
+            this.label13.Location = new System.Drawing.Point(5, 118);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(95, 13);
             this.label13.Text = "Tevkifat";
@@ -1217,31 +1218,31 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // cbTevkifatTuru
             // 
-            this.cbTevkifatTuru.Location = new System.Drawing.Point(105, 85);
+            this.cbTevkifatTuru.Location = new System.Drawing.Point(105, 115);
             this.cbTevkifatTuru.Name = "cbTevkifatTuru";
-            this.cbTevkifatTuru.Size = new System.Drawing.Size(300, 21);
+            this.cbTevkifatTuru.Size = new System.Drawing.Size(160, 21);
             this.cbTevkifatTuru.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbTevkifatTuru.SelectedIndexChanged += new System.EventHandler(this.cbTevkifatTuru_SelectedIndexChanged);
             // 
             // txtTevkifatUrunOran
             // 
-            this.txtTevkifatUrunOran.Location = new System.Drawing.Point(410, 85);
+            this.txtTevkifatUrunOran.Location = new System.Drawing.Point(270, 115);
             this.txtTevkifatUrunOran.Name = "txtTevkifatUrunOran";
-            this.txtTevkifatUrunOran.Size = new System.Drawing.Size(50, 20);
+            this.txtTevkifatUrunOran.Size = new System.Drawing.Size(35, 20);
             this.txtTevkifatUrunOran.Text = "0";
             this.txtTevkifatUrunOran.TextChanged += new System.EventHandler(this.txtTevkifatUrunOran_TextChanged);
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(465, 88);
+            this.label16.Location = new System.Drawing.Point(308, 118);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(20, 13);
+            this.label16.Size = new System.Drawing.Size(15, 13);
             this.label16.Text = "%";
             this.label16.AutoSize = true;
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(5, 113);
+            this.label14.Location = new System.Drawing.Point(5, 143);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(95, 13);
             this.label14.Text = "KDV Muafiyet";
@@ -1249,16 +1250,16 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // cbKdvMuafiyetSebebi
             // 
-            this.cbKdvMuafiyetSebebi.Location = new System.Drawing.Point(105, 110);
+            this.cbKdvMuafiyetSebebi.Location = new System.Drawing.Point(105, 140);
             this.cbKdvMuafiyetSebebi.Name = "cbKdvMuafiyetSebebi";
-            this.cbKdvMuafiyetSebebi.Size = new System.Drawing.Size(300, 21);
+            this.cbKdvMuafiyetSebebi.Size = new System.Drawing.Size(210, 21);
             this.cbKdvMuafiyetSebebi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(410, 113);
+            this.label15.Location = new System.Drawing.Point(5, 165);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(200, 13);
+            this.label15.Size = new System.Drawing.Size(300, 13);
             this.label15.Text = "";
             this.label15.AutoSize = true;
             // 
@@ -1310,7 +1311,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label24
             // 
-            this.label24.Location = new System.Drawing.Point(330, 8);
+            this.label24.Location = new System.Drawing.Point(5, 108);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(95, 13);
             this.label24.Text = "Kap Cinsi";
@@ -1318,14 +1319,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // cbKapCinsi
             // 
-            this.cbKapCinsi.Location = new System.Drawing.Point(430, 5);
+            this.cbKapCinsi.Location = new System.Drawing.Point(105, 105);
             this.cbKapCinsi.Name = "cbKapCinsi";
             this.cbKapCinsi.Size = new System.Drawing.Size(200, 21);
             this.cbKapCinsi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(330, 33);
+            this.label25.Location = new System.Drawing.Point(5, 133);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(95, 13);
             this.label25.Text = "Kap Numarası";
@@ -1333,14 +1334,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtKapNumarasi
             // 
-            this.txtKapNumarasi.Location = new System.Drawing.Point(430, 30);
+            this.txtKapNumarasi.Location = new System.Drawing.Point(105, 130);
             this.txtKapNumarasi.Name = "txtKapNumarasi";
             this.txtKapNumarasi.Size = new System.Drawing.Size(200, 20);
             this.txtKapNumarasi.Text = "";
             // 
             // label26
             // 
-            this.label26.Location = new System.Drawing.Point(330, 58);
+            this.label26.Location = new System.Drawing.Point(5, 158);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(95, 13);
             this.label26.Text = "Kap Adedi";
@@ -1348,7 +1349,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtKapAdedi
             // 
-            this.txtKapAdedi.Location = new System.Drawing.Point(430, 55);
+            this.txtKapAdedi.Location = new System.Drawing.Point(105, 155);
             this.txtKapAdedi.Name = "txtKapAdedi";
             this.txtKapAdedi.Size = new System.Drawing.Size(200, 20);
             this.txtKapAdedi.Text = "";
@@ -1417,7 +1418,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(330, 8);
+            this.label33.Location = new System.Drawing.Point(5, 83);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(95, 13);
             this.label33.Text = "Özel Kod 1";
@@ -1425,14 +1426,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtOzelKod1
             // 
-            this.txtOzelKod1.Location = new System.Drawing.Point(430, 5);
+            this.txtOzelKod1.Location = new System.Drawing.Point(105, 80);
             this.txtOzelKod1.Name = "txtOzelKod1";
             this.txtOzelKod1.Size = new System.Drawing.Size(200, 20);
             this.txtOzelKod1.Text = "";
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(330, 33);
+            this.label34.Location = new System.Drawing.Point(5, 108);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(95, 13);
             this.label34.Text = "Özel Kod 2";
@@ -1440,14 +1441,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtOzelKod2
             // 
-            this.txtOzelKod2.Location = new System.Drawing.Point(430, 30);
+            this.txtOzelKod2.Location = new System.Drawing.Point(105, 105);
             this.txtOzelKod2.Name = "txtOzelKod2";
             this.txtOzelKod2.Size = new System.Drawing.Size(200, 20);
             this.txtOzelKod2.Text = "";
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(330, 58);
+            this.label35.Location = new System.Drawing.Point(5, 133);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(95, 13);
             this.label35.Text = "Özel Kod 3";
@@ -1455,14 +1456,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtOzelKod3
             // 
-            this.txtOzelKod3.Location = new System.Drawing.Point(430, 55);
+            this.txtOzelKod3.Location = new System.Drawing.Point(105, 130);
             this.txtOzelKod3.Name = "txtOzelKod3";
             this.txtOzelKod3.Size = new System.Drawing.Size(200, 20);
             this.txtOzelKod3.Text = "";
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(330, 83);
+            this.label36.Location = new System.Drawing.Point(5, 158);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(95, 13);
             this.label36.Text = "Özel Kod 4";
@@ -1470,14 +1471,14 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // txtOzelKod4
             // 
-            this.txtOzelKod4.Location = new System.Drawing.Point(430, 80);
+            this.txtOzelKod4.Location = new System.Drawing.Point(105, 155);
             this.txtOzelKod4.Name = "txtOzelKod4";
             this.txtOzelKod4.Size = new System.Drawing.Size(200, 20);
             this.txtOzelKod4.Text = "";
             // 
             // label37
             // 
-            this.label37.Location = new System.Drawing.Point(5, 80);
+            this.label37.Location = new System.Drawing.Point(230, 58);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(100, 13);
             this.label37.Text = "";
@@ -1530,7 +1531,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(410, 200);
+            this.label9.Location = new System.Drawing.Point(250, 268);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(60, 13);
             this.label9.Text = "";
@@ -1538,7 +1539,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(410, 220);
+            this.label10.Location = new System.Drawing.Point(330, 268);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(60, 13);
             this.label10.Text = "";
@@ -1546,15 +1547,15 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             // btnKaydet
             // 
-            this.btnKaydet.Location = new System.Drawing.Point(480, 545);
+            this.btnKaydet.Location = new System.Drawing.Point(820, 222);
             this.btnKaydet.Name = "btnKaydet";
             this.btnKaydet.Size = new System.Drawing.Size(100, 30);
-            this.btnKaydet.Text = "Kaydet (F1)";
+            this.btnKaydet.Text = "Kaydet (F4)";
             this.btnKaydet.Click += new System.EventHandler(this.btnKaydet_Click);
             // 
             // btnVazgec
             // 
-            this.btnVazgec.Location = new System.Drawing.Point(585, 545);
+            this.btnVazgec.Location = new System.Drawing.Point(925, 222);
             this.btnVazgec.Name = "btnVazgec";
             this.btnVazgec.Size = new System.Drawing.Size(95, 30);
             this.btnVazgec.Text = "Vazgeç";
@@ -1564,7 +1565,7 @@ namespace Csharp_Elnovan_Muhasebe
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(690, 585);
+            this.ClientSize = new System.Drawing.Size(1030, 290);
             this.KeyPreview = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Ürün Ekle";
