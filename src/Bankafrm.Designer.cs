@@ -26,6 +26,8 @@ namespace Csharp_Elnovan_Muhasebe
             this.txtHesapNo = new System.Windows.Forms.TextBox();
             this.lblIban = new System.Windows.Forms.Label();
             this.txtIban = new System.Windows.Forms.TextBox();
+            this.lblAcquirerId = new System.Windows.Forms.Label();
+            this.txtAcquirerId = new System.Windows.Forms.TextBox();
             this.btnEkle = new System.Windows.Forms.Button();
             this.btnBankaSil = new System.Windows.Forms.Button();
             this.dgvBankaIsl = new System.Windows.Forms.DataGridView();
@@ -121,6 +123,20 @@ namespace Csharp_Elnovan_Muhasebe
             this.txtIban.Name = "txtIban";
             this.txtIban.Size = new System.Drawing.Size(200, 20);
             this.txtIban.TabIndex = 4;
+            // 
+            // lblAcquirerId
+            // 
+            this.lblAcquirerId.AutoSize = true;
+            this.lblAcquirerId.Location = new System.Drawing.Point(12, 355);
+            this.lblAcquirerId.Name = "lblAcquirerId";
+            this.lblAcquirerId.Text = "AcquirerId";
+            // 
+            // txtAcquirerId
+            // 
+            this.txtAcquirerId.Location = new System.Drawing.Point(100, 352);
+            this.txtAcquirerId.Name = "txtAcquirerId";
+            this.txtAcquirerId.Size = new System.Drawing.Size(200, 20);
+            this.txtAcquirerId.TabIndex = 4;
             // 
             // btnEkle
             // 
@@ -308,6 +324,8 @@ namespace Csharp_Elnovan_Muhasebe
             this.Controls.Add(this.dgvBankaIsl);
             this.Controls.Add(this.btnBankaSil);
             this.Controls.Add(this.btnEkle);
+            this.Controls.Add(this.txtAcquirerId);
+            this.Controls.Add(this.lblAcquirerId);
             this.Controls.Add(this.txtIban);
             this.Controls.Add(this.lblIban);
             this.Controls.Add(this.txtHesapNo);
@@ -341,6 +359,8 @@ namespace Csharp_Elnovan_Muhasebe
         public System.Windows.Forms.TextBox txtHesapNo;
         internal System.Windows.Forms.Label lblIban;
         public System.Windows.Forms.TextBox txtIban;
+        internal System.Windows.Forms.Label lblAcquirerId;
+        public System.Windows.Forms.TextBox txtAcquirerId;
         public System.Windows.Forms.Button btnEkle;
         public System.Windows.Forms.Button btnBankaSil;
         public System.Windows.Forms.DataGridView dgvBankaIsl;

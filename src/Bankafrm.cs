@@ -28,9 +28,9 @@ namespace Csharp_Elnovan_Muhasebe
         public void dgvBankaGuncelle()
         {
             int seciliId = SeciliBankaId();
-            dgvBanka.DataSource = VeriServisleri.gosterTablo("select banka.id, banka.banka_adi, banka.banka_sube, banka.hesap_no, banka.iban, " +
+            dgvBanka.DataSource = VeriServisleri.gosterTablo("select banka.id, banka.banka_adi, banka.banka_sube, banka.hesap_no, banka.iban, banka.AcquirerId, " +
                 "round(ifnull(sum(case when banka_isl.tip = 'GİRİŞ' then banka_isl.tutar else -banka_isl.tutar end),0),2) as bakiye " +
-                "from banka left join banka_isl on banka_isl.banka_id = banka.id where banka.subeAdi like ?sube? group by banka.id, banka.banka_adi, banka.banka_sube, banka.hesap_no, banka.iban order by banka.banka_adi",
+                "from banka left join banka_isl on banka_isl.banka_id = banka.id where banka.subeAdi like ?sube? group by banka.id, banka.banka_adi, banka.banka_sube, banka.hesap_no, banka.iban, banka.AcquirerId order by banka.banka_adi",
                 new { sube = VeriServisleri.kullanici_subeAdi });
             dgvBanka.Columns["id"].Visible = false;
             foreach (DataGridViewRow satir in dgvBanka.Rows)
@@ -72,8 +72,8 @@ namespace Csharp_Elnovan_Muhasebe
                 MessageBox.Show("Lütfen banka adını giriniz.", "Banka", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            VeriServisleri.calistir("insert into banka(banka_adi,banka_sube,hesap_no,iban,kullaniciAdi,subeAdi) values (?banka_adi?,?banka_sube?,?hesap_no?,?iban?,?kullaniciAdi?,?subeAdi?)",
-                new banka { banka_adi = txtBankaAdi.Text.Trim(), banka_sube = txtBankaSube.Text.Trim(), hesap_no = txtHesapNo.Text.Trim(), iban = txtIban.Text.Trim(), kullaniciAdi = VeriServisleri.kullanici_kullanici, subeAdi = VeriServisleri.kullanici_subeAdi });
+            VeriServisleri.calistir("insert into banka(banka_adi,banka_sube,hesap_no,iban,AcquirerId,kullaniciAdi,subeAdi) values (?banka_adi?,?banka_sube?,?hesap_no?,?iban?,?AcquirerId?,?kullaniciAdi?,?subeAdi?)",
+                new banka { banka_adi = txtBankaAdi.Text.Trim(), banka_sube = txtBankaSube.Text.Trim(), hesap_no = txtHesapNo.Text.Trim(), iban = txtIban.Text.Trim(), AcquirerId = txtAcquirerId.Text.Trim(), kullaniciAdi = VeriServisleri.kullanici_kullanici, subeAdi = VeriServisleri.kullanici_subeAdi });
             dgvBankaGuncelle();
         }
 

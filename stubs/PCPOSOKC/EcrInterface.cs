@@ -127,6 +127,8 @@ namespace PCPOSOKC
         CommMedia ortam;
         string ecrMode = "00";
         int fisNo, zNo = 1, stan;
+        /// <summary>The bank that acquires this terminal's card payments (answered with every card payment).</summary>
+        public const string AcquirerId = "0001";
 
         public static string GetErrorExplain(int errorCode)
         {
@@ -204,6 +206,7 @@ namespace PCPOSOKC
                     rsp.Amount = req.Amount;
                     rsp.InstallmentCnt = req.InstallmentCnt;
                     rsp.TerminalId = terminalId ?? "";
+                    rsp.AcquirerId = AcquirerId;
                     rsp.CardNum = "****************";
                     rsp.CardType = "KREDI";
                     rsp.StanNum = stan.ToString("D6");
