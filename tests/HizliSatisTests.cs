@@ -91,7 +91,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         /// <summary>Açılan modal pencere üzerinde işlem yapar (ShowDialog bekleyen çağrı sürerken).</summary>
-        static void PencereyleCalis<T>(Action<T> pencerede, Action islem) where T : Form
+        internal static void PencereyleCalis<T>(Action<T> pencerede, Action islem) where T : Form
         {
             var zamanlayici = new Timer { Interval = 100 };
             zamanlayici.Tick += (s, e) =>
@@ -261,6 +261,13 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Properties.Settings.Default.VrfnYazarKasaAktif = true;
             try
             {
+                // Kullanıcı cihazın banka kodunu (AcquirerId) banka kartına yazar.
+                var bankaFrm = new Bankafrm();
+                Ortam.Goster(bankaFrm);
+                bankaFrm.txtBankaAdi.Text = "POS Banka " + ek;
+                bankaFrm.txtAcquirerId.Text = PCPOSOKC.EcrInterface.AcquirerId;
+                Ortam.Mesajlar(() => bankaFrm.btnEkle.PerformClick());
+                int posBanka = Convert.ToInt32(Tablo("select id from banka where banka_adi = ?ad?", new { ad = "POS Banka " + ek }).Rows[0][0]);
                 // Kullanıcı yazarkasa ayarını kaydeder, ana pencere cihaza bağlanır (VerifoneOtomatikBaglanti'nin yaptığı gibi).
                 var ayar = new VerifoneMx915frm();
                 Ortam.Goster(ayar);
@@ -274,7 +281,9 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 DataRow fat = SonFatura();
                 Assert.True(fat != null, string.Join(" | ", mesajlar));
                 Assert.Equal("Kredi Kartı", fat["odeme_sekli"].ToString());
-                Assert.Equal(60m, EnumCeviri.ToDecimal(Tablo("select * from banka_isl where fat_id = ?id?", new { id = fat["ID"] }).Rows[0]["tutar"]));
+                var bankaIsl = Tablo("select * from banka_isl where fat_id = ?id?", new { id = fat["ID"] });
+                Assert.Equal(60m, EnumCeviri.ToDecimal(bankaIsl.Rows[0]["tutar"]));
+                Assert.Equal(posBanka, Convert.ToInt32(bankaIsl.Rows[0]["banka_id"]));
             }
             finally
             {

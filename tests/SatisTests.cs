@@ -227,9 +227,12 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             ekle.txtBirimFiyati.Text = "100";
             ekle.txtKdv.Text = "20";
             ekle.txtIskontoYuzde.Text = "10";
-            if (ekle.txtMaliyet.Visible && ekle.txtMaliyet.Text == "") ekle.txtMaliyet.Text = "40";
+            // Satış türünde pencere 309 boyundadır: satışın kullandığı alanlar ve Kaydet görünür kalır.
+            Assert.Equal(309, ekle.Height);
+            foreach (var ad in new[] { "btnKaydet", "txtMaliyet", "txtGenelToplam", "tabControl1" })
+                Assert.True(ekle.ClientRectangle.Contains(ekle.Controls[ad].Bounds), ad);
             typeof(SatisYapUrunEklefrm).GetMethod("txtIskontoYuzde_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekle, new object[] { ekle.txtIskontoYuzde, EventArgs.Empty });
-            var mesajlar = Ortam.Mesajlar(() => ((Button)typeof(SatisYapUrunEklefrm).GetField("btnKaydet", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ekle)).PerformClick());
+            var mesajlar = Ortam.Mesajlar(() => Tus(ekle, Keys.F4));
             Assert.True(frm.dgvSatisUrun.Rows.Count == 1, string.Join(" | ", mesajlar));
             var satir = frm.dgvSatisUrun.Rows[0];
             Assert.Equal("Hizmet " + ek, satir.Cells["Ad"].Value.ToString());
@@ -237,6 +240,93 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(150m == Tutar(frm.txtAraToplam), string.Join(" | ", mesajlar) + frm.txtAraToplam.Text);
             Assert.Equal(30m, Tutar(frm.txtKdvTutar));
             Assert.Equal(180m, Tutar(frm.txtGenelToplam));
+            Ortam.FormlariKapat();
+        }
+
+        static void Tus(SatisYapUrunEklefrm ekle, Keys tus) =>
+            typeof(SatisYapUrunEklefrm).GetMethod("SatisYapUrunEklefrm_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekle, new object[] { ekle, new KeyEventArgs(tus) });
+
+        /// <summary>
+        /// İşlemi süre sınırıyla çalıştırır: süre dolarsa donmuş UI iş parçacığı kesilir, sonra açık kalan modal
+        /// pencereler kapatılır ve test düşer.
+        /// </summary>
+        static void Sureli(int saniye, Action islem)
+        {
+            var bitis = DateTime.Now.AddSeconds(saniye);
+            var bitti = new System.Threading.ManualResetEvent(false);
+            var asil = System.Threading.Thread.CurrentThread;
+            new System.Threading.Thread(() => { if (!bitti.WaitOne(saniye * 1000)) asil.Abort(); }).Start();
+            var kapatici = new Timer { Interval = 200 };
+            kapatici.Tick += (s, e) =>
+            {
+                if (DateTime.Now > bitis)
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) f.Close();
+            };
+            kapatici.Start();
+            try { islem(); }
+            catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+            finally { bitti.Set(); kapatici.Dispose(); }
+            Assert.True(DateTime.Now < bitis, saniye + " saniyede bitmedi (donma)");
+        }
+
+        [Fact]
+        public void UrunDuzeltKartinFiyatlariylaAcilirDegisikligiKaydeder()
+        {
+            string b = "B8" + ek;
+            StokEkle(b, 100, 18);
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
+            Barkodla(frm, b);
+            string[] fiyatlar = null;
+            var mesajlar = new System.Collections.Generic.List<string>();
+            // Kesilen Load'un catch'i bir mesaj gösterir; Ortam.Mesajlar onu kapatır.
+            Sureli(20, () => mesajlar = Ortam.Mesajlar(() => HizliSatisTests.PencereyleCalis<SatisYapUrunEklefrm>(ekle =>
+            {
+                fiyatlar = ekle.cbFiyatlar.Items.Cast<VeriServisleri.ComboboxItem>().Take(3).Select(x => x.Aciklama + " " + x.Fiyat.ToString("N")).ToArray();
+                ekle.txtMiktar.Text = "3";
+                Tus(ekle, Keys.F4);
+            }, () => frm.btnUrunDuzelt.PerformClick())));
+            Assert.Equal(new[] { "Satış Fiyatı 100,00", "Alış Fiyatı 50,00" }, fiyatlar);
+            Assert.True(frm.dgvSatisUrun.Rows.Count == 1, string.Join(" | ", mesajlar));
+            Assert.Equal("3", frm.dgvSatisUrun.Rows[0].Cells["Miktar"].Value.ToString());
+            Assert.Equal(354m, Tutar(frm.txtGenelToplam));
+            Ortam.FormlariKapat();
+        }
+
+        [Fact]
+        public void StokBulIleEklenenSatirlaFaturaKaydedilir()
+        {
+            string b1 = "B9" + ek, b2 = "BA" + ek;
+            int s1 = StokEkle(b1, 100, 18), s2 = StokEkle(b2, 50, 8);
+            int cari = CariEkle();
+            var frm = YeniSatis("SATIŞ FATURASI", cari);
+            Barkodla(frm, b1);
+            var mesajlar = new System.Collections.Generic.List<string>();
+            HizliSatisTests.PencereyleCalis<SatisYapUrunEklefrm>(ekle =>
+            {
+                HizliSatisTests.PencereyleCalis<SatisYapUrunBulfrm>(bul =>
+                {
+                    bul.txtAra.Text = b2;
+                    bul.btnSec.PerformClick();
+                }, () => Tus(ekle, Keys.F1));
+                ekle.txtMiktar.Text = "2";
+                mesajlar = Ortam.Mesajlar(() => Tus(ekle, Keys.F4));
+                if (ekle.Visible)
+                    ekle.Close();
+            }, () => frm.btnUrunEkle.PerformClick());
+            Assert.True(frm.dgvSatisUrun.Rows.Count == 2, string.Join(" | ", mesajlar));
+            Assert.Equal(s2.ToString(), frm.dgvSatisUrun.Rows[1].Cells["stok_id"].Value.ToString());
+            // 100 + %18 = 118; 2 x 50 + %8 = 108
+            Assert.Equal(226m, Tutar(frm.txtGenelToplam));
+
+            mesajlar = Ortam.Mesajlar(() => frm.btnSatisKaydet.PerformClick());
+            var fat = Tablo("select ID from FATURA where EVRAK_NO = ?no?", new { no = "F" + ek });
+            Assert.True(fat.Rows.Count == 1, string.Join(" | ", mesajlar));
+            int fatId = Convert.ToInt32(fat.Rows[0]["ID"]);
+            Assert.Equal(2, Tablo("select * from FAT_ISL where FAT_ID = ?fatId?", new { fatId }).Rows.Count);
+            var stokIsl = Tablo("select * from stok_isl where fat_id = ?fatId? order by stok_id", new { fatId });
+            Assert.Equal(new[] { s1, s2 }, stokIsl.Rows.Cast<DataRow>().Select(x => Convert.ToInt32(x["stok_id"])).ToArray());
+            Assert.Equal(2m, EnumCeviri.ToDecimal(stokIsl.Rows[1]["adet"]));
+            Assert.Equal(226m, EnumCeviri.ToDecimal(Tablo("select borc from cari_isl where fat_id = ?fatId?", new { fatId }).Rows[0]["borc"]));
             Ortam.FormlariKapat();
         }
 
