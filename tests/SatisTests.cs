@@ -297,8 +297,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         {
             string b1 = "B9" + ek, b2 = "BA" + ek;
             int s1 = StokEkle(b1, 100, 18), s2 = StokEkle(b2, 50, 8);
-            int cari = CariEkle();
-            var frm = YeniSatis("SATIŞ FATURASI", cari);
+            var frm = YeniSatis("SATIŞ FATURASI", CariEkle());
             Barkodla(frm, b1);
             var mesajlar = new System.Collections.Generic.List<string>();
             HizliSatisTests.PencereyleCalis<SatisYapUrunEklefrm>(ekle =>
