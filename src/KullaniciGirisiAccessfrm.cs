@@ -19,7 +19,7 @@ namespace Csharp_Elnovan_Muhasebe
         protected override void BaglantiKur()
         {
             VeriServisleri.Donem = "_" + DateTime.Now.Year;
-            VeriServisleri.baglanti = new OleDbConnection("Provider=Microsoft.Jet.oledb.4.0;Data Source=" + Application.StartupPath + "\\data" + VeriServisleri.Donem + ".bll;Jet       OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;");
+            VeriServisleri.baglanti = new OleDbConnection(VeriServisleri.AccessBaglantiMetni);
         }
     }
 }

@@ -871,7 +871,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 if(VeriServisleri.baglanti == null)
                 {
-                    VeriServisleri.baglanti = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.oledb.4.0;Data Source=" + Application.StartupPath + "\\data" + Donem + ".bll;Jet       OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;");
+                    VeriServisleri.baglanti = new System.Data.OleDb.OleDbConnection(AccessBaglantiMetni);
                 }
                 
                 System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(sql, (System.Data.OleDb.OleDbConnection)VeriServisleri.baglanti);

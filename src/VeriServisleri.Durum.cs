@@ -19,6 +19,8 @@ namespace Csharp_Elnovan_Muhasebe
     {
         public static IDbConnection baglanti = new MySqlConnection();
         public static IDbConnection baglanti2 = new MySqlConnection();
+        /// <summary>Ücretsiz sürümün (Access) dönem veritabanı <c>data&lt;Donem&gt;.bll</c>.</summary>
+        public static string AccessBaglantiMetni => "Provider=Microsoft.Jet.oledb.4.0;Data Source=" + Application.StartupPath + "\\data" + Donem + ".bll;Jet       OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
         public static MySqlConnection vtBaglanti = new MySqlConnection();
         public static MySqlConnection baglantiFirmaOlustur = new MySqlConnection();
 
