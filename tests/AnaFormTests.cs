@@ -122,9 +122,9 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         // Ana pencerenin iç denetimleri ve olayları (tasarımcı alanları private).
-        static AnaForm Ana => (AnaForm)Application.OpenForms["AnaForm"];
-        static T Alan<T>(string ad) => (T)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(Ana);
-        static void Cagir(string metod, params object[] prm) => typeof(AnaForm).GetMethod(metod, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ana, prm);
+        internal static AnaForm Ana => (AnaForm)Application.OpenForms["AnaForm"];
+        internal static T Alan<T>(string ad) => (T)typeof(AnaForm).GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(Ana);
+        internal static void Cagir(string metod, params object[] prm) => typeof(AnaForm).GetMethod(metod, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Ana, prm);
         static void Yaz(string sql) => VeriServisleri.calistir(sql, new { });
         static void Yaz<T>(string sql, T prm) => VeriServisleri.calistir(sql, prm);
 

@@ -49,9 +49,6 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Contains(mesajlar, x => x.Contains("boş"));
         }
 
-        const System.Reflection.BindingFlags Ozel = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-        static T Alan<T>(AnaForm ana, string ad) => (T)typeof(AnaForm).GetField(ad, Ozel).GetValue(ana);
-
         [Fact]
         public void OturumuKapatGiriseDonerVeYeniKullaniciKendiHaklariylaGirer()
         {
@@ -59,8 +56,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             try
             {
                 VeriServisleri.calistir("delete from users where kullanici = 'kasasiz'", new { });
-                var ana = Application.OpenForms.OfType<AnaForm>().Single();
-                Alan<ToolStripMenuItem>(ana, "kullanıcıAyarlarıToolStripMenuItem").PerformClick();
+                AnaFormTests.Alan<ToolStripMenuItem>("kullanıcıAyarlarıToolStripMenuItem").PerformClick();
                 ((KullaniciAyarlarifrm)Application.OpenForms["KullaniciAyarlarifrm"]).btnYeni.PerformClick();
                 var islem = (KullaniciAyarlariIslemlerifrm)Application.OpenForms["KullaniciAyarlariIslemlerifrm"];
                 islem.txtKullaniciAdi.Text = "kasasiz";
@@ -68,7 +64,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 islem.cbSubeler.SelectedItem = "Merkez";
                 Assert.Empty(Ortam.Mesajlar(() => islem.btnKaydet.PerformClick()));
 
-                Alan<ToolStripMenuItem>(ana, "oturumuKapatToolStripMenuItem").PerformClick();
+                AnaFormTests.Alan<ToolStripMenuItem>("oturumuKapatToolStripMenuItem").PerformClick();
                 for (int i = 0; i < 5; i++)
                     Application.DoEvents();
                 var giris = Application.OpenForms.OfType<KullaniciGirisifrm>().Single();
@@ -80,11 +76,11 @@ namespace Csharp_Elnovan_Muhasebe.Tests
                 giris.txtKullaniciAdi.Text = "kasasiz";
                 giris.txtSifre.Text = "1234";
                 Assert.Empty(Ortam.Mesajlar(() => giris.btnGiris.PerformClick()));
-                ana = Application.OpenForms.OfType<AnaForm>().Single();
+                var ana = Application.OpenForms.OfType<AnaForm>().Single();
                 Assert.Equal("kasasiz", VeriServisleri.kullanici_kullanici);
                 // Kasa düğmesi hakkı olmayana kapalı görünür; Kasa ekranının kendi yolu da mesajla reddeder.
                 Assert.False(ana.btnKasalar.Enabled);
-                var mesajlar = Ortam.Mesajlar(() => typeof(AnaForm).GetMethod("kasaHaraketleriToolStripMenuItem_Click_1", Ozel).Invoke(ana, new object[] { ana, EventArgs.Empty }));
+                var mesajlar = Ortam.Mesajlar(() => AnaFormTests.Cagir("kasaHaraketleriToolStripMenuItem_Click_1", ana, EventArgs.Empty));
                 Assert.Contains(mesajlar, x => x.Contains("Bu bölüm için yetkiniz bulunmamaktadır."));
                 Assert.Null(Application.OpenForms["Kasalarfrm"]);
             }
