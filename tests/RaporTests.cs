@@ -122,6 +122,22 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void GenelBakiyeRaporuMenudenAcilirKasaHareketiniVerir()
+        {
+            var kasaAdi = "Genel Kasa " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int kasaId = Ekle("insert into kasalar (kasaAdi, subeAdi) values (?kasaAdi?, 'Merkez')", new { kasaAdi });
+            Ekle("insert into kasalar_isl (kasalar_id, tip, tarih, tutar, subeAdi) values (?kasaId?, 'GİRİŞ(+)', now(), 75, 'Merkez')", new { kasaId });
+
+            AnaFormTests.Cagir("genelRaporToolStripMenuItem_Click", null, EventArgs.Empty);
+            var form = (GenelBakiyeRaporuTarihSecfrm)Application.OpenForms["GenelBakiyeRaporuTarihSecfrm"];
+            var raporlar = Raporlar(() => ((Button)form.Controls["btnRaporla"]).PerformClick());
+
+            Assert.True(form.IsDisposed);
+            var satir = Veri(raporlar.Single().Item2, "bakiyeler").Select("ODEMETUR = 'KASA' AND ODEMEYER = '" + kasaAdi + "'").Single();
+            Assert.Equal(75.0, Convert.ToDouble(satir["GIRIS"]));
+        }
+
+        [Fact]
         public void GiderDetayliRaporGiderKartiYokkenBosRaporAcar()
         {
             var form = new GiderRaporlafrm();
