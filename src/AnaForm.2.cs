@@ -125,10 +125,10 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 toplamGiris3 = 0;
             }
-            cumle = "SELECT CAST(SUM(GTOPLAM) AS DECIMAL(15,2)) AS toplamCikis1  FROM fatura WHERE FATURA_TURU='SATIŞ FATURASI'" + tarih.Replace("tarih", "FAT_TARIH");
+            cumle = "SELECT CAST(SUM(GTOPLAM) AS DECIMAL(15,2)) AS toplamCikis1  FROM fatura WHERE FATURA_TURU='SATIŞ FATURASI' and subeAdi = '" + subeAdi + "'" + tarih.Replace("tarih", "FAT_TARIH");
             if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Access)
             {
-                cumle = "SELECT SUM(GTOPLAM) AS toplamCikis1 FROM fatura WHERE FATURA_TURU='SATIŞ FATURASI'" + tarih.Replace("tarih", "FAT_TARIH");
+                cumle = "SELECT SUM(GTOPLAM) AS toplamCikis1 FROM fatura WHERE FATURA_TURU='SATIŞ FATURASI' and subeAdi = '" + subeAdi + "'" + tarih.Replace("tarih", "FAT_TARIH");
             }
             DataSet dsToplamCikis3 = new DataSet();
             dsToplamCikis3 = VeriServisleri.goster(cumle, false);

@@ -132,12 +132,18 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         public void AcilistaGenelDurumVeritabanindanDoldurulur()
         {
             Yaz("insert into kasalar_isl(tip, tarih, tutar, subeAdi) values ('GİRİŞ(+)', CURDATE(), 123.45, 'Merkez')");
+            Yaz("insert into fatura(FATURA_TURU, FAT_TARIH, GTOPLAM, subeAdi) values ('SATIŞ FATURASI', CURDATE(), 543.21, 'Başka Şube')");
             var beklenen = Convert.ToDouble(VeriServisleri.gosterTablo("select SUM(tutar) from kasalar_isl where tip = 'GİRİŞ(+)' and subeAdi = 'Merkez' and tarih = CURDATE()").Rows[0][0]);
+            var satis = VeriServisleri.gosterTablo("select SUM(GTOPLAM) from fatura where FATURA_TURU = 'SATIŞ FATURASI' and subeAdi = 'Merkez' and DATE(FAT_TARIH) = CURDATE()").Rows[0][0];
             Ortam.GirisYap();
-            var giris = (LiveCharts.Wpf.ColumnSeries)Alan<LiveCharts.WinForms.CartesianChart>("GunlukGirisCikisGrafik").Series[0];
+            var grafik = Alan<LiveCharts.WinForms.CartesianChart>("GunlukGirisCikisGrafik");
+            var giris = (LiveCharts.Wpf.ColumnSeries)grafik.Series[0];
             Assert.Equal(beklenen, Convert.ToDouble(giris.Values[0]), 2);
+            // Satış faturası çıkışı da yalnız kullanıcının şubesini toplar.
+            Assert.Equal(satis is DBNull ? 0 : Convert.ToDouble(satis), Convert.ToDouble(((LiveCharts.Wpf.ColumnSeries)grafik.Series[1]).Values[2]), 2);
             Assert.True(Alan<Control>("gbGenelDurum").Visible);
             Yaz("delete from kasalar_isl where tutar = 123.45");
+            Yaz("delete from fatura where GTOPLAM = 543.21");
         }
 
         [Fact]
