@@ -406,7 +406,10 @@ namespace Csharp_Elnovan_Muhasebe
             {
             }
             else
+            {
+                islemTamamlandiMi = false;
                 backgroundWorker1.RunWorkerAsync();
+            }
         }
         public bool VerifoneCalistir()
         {
