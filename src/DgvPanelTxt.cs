@@ -37,7 +37,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
                 {
                     dgvTxtDuzenle(dgvTemp, aramaFonk);
-                    Panel p = panelGetir("pnl" + dgvTemp.Name);
+                    Panel p = aramapanelleri.FirstOrDefault(x => x.Name == "pnl" + dgvTemp.Name && x.Parent == dgvTemp.Parent);
                     // The inner panel moves by the scroll delta. For example, scrolling from 40 to
                     // 100 moves it 60 pixels left, so each box stays over its column.
                     if (e.NewValue > e.OldValue) //sağa doğru sürükleme
@@ -133,15 +133,15 @@ namespace Csharp_Elnovan_Muhasebe
                     // A panel left with no inner panel is dropped from the list. The break right
                     // after Remove stops the loop before the enumerator moves on. varmi stays
                     // false, so the row is built again below.
-                    if (disPanel.Controls.Count == 0 && disPanel.Name == "pnl" + dgvTemp.Name)
+                    if (disPanel.Controls.Count == 0 && disPanel.Name == "pnl" + dgvTemp.Name && disPanel.Parent == dgvTemp.Parent)
                     {
                         aramapanelleri.Remove(disPanel);
                         break;
                     }
-                    // Only the first panel named "pnl" + grid name is laid out. The break at the
+                    // Only the first panel named "pnl" + grid name on the grid's parent is laid out. The break at the
                     // end ends the search, so varmi keeps true on a match even though non-matching
                     // panels set it back to false.
-                    if (disPanel.Name == "pnl" + dgvTemp.Name)
+                    if (disPanel.Name == "pnl" + dgvTemp.Name && disPanel.Parent == dgvTemp.Parent)
                     {
                         varmi = true;
                         disPanel.Width = dgvTemp.Width;
@@ -183,12 +183,24 @@ namespace Csharp_Elnovan_Muhasebe
                                 txtTemp.Top = 5;
                                 txtTemp.Left = toplam;
                                 toplam += column.Width;
+                                txtTemp.KeyDown += (p1, p2) =>
+                                {
+                                    if (((TextBox)p1).Text != "")
+                                    {
+                                        if (!Kutular.ContainsKey(txtTemp.Parent.Parent.Name)) return;
+                                        List<TextBox> lst = Kutular[txtTemp.Parent.Parent.Name];
+                                        if (!lst.Contains((TextBox)p1))
+                                            lst.Add((TextBox)p1);
+                                    }
+                                };
+                                txtTemp.KeyDown += aramaFonk.Invoke;
 
                                 icPanel.Controls.Add(txtTemp);
                             }
                                 
                             }
                         }
+                        icPanel.Width = toplam;
                         break;
 
                     }
@@ -205,8 +217,8 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
         /// <summary>
-        /// Returns null when no panel has the name. The scroll handler uses the result without
-        /// checking.
+        /// Returns null when no panel has the name. The scroll handler does its own lookup by
+        /// name and parent.
         /// </summary>
         public static Panel panelGetir(string isim)
         {
