@@ -482,9 +482,9 @@ namespace Csharp_Elnovan_Muhasebe
         public void PdfEfaturaIndir(string eFaturaID, SenaryoEnum senaryo, bool gelenMi, bool taslakMi)
         {
             ElnovanEfaturaApi client = CreateElnovanApiClient();
-            // When taslakMi is true this asks for XML, but the bytes are still saved with a .pdf
+            // PDF is requested for drafts as well, so the bytes match the .pdf
             // extension.
-            SonucOfInvoiceDataResponse res = client.eFaturaYazdir(eFaturaID, senaryo, (gelenMi ? GidenGelenEnum.Gelen : GidenGelenEnum.Giden), (taslakMi ? DosyaTuruEnum.Xml : DosyaTuruEnum.Pdf), taslakMi);
+            SonucOfInvoiceDataResponse res = client.eFaturaYazdir(eFaturaID, senaryo, (gelenMi ? GidenGelenEnum.Gelen : GidenGelenEnum.Giden), DosyaTuruEnum.Pdf, taslakMi);
 
             if (res.basariliMi)
             {
