@@ -475,8 +475,7 @@ namespace Csharp_Elnovan_Muhasebe
             if (eFaturaAyarBilgileriAl()!=null)
             {
                 eFaturaAktif = true;
-                // Cross-thread checks are turned off before the worker thread below starts
-                // touching controls.
+                // Cross-thread checks are turned off here.
                 CheckForIllegalCrossThreadCalls = false;
                 comboboxSelectedIndexDuzenle();
                 // An empty filter string is passed to fill the drafts grid. Cell formatting runs
@@ -507,11 +506,10 @@ namespace Csharp_Elnovan_Muhasebe
 
                 chartAnaSayfa();
 
-                // The incoming/outgoing summary panels are filled on a separate thread so the form
-                // can finish loading without waiting on them. It starts after the chart has been
-                // drawn.
-                System.Threading.Thread thread1 = new System.Threading.Thread(tblPanelleriGuncelleGelenGiden);
-                thread1.Start();
+                // The incoming/outgoing summary panels are filled on the UI thread after Load
+                // returns, so the form can finish loading without waiting on them. It is queued
+                // after the chart has been drawn.
+                BeginInvoke(new System.Threading.ThreadStart(tblPanelleriGuncelleGelenGiden));
                 
 
                 
