@@ -243,7 +243,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                                 string efaturaNo = dgvGidenIrsaliyeler.Rows[secilenIndeks].Cells["eFaturaNo"].Value.ToString();
                                 string carimail = dgvGidenIrsaliyeler.Rows[secilenIndeks].Cells["CARI_MAIL"].Value.ToString();
-                                Regex gecerlilik = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                                Regex gecerlilik = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
                                 if (!gecerlilik.IsMatch(carimail))
                                 {
                                     continue;
