@@ -102,10 +102,10 @@ namespace Csharp_Elnovan_Muhasebe
                                     {
                                         DataTable dt2 = new DataTable();
                                         // This lookup and the update after the mail use
-                                        // DespatchNumber, while the status update above uses
-                                        // DespatchId. Both have to match eFaturaNo for the mail to
+                                        // DespatchId, like the status update above. It has to
+                                        // match eFaturaNo for the mail to
                                         // find the row and mark it as sent.
-                                        dt2 = VeriServisleri.goster("select * from FATURA where efaturaNo = '" + SqlMetin(item.DespatchNumber) + "'", false).Tables[0];
+                                        dt2 = VeriServisleri.goster("select * from FATURA where efaturaNo = '" + SqlMetin(item.DespatchId) + "'", false).Tables[0];
                                         if (dt2.Rows.Count > 0)
                                         {
                                             String mailBody = mailBodyDuzenle(dt2.Rows[0]["UNVAN"].ToString(), dt2.Rows[0]["FAT_TARIH"].ToString(), dt2.Rows[0]["EVRAK_NO"].ToString(), dt2.Rows[0]["GTOPLAM"].ToString(), dt2.Rows[0]["eFaturaSenaryo"].ToString(), dt2.Rows[0]["eFaturaTipi"].ToString(), dt2.Rows[0]["eFaturaSenaryoTipi"].ToString());
@@ -113,9 +113,9 @@ namespace Csharp_Elnovan_Muhasebe
                                             // its last three flags set to false.
                                             // eFaturaMailGonderildiMi is set only when
                                             // GidenFaturaMailGonder returns true.
-                                            if (GidenFaturaMailGonder(dt2.Rows[0]["CARI_MAIL"].ToString(), "E-Fatura / E-Arşiv. Fatura No: " + dt2.Rows[0]["EVRAK_NO"].ToString(), mailBody, EFaturaYazdir(item.DespatchNumber.ToString(), eFaturaGidenSenaryo, false, false, false)))
+                                            if (GidenFaturaMailGonder(dt2.Rows[0]["CARI_MAIL"].ToString(), "E-Fatura / E-Arşiv. Fatura No: " + dt2.Rows[0]["EVRAK_NO"].ToString(), mailBody, EFaturaYazdir(item.DespatchId.ToString(), eFaturaGidenSenaryo, false, false, false)))
                                             {
-                                                VeriServisleri.calistir("update FATURA set eFaturaMailGonderildiMi = true where eFaturaNo = '" + SqlMetin(item.DespatchNumber) + "'", "", false, true);
+                                                VeriServisleri.calistir("update FATURA set eFaturaMailGonderildiMi = true where eFaturaNo = '" + SqlMetin(item.DespatchId) + "'", "", false, true);
                                             }
                                         }
 
@@ -470,11 +470,10 @@ namespace Csharp_Elnovan_Muhasebe
                     string eFaturaIDSutunu =  dgvGelenIrsaliyeler.Columns.Contains("eFaturaNo") ? "eFaturaNo" : "DespatchId";
                     string eFaturaSenaryoTipiSutun = dgvGelenIrsaliyeler.Columns.Contains("eFaturaNo") ? "eFaturaSenaryoTipi" : "TypeName";
                     // Selected rows are read from the Sec check box, with null counting as
-                    // unchecked. The Tag cast means this works only for rows that carry an
-                    // InboxDespatchListItem.
+                    // unchecked. Each row's ID is read from the ETTN column of its grid shape.
                     PdfEfaturaCokluIndirme[] collectionList = dgvGelenIrsaliyeler.Rows.Cast<DataGridViewRow>().Where(x => (x.Cells["Sec"].Value != null ? (bool)x.Cells["Sec"].Value : false)).Select(x => new PdfEfaturaCokluIndirme
                     {
-                        eFaturaID = ((InboxDespatchListItem)x.Tag).DespatchNumber,
+                        eFaturaID = x.Cells[eFaturaIDSutunu].Value.ToString(),
                         GelenMi = true,
                         TaslakMi = false,
                         Senaryo = (SenaryoEnum)(x.Cells[eFaturaSenaryoTipiSutun].Value != null ? EnumCeviri.ToEnum<SenaryoEnum>(x.Cells[eFaturaSenaryoTipiSutun].Value.ToString()) : 0),
@@ -529,11 +528,11 @@ namespace Csharp_Elnovan_Muhasebe
                     {
 
                         // EnumCeviri.ToBoolean reads the selection here. Entries are built with
-                        // GelenMi set to false even though the rows are received notes.
+                        // GelenMi set to true, as the rows are received notes.
                         XMLEfaturaCokluIndirme[] document = dgvGelenIrsaliyeler.Rows.Cast<DataGridViewRow>().Where(x => EnumCeviri.ToBoolean(x.Cells["Sec"].Value)).Select(x => new XMLEfaturaCokluIndirme
                         {
                             eFaturaID = x.Cells["eFaturaNo"].Value.ToString(),
-                            GelenMi = false,
+                            GelenMi = true,
                             TaslakMi = false,
                             Senaryo=EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString()) 
                         }).ToArray();
@@ -580,9 +579,9 @@ namespace Csharp_Elnovan_Muhasebe
                     GelenObjeKitleCoz(true, false);
                     Application.DoEvents();
                     int secilen = dgvGelenIrsaliyeler.CurrentRow == null ? 0 : dgvGelenIrsaliyeler.CurrentRow.Index;
-                    // This reads the eFaturaNo cell whatever the grid's shape, so it depends on
-                    // the local-table column set being present.
-                    string uuid = dgvGelenIrsaliyeler.Rows[secilen].Cells["eFaturaNo"].Value.ToString();
+                    // This reads the eFaturaNo cell for local rows and the DespatchId of the
+                    // Tag for rows loaded from the service.
+                    string uuid = dgvGelenIrsaliyeler.Columns.Contains("eFaturaNo") ? dgvGelenIrsaliyeler.Rows[secilen].Cells["eFaturaNo"].Value.ToString() : ((InboxDespatchListItem)dgvGelenIrsaliyeler.Rows[secilen].Tag).DespatchId;
                     EFaturaYazdir(uuid, eFaturaGelenSenaryo, true, true, false);
                     GelenObjeKitleCoz(false, false);
                 }
