@@ -424,9 +424,8 @@ namespace Csharp_Elnovan_Muhasebe
                 FolderBrowserDialog fol1 = new FolderBrowserDialog();
                 fol1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 fol1.Description = "Xml olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-                fol1.ShowDialog();
-                // A cancelled dialog keeps the preset Desktop path, so files are still written to
-                // the Desktop. The length check only skips an empty path.
+                if (fol1.ShowDialog() != DialogResult.OK) return;
+                // A cancelled dialog writes nothing. The length check only skips an empty path.
                 if (fol1.SelectedPath.Length > 1)
                 {
                     string dosyaYolu = fol1.SelectedPath;
@@ -453,7 +452,7 @@ namespace Csharp_Elnovan_Muhasebe
             FolderBrowserDialog fol1 = new FolderBrowserDialog();
             fol1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fol1.Description = "Xml olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-            fol1.ShowDialog();
+            if (fol1.ShowDialog() != DialogResult.OK) return;
             if (fol1.SelectedPath.Length > 1)
             {
                 string dosyaYolu = fol1.SelectedPath;
@@ -491,7 +490,7 @@ namespace Csharp_Elnovan_Muhasebe
                 FolderBrowserDialog fol = new FolderBrowserDialog();
                 fol.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 fol.Description = "Pdf olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-                fol.ShowDialog();
+                if (fol.ShowDialog() != DialogResult.OK) return;
                 if (fol.SelectedPath.Length > 1)
                 {
                     string dosyaYolu = fol.SelectedPath;
@@ -513,7 +512,7 @@ namespace Csharp_Elnovan_Muhasebe
             FolderBrowserDialog fol = new FolderBrowserDialog();
             fol.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             fol.Description = "Pdf olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-            fol.ShowDialog();
+            if (fol.ShowDialog() != DialogResult.OK) return;
             if (fol.SelectedPath.Length > 1)
             {
                 string dosyaYolu = fol.SelectedPath;

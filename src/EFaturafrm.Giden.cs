@@ -47,7 +47,7 @@ namespace Csharp_Elnovan_Muhasebe
         }
 
         /// <summary>
-        /// Downloads the list's checked invoices as PDF or XML in one multi-download when more than one is
+        /// Downloads the list's checked invoices as PDF or XML in one multi-download when any is
         /// checked, otherwise the current one; kitleCoz is told whether it is a multi-download.
         /// </summary>
         private void ListedenIndir(DataGridView dgv, SenaryoEnum senaryo, bool taslakMi, bool pdf, Action<bool, bool> kitleCoz)
@@ -57,7 +57,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (dgv.Rows.Count > 0)
                 {
                     var secili = dgv.Rows.Cast<DataGridViewRow>().Where(x => EnumCeviri.ToBoolean(x.Cells["Sec"].Value)).ToList();
-                    bool coklu = secili.Count > 1;
+                    bool coklu = secili.Count > 0;
                     kitleCoz(true, coklu);
                     Application.DoEvents();
                     if (coklu && pdf)

@@ -573,8 +573,8 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 if (dgvGidenIrsaliyeler.Rows.Count > 0)
                 {
-                    // More than one checked row leads to a bulk download. With zero or one checked
-                    // row, the current row is downloaded, and that need not be the checked row.
+                    // Any checked row leads to a bulk download. With no checked row, the current
+                    // row is downloaded.
                     PdfEfaturaCokluIndirme[] fatPDFList = dgvGidenIrsaliyeler.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["Sec"].Value != null && (bool)x.Cells["Sec"].Value).Select(x => new PdfEfaturaCokluIndirme
                     {
                         eFaturaID = x.Cells["eFaturaNo"].Value.ToString(),
@@ -582,7 +582,7 @@ namespace Csharp_Elnovan_Muhasebe
                         TaslakMi = false,
                         Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString())
                     }).ToArray();
-                    if (fatPDFList.Length > 1)
+                    if (fatPDFList.Length > 0)
                     {
                         GidenObjeKitleCoz(true);
                         PdfEfaturaCokluIndir(fatPDFList.ToArray());
@@ -619,9 +619,9 @@ namespace Csharp_Elnovan_Muhasebe
                         TaslakMi = false,
                         Senaryo = EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString())
                     }).ToArray();
-                    // Same rule as the PDF download: a bulk download only for two or more checked
-                    // rows, otherwise the current row.
-                    if (efaturaXml.Length > 1)
+                    // Same rule as the PDF download: a bulk download for any checked row,
+                    // otherwise the current row.
+                    if (efaturaXml.Length > 0)
                     {
                         GidenObjeKitleCoz(true);
                         XmlEfaturaIndirCoklu(efaturaXml.ToArray());

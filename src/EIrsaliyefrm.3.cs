@@ -479,10 +479,10 @@ namespace Csharp_Elnovan_Muhasebe
                         Senaryo = (SenaryoEnum)(x.Cells[eFaturaSenaryoTipiSutun].Value != null ? EnumCeviri.ToEnum<SenaryoEnum>(x.Cells[eFaturaSenaryoTipiSutun].Value.ToString()) : 0),
                     }).ToArray();
 
-                    // Bulk download is used only when more than one row is selected. With one or
-                    // zero selected rows, the current row is downloaded instead. The bulk path
-                    // locks the outgoing controls, not the incoming ones.
-                    if (collectionList.Length > 1)
+                    // Bulk download is used when any row is selected. With no selected row, the
+                    // current row is downloaded instead. The bulk path locks the outgoing
+                    // controls, not the incoming ones.
+                    if (collectionList.Length > 0)
                     {
                         GidenObjeKitleCoz(true, false);
                         PdfEfaturaCokluIndir(collectionList);
@@ -537,7 +537,7 @@ namespace Csharp_Elnovan_Muhasebe
                             Senaryo=EnumCeviri.ToEnum<SenaryoEnum>(x.Cells["eFaturaSenaryoTipi"].Value.ToString()) 
                         }).ToArray();
 
-                        if (document.Length > 1)
+                        if (document.Length > 0)
                         {
                             GelenObjeKitleCoz(true, false);
                             XmlEfaturaIndirCoklu(document);

@@ -404,10 +404,9 @@ namespace Csharp_Elnovan_Muhasebe
             FolderBrowserDialog folderBrowserDlg1 = new FolderBrowserDialog();
             folderBrowserDlg1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             folderBrowserDlg1.Description = "Pdf olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-            folderBrowserDlg1.ShowDialog();
+            if (folderBrowserDlg1.ShowDialog() != DialogResult.OK) return;
 
-            // The length check is the only cancel test. Cancelling keeps the preset Desktop path,
-            // so the files are still written there.
+            // Cancelling the dialog returns above, so no file is written.
             if (folderBrowserDlg1.SelectedPath.Length > 1)
             {
                 string faturalarinKaydedilecegiKlasor = folderBrowserDlg1.SelectedPath;
@@ -441,7 +440,7 @@ namespace Csharp_Elnovan_Muhasebe
                 FolderBrowserDialog folderBrowserDlg1 = new FolderBrowserDialog();
                 folderBrowserDlg1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 folderBrowserDlg1.Description = "Pdf olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-                folderBrowserDlg1.ShowDialog();
+                if (folderBrowserDlg1.ShowDialog() != DialogResult.OK) return;
 
                 if (folderBrowserDlg1.SelectedPath.Length > 1)
                 {
@@ -472,9 +471,9 @@ namespace Csharp_Elnovan_Muhasebe
                                                                             TaslakMi = true,
                                                                             Senaryo = x.Cells["eFaturaSenaryoTipi"].Value.ToString().ToEnum<Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS.SenaryoEnum>()
                                                                         }).ToArray();
-                    // Batch mode starts only when more than one row is ticked. With exactly one
-                    // ticked, the current row is used instead of the ticked one.
-                    if (hangilerininIndireceksin.Length > 1)
+                    // Batch mode starts when at least one row is ticked. With none ticked, the
+                    // current row is used.
+                    if (hangilerininIndireceksin.Length > 0)
                     {
                         taslakObjeKitleCoz(true);
                         PdfEfaturaCokluIndir(hangilerininIndireceksin);
@@ -507,7 +506,7 @@ namespace Csharp_Elnovan_Muhasebe
                 FolderBrowserDialog folderBrowserDlg1 = new FolderBrowserDialog();
                 folderBrowserDlg1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 folderBrowserDlg1.Description = "Xml olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-                folderBrowserDlg1.ShowDialog();
+                if (folderBrowserDlg1.ShowDialog() != DialogResult.OK) return;
 
                 if (folderBrowserDlg1.SelectedPath.Length > 1)
                 {
@@ -531,7 +530,7 @@ namespace Csharp_Elnovan_Muhasebe
             FolderBrowserDialog folderBrowserDlg1 = new FolderBrowserDialog();
             folderBrowserDlg1.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             folderBrowserDlg1.Description = "Xml olarak fatura dosyasının kaydedileceği klasörü seçiniz";
-            folderBrowserDlg1.ShowDialog();
+            if (folderBrowserDlg1.ShowDialog() != DialogResult.OK) return;
 
             if (folderBrowserDlg1.SelectedPath.Length > 1)
             {
@@ -569,9 +568,9 @@ namespace Csharp_Elnovan_Muhasebe
                                                                             Senaryo = x.Cells["eFaturaSenaryoTipi"].Value.ToString().ToEnum<Csharp_Elnovan_Muhasebe.EIrsaliyeApiWS.SenaryoEnum>()
                                                                         }).ToArray();
 
-                    // Same rule as the PDF button: more than one ticked row means batch mode,
+                    // Same rule as the PDF button: any ticked row means batch mode,
                     // otherwise the current row is used.
-                    if (hangilerininIndireceksin.Length > 1)
+                    if (hangilerininIndireceksin.Length > 0)
                     {
                         taslakObjeKitleCoz(true);
                         XmlEfaturaIndirCoklu(hangilerininIndireceksin);

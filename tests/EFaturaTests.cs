@@ -67,7 +67,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
 
         static T Alan<T>(Form form, string ad) { return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form); }
 
-        /// <summary>Runs the action, answering each message box and MesajKutusu with its first button (OK / Tamam) and cancelling folder dialogs (the code then keeps its preset folder); returns the message texts (Mono keeps the text in a field).</summary>
+        /// <summary>Runs the action, answering each message box and MesajKutusu with its first button (OK / Tamam) and folder dialogs with OK (the code's preset folder stays selected); returns the message texts (Mono keeps the text in a field).</summary>
         static List<string> Onaylayarak(Action islem)
         {
             var mesajlar = new List<string>();
@@ -75,7 +75,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             zamanlayici.Tick += (s, e) =>
             {
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "DialogForm").ToList())
-                    form.DialogResult = DialogResult.Cancel;
+                    form.DialogResult = DialogResult.OK;
                 foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm" || x is MesajKutusu).ToList())
                 {
                     mesajlar.Add(string.Join(" ", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(form))));
