@@ -108,10 +108,9 @@ namespace Csharp_Elnovan_Muhasebe
 
                     DateTime dt = DateTime.Now;
                     DateTime dt2 = DateTime.Now;
-                    // This reads only the first order reference and has no try around it. An empty
-                    // or absent reference throws here, and the outer catch rethrows it, so the
-                    // form is never shown.
-                    fatura.txtSiparisNo.Text = EnumCeviri.NullsamTuret<IDType>(EnumCeviri.NullsamTuret<OrderReferenceType>(EnumCeviri.NullsamTuret<DespatchAdviceType>(despatch).OrderReference)[0].ID).Value;
+                    // This reads only the first order reference. An empty or absent reference
+                    // leaves the field at its default value instead of aborting the whole fill.
+                    try { fatura.txtSiparisNo.Text = EnumCeviri.NullsamTuret<IDType>(EnumCeviri.NullsamTuret<OrderReferenceType>(EnumCeviri.NullsamTuret<DespatchAdviceType>(despatch).OrderReference)[0].ID).Value; } catch { }
                     // The order date goes through a yyyy-MM-dd string and is parsed back, which
                     // drops the time part. If that fails, it falls back to the current time.
                     try { if (!DateTime.TryParse(string.Format("{0:yyyy-MM-dd}", EnumCeviri.NullsamTuret<IssueDateType>(EnumCeviri.NullsamTuret<OrderReferenceType>(EnumCeviri.NullsamTuret<DespatchAdviceType>(despatch).OrderReference)[0].IssueDate).Value), out dt)) dt = DateTime.Now; } catch { }
