@@ -246,7 +246,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // otv is taken from the first tax subtotal whose type code is in the
                         // otvler set. The rate is truncated to an integer. Any missing field
                         // inside it keeps its default.
-                        var otvSatiri = invoice.InvoiceLine[i].TaxTotal.TaxSubtotal.Where(x => otvler.Contains(x.TaxCategory.TaxScheme.TaxTypeCode.Value)).FirstOrDefault();
+                        var otvSatiri = invoice.InvoiceLine[i].TaxTotal.TaxSubtotal.Where(x => otvler.Contains(x.TaxCategory?.TaxScheme?.TaxTypeCode?.Value)).FirstOrDefault();
                         if (otvSatiri != null)
                         {
                             try
@@ -293,7 +293,7 @@ namespace Csharp_Elnovan_Muhasebe
                     {
                         // oiv is read the same way from the oivler set. Only the first matching
                         // subtotal counts.
-                        var oivSatiri = invoice.InvoiceLine[i].TaxTotal.TaxSubtotal.Where(x => oivler.Contains(x.TaxCategory.TaxScheme.TaxTypeCode.Value)).FirstOrDefault();
+                        var oivSatiri = invoice.InvoiceLine[i].TaxTotal.TaxSubtotal.Where(x => oivler.Contains(x.TaxCategory?.TaxScheme?.TaxTypeCode?.Value)).FirstOrDefault();
                         if (oivSatiri != null)
                         {
                             try
@@ -490,10 +490,14 @@ namespace Csharp_Elnovan_Muhasebe
                             // A lot number not yet in stoklot gets a negative id in the range -1
                             // to -999. A negative id is what separates a lot still to be created
                             // from one read from the table (ids from the table come from tblLot's
-                            // first column). The generator is seeded with 5, so every call in this
-                            // branch yields the same value.
+                            // first column). The generator is seeded with 5, so values are drawn
+                            // until one is not already used in the lot list.
                             Random rnd = new Random(5);
-                            urunLotNo = (rnd.Next(999) + 1)*-1;
+                            do
+                            {
+                                urunLotNo = (rnd.Next(999) + 1)*-1;
+                            }
+                            while (yeniformadi.stokLotListesi.Any(x => x.id == urunLotNo));
                             dgvSatisUrun.Rows[i].Cells["lot_id"].Value = urunLotNo;
                         }
 
