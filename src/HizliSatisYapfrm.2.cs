@@ -25,8 +25,14 @@ namespace Csharp_Elnovan_Muhasebe
                         // "qty*barcode" input: the text before the star is the quantity and the
                         // text after it is the barcode to look up. For example, "3*869123" gives
                         // quantity 3 and barcode "869123". A star in the first position leaves no
-                        // quantity, so the scan is rejected.
-                        barkodMiktar = Convert.ToDouble(barkodTemiz.Substring(0, barkodTemiz.IndexOf("*")));
+                        // quantity, so the scan is rejected, and so is a quantity that is no number.
+                        double carpanMiktar;
+                        if (!double.TryParse(barkodTemiz.Substring(0, barkodTemiz.IndexOf("*")), out carpanMiktar))
+                        {
+                            MessageBox.Show("Çarpılacak miktar bulunamadı.", "Hatalı Miktar", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                        barkodMiktar = carpanMiktar;
 
                         barkod = barkodTemiz.Substring(barkodTemiz.IndexOf("*") + 1);
                     }
@@ -70,6 +76,8 @@ namespace Csharp_Elnovan_Muhasebe
                                                 {
                                                     break;
                                                 }
+                                                Application.DoEvents();
+                                                Thread.Sleep(1);
                                             }
                                             // If the wait ended because of temTeraziOkuma, no line
                                             // is added and the form is re-enabled.
@@ -132,9 +140,10 @@ namespace Csharp_Elnovan_Muhasebe
 
             }
             else barkod = barkodTemiz;
-            // Any exception in this block goes to the "product not found" handling below. That
-            // includes a missing stock row, which fails at Rows[0], and a failed number
-            // conversion.
+            // An exception before the stock row is found goes to the "product not found" handling
+            // below; a missing stock row fails at Rows[0]. A later exception is shown with its
+            // own message.
+            bool urunBulundu = false;
             try
             {
                 // The stock lookup is limited to the user's branch, and both values are escaped
@@ -142,6 +151,7 @@ namespace Csharp_Elnovan_Muhasebe
                 string sorgu_al_urun = "select * from stok where BARKOD = '" + MySqlHelper.EscapeString(barkod) + "' and subeAdi = '" + MySqlHelper.EscapeString(VeriServisleri.kullanici_subeAdi) + "'";
                 DataSet dt_al_urunDetayi = new DataSet();
                 dt_al_urunDetayi = VeriServisleri.goster(sorgu_al_urun, false);
+                urunBulundu = dt_al_urunDetayi.Tables[0].Rows.Count > 0;
                 //alış ve satış fiyat
                 double fiyat = 0;
                 fiyat = Convert.ToDouble(dt_al_urunDetayi.Tables[0].Rows[0]["s_fiyat"].ToString());
@@ -357,8 +367,13 @@ namespace Csharp_Elnovan_Muhasebe
                     txtMiktar.Text = dgvSatisUrun.CurrentRow.Cells["MIKTAR"].Value.ToString();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                if (urunBulundu)
+                {
+                    MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 //Ürün bulunamadıysa ayara göre uyarı veriyor ya da hızlı ekleme ekranını açıyoruz
                 if (!Convert.ToBoolean(VeriServisleri.AyarGetir("HizliSatisfrmBulunamayanUrunHizliEkle").AyarDeger))
                 {
