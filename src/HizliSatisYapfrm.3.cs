@@ -216,8 +216,15 @@ namespace Csharp_Elnovan_Muhasebe
                                                                         }
                                                                     }
                                                                     VeriServisleri.TEMPfaturaSil(CihazBilgiler.Id.ToString(), CihazBilgiler.IpAdres, CihazBilgiler.ComPort);
-                                                                    // Returns here, so the closing steps at the end of
-                                                                    // the method do not run on this path.
+                                                                    // Returns here, so the closing steps from the end of
+                                                                    // the method are run before returning.
+                                                                    if (Application.OpenForms["SatisYapYazarKasaIslemde"] != null)
+                                                                    {
+                                                                        Application.OpenForms["SatisYapYazarKasaIslemde"].Close();
+                                                                        splitContainer1.Enabled = true;
+                                                                    }
+                                                                    VeriServisleri.TEMPfaturaSil(ds.Tables[0].Rows[0]["Id"].ToString(), ds.Tables[0].Rows[0]["IpAdres"].ToString(), ds.Tables[0].Rows[0]["ComPort"].ToString());
+                                                                    faturaId = 0;
                                                                     return false;
                                                                 }
                                                             }
