@@ -32,7 +32,7 @@ namespace Csharp_Elnovan_Muhasebe
             }
             VeriServisleri.enGB();
             string strKomut = "insert into TMP_fatura(CARI_ID,UNVAN,ADRES,VD,VN,FAT_TARIH,SEVK_TARIH,SAAT,TOPLAM,KDV,GTOPLAM,YAZI,IL,ILCE,odeme_sekli,FATURA_TURU,YETKILI,odenen,EVRAK_NO,ALINAN,MALIYET,ISKONTO,fisno,tel,cep,postakodu,sevk_adresi,aciklama,ticaretsicilno,tevkifat_oran,tevkifat_tutar,otv_tutar,cari_kod,Makine_Ip,Makine_Id,subeAdi,ComPort) values " +
-                "(" + cariId + ",'" + txtUnvan.Text + "','" + cdr["adres"].ToString() + "','" + cdr["vergi_dairesi"].ToString() + "','" + cdr["vergi_no"].ToString() + "','" + dtarih + "','" + siparistakip + "','" + DateTime.Now.ToShortTimeString() + "','" + toplam.ToString() + "','" + kdv.ToString() + "','" + genel.ToString() + "','" + yaziIle.ToString() + "','" + cdr["fatura_il"].ToString() + "','" + cdr["fatura_ilce"].ToString() + "','" + OdemeSekli + "','" + faturaTuru + "','" + cdr["yetkili"].ToString() + "','" + verilen.ToString() + "','" + faturaNo + "','" + toplam + "','" + maliyet.ToString() + "','0'," + fisno.ToString() +
+                "(" + cariId + ",'" + SqlMetin(txtUnvan.Text) + "','" + cdr["adres"].ToString() + "','" + cdr["vergi_dairesi"].ToString() + "','" + cdr["vergi_no"].ToString() + "','" + dtarih + "','" + siparistakip + "','" + DateTime.Now.ToShortTimeString() + "','" + toplam.ToString() + "','" + kdv.ToString() + "','" + genel.ToString() + "','" + yaziIle.ToString() + "','" + cdr["fatura_il"].ToString() + "','" + cdr["fatura_ilce"].ToString() + "','" + OdemeSekli + "','" + faturaTuru + "','" + cdr["yetkili"].ToString() + "','" + verilen.ToString() + "','" + SqlMetin(faturaNo) + "','" + toplam + "','" + maliyet.ToString() + "','0'," + fisno.ToString() +
                 ",'" + cdr["tel"].ToString() + "','" + cdr["cep"].ToString() + "','" + cdr["mail"].ToString() + "','" + cdr["sevk_adresi"].ToString() + "','','" + cdr["ticaretsicilno"].ToString() + "','Yok','0','" + tutarotv + "','" + cdr["cari_kod"].ToString() + "','" + ds.Tables[0].Rows[0]["IpAdres"].ToString() + "','" + ds.Tables[0].Rows[0]["Id"].ToString() + "','" + VeriServisleri.kullanici_subeAdi + "','" + ds.Tables[0].Rows[0]["ComPort"].ToString() + "')";
             VeriServisleri.calistir(strKomut, "", false, true);
             VeriServisleri.trTR();
@@ -237,7 +237,7 @@ namespace Csharp_Elnovan_Muhasebe
                 VeriServisleri.enGB();
 
                 string strKomut = "insert into FATURA(CARI_ID,UNVAN,ADRES,VD,VN,FAT_TARIH,SEVK_TARIH,SAAT,TOPLAM,KDV,GTOPLAM,YAZI,IL,ILCE,odeme_sekli,FATURA_TURU,YETKILI,odenen,EVRAK_NO,ALINAN,MALIYET,ISKONTO,fisno,tel,cep,postakodu,sevk_adresi,aciklama,ticaretsicilno,tevkifat_oran,tevkifat_tutar,otv_tutar,cari_kod,kullaniciAdi,subeAdi,CARI_GRUP,CARI_MAIL) values " +
-                    "(" + cariId + ",'" + txtUnvan.Text + "','" + cdr["adres"].ToString() + "','" + cdr["vergi_dairesi"].ToString() + "','" + cdr["vergi_no"].ToString() + "','" + dtarih + "','" + siparistakip + "','" + DateTime.Now.ToShortTimeString() + "','" + toplam.ToString() + "','" + kdv.ToString() + "','" + genel.ToString() + "','" + yaziIle.ToString() + "','" + cdr["fatura_il"].ToString() + "','" + cdr["fatura_ilce"].ToString() + "','" + OdemeSekli + "','" + faturaTuru + "','" + txtUnvan.Text + "','" + verilen.ToString() + "','" + faturaNo + "','" + toplam + "','" + maliyet.ToString() + "','" + TotalDiscountTL.ToString() + "'," + fisno.ToString() +
+                    "(" + cariId + ",'" + SqlMetin(txtUnvan.Text) + "','" + cdr["adres"].ToString() + "','" + cdr["vergi_dairesi"].ToString() + "','" + cdr["vergi_no"].ToString() + "','" + dtarih + "','" + siparistakip + "','" + DateTime.Now.ToShortTimeString() + "','" + toplam.ToString() + "','" + kdv.ToString() + "','" + genel.ToString() + "','" + yaziIle.ToString() + "','" + cdr["fatura_il"].ToString() + "','" + cdr["fatura_ilce"].ToString() + "','" + OdemeSekli + "','" + faturaTuru + "','" + SqlMetin(txtUnvan.Text) + "','" + verilen.ToString() + "','" + SqlMetin(faturaNo) + "','" + toplam + "','" + maliyet.ToString() + "','" + TotalDiscountTL.ToString() + "'," + fisno.ToString() +
                     ",'" + cdr["tel"].ToString() + "','" + cdr["cep"].ToString() + "','" + cdr["mail"].ToString() + "','" + cdr["sevk_adresi"].ToString() + "','','" + cdr["ticaretsicilno"].ToString() + "','Yok','0','" + tutarotv + "','" + cdr["cari_kod"].ToString() + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "','" + cdr["grup"].ToString() + "','" + cdr["mail"].ToString() + "')";
                 VeriServisleri.calistir(strKomut, "", false, true);
                 VeriServisleri.trTR();
@@ -369,7 +369,7 @@ namespace Csharp_Elnovan_Muhasebe
             if (faturaTuru == "SATIŞ FATURASI")
             {
                 komut = "insert into cari_isl(cari_id,tarih,vade,odeme_sekli,aciklama,borc,alacak,tip,fat_id,evrak_no,kullaniciAdi,subeAdi) values "
-                             + "(" + cariId + ",'" + tarih + "','" + vadetarih + "','" + OdemeSekli + "','Hızlı Satış - " + faturaurunadmiktaraciklamacariisl + "','" + GenelToplam.ToString() + "','" + Tutar + "','4'," + faturaId + ",'" + faturaNo + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
+                             + "(" + cariId + ",'" + tarih + "','" + vadetarih + "','" + OdemeSekli + "','Hızlı Satış - " + faturaurunadmiktaraciklamacariisl + "','" + GenelToplam.ToString() + "','" + Tutar + "','4'," + faturaId + ",'" + SqlMetin(faturaNo) + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
             }
             VeriServisleri.calistir(komut, "", false, true);
             VeriServisleri.trTR();
@@ -385,7 +385,7 @@ namespace Csharp_Elnovan_Muhasebe
             
             string tarih = String.Format("{0:yyyy-MM-dd}", DateTime.Now).Replace(".", "/");
             VeriServisleri.enGB();
-            string SQLText = "insert into kasalar_isl(kasalar_id,tip,tarih,tutar,cari_isl_id,aciklama,fatura_id,evrak_no,kullaniciAdi,subeAdi) values ("+ kasaid +",'"+ tip +"','"+ tarih +"','"+ Tutar +"','"+ cariIslID +"','Hızlı Satış','"+ faturaId +"','"+ faturaNo +"','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
+            string SQLText = "insert into kasalar_isl(kasalar_id,tip,tarih,tutar,cari_isl_id,aciklama,fatura_id,evrak_no,kullaniciAdi,subeAdi) values ("+ kasaid +",'"+ tip +"','"+ tarih +"','"+ Tutar +"','"+ cariIslID +"','Hızlı Satış','"+ faturaId +"','"+ SqlMetin(faturaNo) +"','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
             VeriServisleri.calistir(SQLText, "", false, true);
             VeriServisleri.trTR();
             kasaislid = VeriServisleri.sonKayitId;
@@ -402,7 +402,7 @@ namespace Csharp_Elnovan_Muhasebe
 
             string tarih = String.Format("{0:yyyy-MM-dd}", DateTime.Now).Replace(".", "/");
             VeriServisleri.enGB();
-            string SQLText = "insert into banka_isl(banka_id,tip,tutar,aciklama,cari_id,unvan,tarih,evrak_no,odeme_sekli,fat_id,kullaniciAdi,subeAdi) values ("+ banka_id.ToString() +",'"+ tip +"','"+ Tutar +"','Hızlı Satış','"+ cariId +"','"+ txtUnvan.Text +"','"+ tarih +"','"+ faturaNo +"','"+ OdemeSekli +"','"+ faturaId +"','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
+            string SQLText = "insert into banka_isl(banka_id,tip,tutar,aciklama,cari_id,unvan,tarih,evrak_no,odeme_sekli,fat_id,kullaniciAdi,subeAdi) values ("+ banka_id.ToString() +",'"+ tip +"','"+ Tutar +"','Hızlı Satış','"+ cariId +"','"+ SqlMetin(txtUnvan.Text) +"','"+ tarih +"','"+ SqlMetin(faturaNo) +"','"+ OdemeSekli +"','"+ faturaId +"','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
             VeriServisleri.calistir(SQLText, "", false, true);
             VeriServisleri.trTR();
             bankaislid = VeriServisleri.sonKayitId;

@@ -22,7 +22,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             // Kullanıcının ayarlardan açtığı Hızlı Satış (yerel kurulumda HizliSatisAktif).
             Properties.Settings.Default.HizliSatisAktif = true;
             Properties.Settings.Default.VrfnYazarKasaAktif = false;
-            cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, grup, cari_kod, subeAdi) values (?unvan?, '', ?kod?, 'Merkez')", new { unvan = "Hızlı Cari " + ek, kod = "H" + ek });
+            cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, grup, cari_kod, subeAdi) values (?unvan?, '', ?kod?, 'Merkez')", new { unvan = "Ali'nin Marketi " + ek, kod = "H" + ek });
             banka = (int)VeriServisleri.calistir("insert into banka (banka_adi, subeAdi) values (?ad?, 'Merkez')", new { ad = "Banka " + ek });
         }
 
