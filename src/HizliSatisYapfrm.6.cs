@@ -64,9 +64,9 @@ namespace Csharp_Elnovan_Muhasebe
                             HizliSatisAyarfrm HızlıSatışlar = new HizliSatisAyarfrm();
                             HızlıSatışlar.ShowDialog();
                             // This line runs right after ShowDialog returns. By then the settings
-                            // form is closed, so OpenForms gives null here and the call throws
-                            // into the outer catch.
-                            Application.OpenForms["HizliSatisAyarfrm"].BringToFront();
+                            // form is closed, so OpenForms gives null here and the call is
+                            // skipped.
+                            Application.OpenForms["HizliSatisAyarfrm"]?.BringToFront();
                         }
                         banka_id = Convert.ToInt32(VeriServisleri.drPublicHizliAyar["VarsayilanBanka_id"].ToString());
                         return;
