@@ -320,11 +320,12 @@ namespace Csharp_Elnovan_Muhasebe
                     {
 
 
-                        // rowIndex is kept in step with the row the user entered, before txtMiktar
-                        // changes and raises its own update.
+                        // rowIndex holds the row the user entered while txtMiktar changes and
+                        // raises its own update.
                         rowIndex = e.RowIndex;
 
                         txtMiktar.Text = dgvSatisUrun.Rows[e.RowIndex].Cells["MIKTAR"].Value.ToString();
+                        rowIndex = -1;
                     }
 
                 }
@@ -421,7 +422,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // CurrentRow reports.
                         if (dgvSatisUrun.Rows.Count > 1)
                         {
-                            cr = dgvSatisUrun.CurrentRow.Index;
+                            cr = rowIndex >= 0 ? rowIndex : dgvSatisUrun.CurrentRow.Index;
                         }
                         else
                         {
@@ -679,9 +680,8 @@ namespace Csharp_Elnovan_Muhasebe
                         // comma culture.
                         if (cell.ColumnIndex == 8 || cell.ColumnIndex == 3)
                         {
-                            // cell.Value is dereferenced here without a null check, so an empty
-                            // money cell throws before the null-conditional below is reached.
-                            if (cell.Value.ToString().IndexOf(',') == 0 || cell.Value.ToString().IndexOf(',') == -1)
+                            // An empty money cell takes the first branch and shows ",00".
+                            if (cell.Value == null || cell.Value.ToString().IndexOf(',') == 0 || cell.Value.ToString().IndexOf(',') == -1)
                             {
 
                                 drow[sayi] = cell.Value?.ToString() + ",00";

@@ -62,7 +62,7 @@ namespace Csharp_Elnovan_Muhasebe
         string barkodVar = "hayır";
         bool PaketGrupGeliyorsa = false;
         double barkodMiktar = 0;
-        int rowIndex;
+        int rowIndex = -1;
         /// <summary>
         /// i starts at -1, which is not a valid row index.
         /// </summary>
