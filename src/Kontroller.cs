@@ -247,6 +247,7 @@ namespace Csharp_Elnovan_Muhasebe
             ctrl.EnableHeadersVisualStyles = false;
             OzelDataGridView k = new OzelDataGridView();
             k.Ad = ctrl.Name;
+            ((Kontrol)k).Ad = ctrl.Name;
             k.ArkaPlan = ctrl.BackColor;
             k.YaziRengi = ctrl.ForeColor;
             k.Gorunur = ctrl.Visible == true ? Secenek.Tamam : Secenek.Iptal;
@@ -268,6 +269,7 @@ namespace Csharp_Elnovan_Muhasebe
             ctrl.EnableHeadersVisualStyles = false;
             OzelDataGridView k = new OzelDataGridView();
             k.Ad = ctrl.Name;
+            ((Kontrol)k).Ad = ctrl.Name;
             k.ArkaPlan = ctrl.BackColor;
             k.YaziRengi = ctrl.ForeColor;
             k.Gorunur = ctrl.Visible == true ? Secenek.Tamam : Secenek.Iptal;
@@ -357,8 +359,8 @@ namespace Csharp_Elnovan_Muhasebe
 
 
     /// <summary>
-    /// Field serialization also takes in the change handler's delegate field, so the handler does
-    /// not come back through the constructor when the object is read back.
+    /// Field serialization stores the column list under its backing-field name, which the
+    /// constructor parameter is bound to when the object is read back.
     /// </summary>
     [Serializable]
     [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -368,7 +370,7 @@ namespace Csharp_Elnovan_Muhasebe
 
         public System.Collections.ObjectModel.ObservableCollection<OzelDataGridViewColumn> Sutunlar { get; set; }
 
-        public SutunKoleksiyon(System.Collections.ObjectModel.ObservableCollection<OzelDataGridViewColumn> Sutunlar)
+        public SutunKoleksiyon([JsonProperty("<Sutunlar>k__BackingField")] System.Collections.ObjectModel.ObservableCollection<OzelDataGridViewColumn> Sutunlar)
         {
             // The handler is attached to the collection passed in, so replacing the Sutunlar
             // property later leaves the new collection unwatched and the design window stops
