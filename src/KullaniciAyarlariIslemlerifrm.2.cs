@@ -87,6 +87,7 @@ namespace Csharp_Elnovan_Muhasebe
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "SatisYapUrunEklefrmSonSatisFiyat").FirstOrDefault().AyarDeger = (chkSatisSonFiyatGoster.Checked.ToString());
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "SatisYapfrmStopajMustahsilGenelToplamDus").FirstOrDefault().AyarDeger = (chkSatisMustahsilStopajGenelToplamDus.Checked.ToString());
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "HizliSatisYapfrmKurProgramCek").FirstOrDefault().AyarDeger = (chkHizliSatisProgramKurCek.Checked.ToString());
+                            VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "AlisFiyatiGorme").FirstOrDefault().AyarDeger = (ucAyar141.AyarDeger.ToString());
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "UretimfrmUrunOlustur").FirstOrDefault().AyarDeger = (checkBox16.AyarDeger.ToString());
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "UretimfrmUretimYap").FirstOrDefault().AyarDeger = (checkBox17.AyarDeger.ToString());
                             VeriServisleri.ProgramGenelAyarlarListeKullanciDuzenle.Where(x => x.AyarAdi == "UretimfrmUrunSil").FirstOrDefault().AyarDeger = (checkBox19.AyarDeger.ToString());
@@ -116,7 +117,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     try
                                     {
 
-                                        xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu + "/KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + txtKullaniciAdi.Text + "&sifre=" + txtSifre.Text + "&islem=yeni_kayit");
+                                        xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu + "/KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&sifre=" + Uri.EscapeDataString(txtSifre.Text) + "&islem=yeni_kayit");
 
                                     }
                                     catch (Exception)
@@ -128,7 +129,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                                         if (string.IsNullOrEmpty(xmldosyasiKullaniciIslemleri))
                                         {
-                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu3 + "/KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + txtKullaniciAdi.Text + "&sifre=" + txtSifre.Text + "&islem=yeni_kayit");
+                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu3 + "/KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&sifre=" + Uri.EscapeDataString(txtSifre.Text) + "&islem=yeni_kayit");
                                         }
 
                                     }
@@ -141,7 +142,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                                         if (string.IsNullOrEmpty(xmldosyasiKullaniciIslemleri))
                                         {
-                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu2 + "/KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + txtKullaniciAdi.Text + "&sifre=" + txtSifre.Text + "&islem=yeni_kayit");
+                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu2 + "/KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&sifre=" + Uri.EscapeDataString(txtSifre.Text) + "&islem=yeni_kayit");
                                         }
 
                                     }
@@ -151,6 +152,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     }
                                     if (string.IsNullOrEmpty(xmldosyasiKullaniciIslemleri))
                                     {
+                                        VeriServisleri.calistir("delete from users where id = " + kul_id, "", false, true);
                                         MessageBox.Show("İşlemi başarısız oldu. Lütfen müşteri hizmetlerimizi arayınızı.", "Sistem Hatası", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                         return;
                                     }
@@ -229,7 +231,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     try
                                     {
 
-                                        xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu + "KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + VeriServisleri.kullanici_kullanici_KullaniciAyar + "&sifre=" + VeriServisleri.kullanici_sifre_KullaniciAyar + "&islem=duzenle&yeni_kulad=" + txtKullaniciAdi.Text + "&yeni_sifre=" + txtSifre.Text);
+                                        xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu + "KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(VeriServisleri.kullanici_kullanici_KullaniciAyar) + "&sifre=" + Uri.EscapeDataString(VeriServisleri.kullanici_sifre_KullaniciAyar) + "&islem=duzenle&yeni_kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&yeni_sifre=" + Uri.EscapeDataString(txtSifre.Text));
 
                                     }
                                     catch (Exception)
@@ -240,7 +242,7 @@ namespace Csharp_Elnovan_Muhasebe
                                     {
                                         if (string.IsNullOrEmpty(xmldosyasiKullaniciIslemleri))
                                         {
-                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu3 + "KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + VeriServisleri.kullanici_kullanici_KullaniciAyar + "&sifre=" + VeriServisleri.kullanici_sifre_KullaniciAyar + "&islem=duzenle&yeni_kulad=" + txtKullaniciAdi.Text + "&yeni_sifre=" + txtSifre.Text);
+                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu3 + "KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(VeriServisleri.kullanici_kullanici_KullaniciAyar) + "&sifre=" + Uri.EscapeDataString(VeriServisleri.kullanici_sifre_KullaniciAyar) + "&islem=duzenle&yeni_kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&yeni_sifre=" + Uri.EscapeDataString(txtSifre.Text));
                                         }
                                     }
                                     catch (Exception)
@@ -252,7 +254,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                                         if (string.IsNullOrEmpty(xmldosyasiKullaniciIslemleri))
                                         {
-                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu2 + "KullaniciIslemleri.aspx?vno=" + VeriServisleri.Vno + "&kulad=" + VeriServisleri.kullanici_kullanici_KullaniciAyar + "&sifre=" + VeriServisleri.kullanici_sifre_KullaniciAyar + "&islem=duzenle&yeni_kulad=" + txtKullaniciAdi.Text + "&yeni_sifre=" + txtSifre.Text);
+                                            xmldosyasiKullaniciIslemleri = client.DownloadString(Properties.Settings.Default.ServerYolu2 + "KullaniciIslemleri.aspx?vno=" + Uri.EscapeDataString(VeriServisleri.Vno) + "&kulad=" + Uri.EscapeDataString(VeriServisleri.kullanici_kullanici_KullaniciAyar) + "&sifre=" + Uri.EscapeDataString(VeriServisleri.kullanici_sifre_KullaniciAyar) + "&islem=duzenle&yeni_kulad=" + Uri.EscapeDataString(txtKullaniciAdi.Text) + "&yeni_sifre=" + Uri.EscapeDataString(txtSifre.Text));
                                         }
 
                                     }
