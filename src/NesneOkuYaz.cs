@@ -30,6 +30,7 @@ namespace Csharp_Elnovan_Muhasebe
         public static void NesneSil(List<Control> Nesneler)
         {
             string jsonString;
+            List<string> kapatilacakFormlar = new List<string>();
             // The JSON built in each branch is never used for the delete; only the key matters.
             for (int i = 0; i < Nesneler.Count; i++)
             {
@@ -64,11 +65,15 @@ namespace Csharp_Elnovan_Muhasebe
                 kol = "delete from  genelAyar where AyarAdi = '" + SqlMetin(Nesneler[i].Parent.Name + "." + Nesneler[i].Name) + "' and KullaniciID = " + VeriServisleri.kullanici_id + "";
                 VeriServisleri.calistir(kol, "", false, true);
 
-                // Application.OpenForms looks the form up by name; after the first control closes
-                // it, later iterations find nothing and skip the close.
-                if (Application.OpenForms[Nesneler[i].Parent.Parent.Name] != null)
+                // Form names are collected here and the forms are closed after every row is
+                // deleted, since closing a form detaches its controls.
+                kapatilacakFormlar.Add(Nesneler[i].Parent.Parent.Name);
+            }
+            foreach (string formAdi in kapatilacakFormlar)
+            {
+                if (Application.OpenForms[formAdi] != null)
                 {
-                    Application.OpenForms[Nesneler[i].Parent.Parent.Name].Close();
+                    Application.OpenForms[formAdi].Close();
                 }
                 if (Application.OpenForms["FormDizaynIslemFrm"] != null)
                 {
@@ -139,11 +144,10 @@ namespace Csharp_Elnovan_Muhasebe
             {
                 foreach (var item in Nesneler)
                 {
-                    // Matching uses Contains on ".Name", so a control named "Ad" also matches a
-                    // key like "Form.AdSoyad", and the parent name is ignored; when several rows
+                    // Matching uses the exact "ParentName.ControlName" key; when several rows
                     // match, only the first in table order is applied.
                     var query = from row in dt.AsEnumerable()
-                                where row.Field<string>("AyarAdi").Contains("." + item.Name)
+                                where row.Field<string>("AyarAdi") == item.Parent?.Name + "." + item.Name
                                 select row;
                     DataView dtView = query.Any() ? query.CopyToDataTable().DefaultView : new DataView(dt.Clone());
                     if (dtView.Count > 0)
