@@ -144,6 +144,8 @@ namespace Csharp_Elnovan_Muhasebe
                     break;
                 case "Stok Toplu Satış Raporu":
                     RaporServisleri.SecilenMi = "Hepsi";
+                    VeriServisleri.siralamaTuru = "order by stok.ad";
+                    VeriServisleri.siralamaSekli = " asc";
                     RaporServisleri.TopluStokRapor(this.dtpIlkTarih, this.dtpSonTarih, 1, "", true, true);
                     break;
                 case "Gider Detaylı Rapor":

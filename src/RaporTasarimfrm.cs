@@ -93,6 +93,8 @@ namespace Csharp_Elnovan_Muhasebe
 			// buttons, so it must be set before the call.
 			RaporServisleri.SecilenMi = "Hepsi";
 			RaporServisleri.DizaynMi = "Hayir";
+			VeriServisleri.siralamaTuru = "order by stok.ad";
+			VeriServisleri.siralamaSekli = " asc";
 			// The literals 1, "Merkez", false, false are shared by all bulk stock handlers.
 			// Changing them in one handler makes its preview and designer disagree.
 			RaporServisleri.TopluStokRapor(this.dtpIlkTarih, this.dtpSonTarih, 1, "Merkez", false, false);
@@ -103,6 +105,8 @@ namespace Csharp_Elnovan_Muhasebe
 
 			RaporServisleri.SecilenMi = "Hepsi";
 			RaporServisleri.DizaynMi = "Evet";
+			VeriServisleri.siralamaTuru = "order by stok.ad";
+			VeriServisleri.siralamaSekli = " asc";
 			RaporServisleri.TopluStokRapor(this.dtpIlkTarih, this.dtpSonTarih, 1, "Merkez", false, false);
 		}
 
