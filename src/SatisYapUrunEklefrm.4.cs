@@ -67,7 +67,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 MessageBox.Show("İhracat faturalarında kdv muafiyeti 301, 302 veya 303 olmalıdır!");
                                 return;
                             }
-                            else if ((cbTeslimSarti.SelectedItem.ToString() == "Teslim Şartı Seçiniz" && cbGonderilmeSekli.SelectedItem.ToString() == "Teslim Şartı Seçiniz" && txtGtipNo.Text == null) || (txtGtipNo.Text == "" && ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).chbEFaturaOlarakIsle.Checked) || ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).chbEFaturaTicariIsle.Checked)
+                            else if ((cbTeslimSarti.SelectedItem.ToString() == "Teslim Şartı Seçiniz" && cbGonderilmeSekli.SelectedItem.ToString() == "Teslim Şartı Seçiniz" && txtGtipNo.Text == null) || (txtGtipNo.Text == "" && (((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).chbEFaturaOlarakIsle.Checked || ((SatisYapfrm)Application.OpenForms["SatisYapfrm"]).chbEFaturaTicariIsle.Checked)))
                             {
                                 MessageBox.Show("İhracat faturalarında 'Teslim Şartı', 'Gönderilme Şekli' ve 'Gtip No' kısımları boş geçilemez!");
                                 return;
