@@ -171,8 +171,11 @@ namespace Csharp_Elnovan_Muhasebe
         {
             if (txtBirimFiyati.Text != "")
             {
-                double b = Convert.ToDouble(txtBirimFiyati.Text);
-                txtBirimFiyati.Text = b.ToString("N");
+                double b;
+                if (double.TryParse(txtBirimFiyati.Text, out b))
+                    txtBirimFiyati.Text = b.ToString("N");
+                else
+                    txtBirimFiyati.Text = "0";
             }
             else
             {
