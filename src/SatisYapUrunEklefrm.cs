@@ -167,6 +167,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                 double iskonto2Tutar = 0;
                 double iskonto3Tutar = 0;
+                double enBuyukIskontoYuzde = 0;
 
                 kdv = Convert.ToDouble(string.IsNullOrEmpty(txtKdv.Text) ? "0" : txtKdv.Text);
                 fiyatTL = Convert.ToDouble(string.IsNullOrEmpty(txtBirimFiyati.Text) ? "0" : txtBirimFiyati.Text);
@@ -191,9 +192,9 @@ namespace Csharp_Elnovan_Muhasebe
                 double ff = Convert.ToDouble(Convert.ToDouble(fiyatTL).ToString("N"));
 
                 oran = string.IsNullOrEmpty(SatisYapfrm.satisStok_alisBirimFiyat) ? 0 : Convert.ToDouble(SatisYapfrm.satisStok_alisBirimFiyat);
-                otv = Convert.ToDouble(txtOtv.Text);
-                kdv = Convert.ToDouble(txtKdv.Text);
-                oiv = Convert.ToDouble(txtOiv.Text);
+                otv = Convert.ToDouble(string.IsNullOrEmpty(txtOtv.Text) ? "0" : txtOtv.Text);
+                kdv = Convert.ToDouble(string.IsNullOrEmpty(txtKdv.Text) ? "0" : txtKdv.Text);
+                oiv = Convert.ToDouble(string.IsNullOrEmpty(txtOiv.Text) ? "0" : txtOiv.Text);
 
                 // When an m² value is entered, the quantity becomes quantity × m². For example, 3
                 // pieces at 2.5 m² gives 7.5, which is also shown as the total m².
@@ -213,7 +214,7 @@ namespace Csharp_Elnovan_Muhasebe
                 // form is used instead.
                 if ((dd?.fatura_turu == "ALIŞ FATURASI" || dd?.fatura_turu == "MÜSTAHSİL") && SatisYapfrm.satisStok_id != 0)
                 {
-                    ff = Convert.ToDouble(Convert.ToDouble(SatisYapfrm.satisStok_alisBirimFiyat).ToString("N"));
+                    ff = Convert.ToDouble(oran.ToString("N"));
                     if (VeriServisleri.satisYapEkleDuzenleMi == "duzelt")
                     {
                         ff = Convert.ToDouble(Convert.ToDouble(txtBirimFiyati.Text).ToString("N"));
@@ -221,7 +222,7 @@ namespace Csharp_Elnovan_Muhasebe
                 }
                 else
                 {
-                    ff = Convert.ToDouble(Convert.ToDouble(txtBirimFiyati.Text).ToString("N"));
+                    ff = Convert.ToDouble(fiyatTL.ToString("N"));
                 }
 
                 // Two bases are kept from here on. PfiyatD is the price with taxes added, and
@@ -261,7 +262,7 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (iskonto * miktar > 0)
                     {
-                        iskontoYuzde = Convert.ToDouble(Convert.ToDouble(txtIskontoYuzde.Text) * 100 / (iskonto * miktar));
+                        iskontoYuzde = Convert.ToDouble(Convert.ToDouble(string.IsNullOrEmpty(txtIskontoYuzde.Text) ? "0" : txtIskontoYuzde.Text) * 100 / (iskonto * miktar));
                         iskTl = iskonto * iskontoYuzde / 100;
                     }
                 }
@@ -269,29 +270,30 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (PfiyatD * miktar > 0)
                     {
-                        iskontoYuzde = Convert.ToDouble(Convert.ToDouble(txtIskontoYuzde.Text) * 100 / (PfiyatD * miktar));
+                        iskontoYuzde = Convert.ToDouble(Convert.ToDouble(string.IsNullOrEmpty(txtIskontoYuzde.Text) ? "0" : txtIskontoYuzde.Text) * 100 / (PfiyatD * miktar));
                         iskTl = PfiyatD * iskontoYuzde / 100;
                     }
                 }
                 else if (cbIskontoHangiToplamdan.SelectedIndex == 2) // DİREK TL ÜZERİNDEN İSKONTO
                 {
-                    iskontoYuzde = Convert.ToDouble(txtIskontoYuzde.Text);
+                    iskontoYuzde = Convert.ToDouble(string.IsNullOrEmpty(txtIskontoYuzde.Text) ? "0" : txtIskontoYuzde.Text);
                     iskTl = iskonto * iskontoYuzde / 100;
                 }
                 else if (cbIskontoHangiToplamdan.SelectedIndex == 3) // direk Yüzde ile iskonto bulma
                 {
-                    iskontoYuzde = Convert.ToDouble(txtIskontoYuzde.Text);
+                    iskontoYuzde = Convert.ToDouble(string.IsNullOrEmpty(txtIskontoYuzde.Text) ? "0" : txtIskontoYuzde.Text);
                     iskTl = iskonto * iskontoYuzde / 100;
                 }
                 else if (cbIskontoHangiToplamdan.SelectedIndex == 4) //satış fiyatı üzerinden iskonto
                 {
                     if (PfiyatD * miktar > 0)
                     {
-                        iskontoYuzde = Convert.ToDouble(txtIskontoYuzde.Text) * 100 / fiyatTL;
+                        iskontoYuzde = Convert.ToDouble(string.IsNullOrEmpty(txtIskontoYuzde.Text) ? "0" : txtIskontoYuzde.Text) * 100 / fiyatTL;
                         iskTl = fiyatTL * iskontoYuzde / 100;
                     }
                 }
                 iskontoYuzdeP = iskontoYuzde;
+                enBuyukIskontoYuzde = Math.Max(enBuyukIskontoYuzde, iskontoYuzde);
                 iskTutarP1 = iskTl;
                 // The first discount is always applied as a percent of the running unit price,
                 // whatever mode produced it.
@@ -329,6 +331,7 @@ namespace Csharp_Elnovan_Muhasebe
                     }
                     iskonto2Tutar = fiyatTL * iskontoYuzde / 100;
                     iskTutarP2 = iskonto2Tutar;
+                    enBuyukIskontoYuzde = Math.Max(enBuyukIskontoYuzde, iskontoYuzde);
                     fiyatTL = fiyatTL - iskonto2Tutar;
                 }
                 // The third stage follows the same rules and cuts the price left after the second
@@ -362,19 +365,20 @@ namespace Csharp_Elnovan_Muhasebe
                     }
                     iskonto3Tutar = fiyatTL * iskontoYuzde / 100;
                     iskTutarP3 = iskonto3Tutar;
+                    enBuyukIskontoYuzde = Math.Max(enBuyukIskontoYuzde, iskontoYuzde);
                     fiyatTL = fiyatTL - iskonto3Tutar;
                 }
                 // Each stage's amount is per unit, so the shown discount is their sum × quantity.
                 // For example, 10 + 9 per unit × 2 gives 38.
                 iskTl = (iskTl + iskonto2Tutar + iskonto3Tutar) * miktar;
                 VeriServisleri.KullaniciJsonAyarYenile(VeriServisleri.kullanici_kullanici);
-                // A maximum of 0 means there is no limit. Only the percent left by the last stage
-                // that ran is compared with the maximum. When it is over, all three discounts are
+                // A maximum of 0 means there is no limit. The largest percent of the stages that
+                // ran is compared with the maximum. When it is over, all three discounts are
                 // cleared and the line is recomputed. The flag is cleared before the recursive
                 // call, because otherwise the guard would skip that call.
                 if (Convert.ToDecimal(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger) != 0)
                 {
-                    if (iskontoYuzde > Convert.ToDouble(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
+                    if (enBuyukIskontoYuzde > Convert.ToDouble(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
                     {
                         MessageBox.Show("Bu miktarda iskonto uygulama yetkiniz yoktur. Lütfen yöneticinize başvurunuz.", "İskonto Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         IslemDevamEdiyorMu = false;
@@ -535,7 +539,7 @@ namespace Csharp_Elnovan_Muhasebe
                     // purchase invoice dated on or before the customer's first invoice of this
                     // type is joined, and its date and price are added when it exists.
                     string komut = @"SELECT CONCAT('Satış: ', DATE_FORMAT(FATURA.SEVK_TARIH, '%d-%m-%Y') , ' - ' , FORMAT(IF(FAT_ISL.kdv_durum = 'Kdv Haric', FAT_ISL.BRFIYAT, FAT_ISL.BRFIYAT + (FAT_ISL.kdv_tutar / FAT_ISL.MIKTAR)), 2), 
-                               case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else ' Alış: ' end, case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else DATE_FORMAT(ALIS_FATURA.SEVK_TARIH, '%d-%m-%Y') end, case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else ' - ' end, FAT_ISL.MIKTAR * case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else FORMAT(IF(ALIS_FAT_ISL.kdv_durum = 'Kdv Haric', ALIS_FAT_ISL.BRFIYAT, ALIS_FAT_ISL.BRFIYAT + (ALIS_FAT_ISL.kdv_tutar / ALIS_FAT_ISL.MIKTAR)), 2) end ) AS Txt
+                               case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else ' Alış: ' end, case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else DATE_FORMAT(ALIS_FATURA.SEVK_TARIH, '%d-%m-%Y') end, case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else ' - ' end, case when ifnull(ALIS_FATURA.ID,0) = 0 then '' else FORMAT(IF(ALIS_FAT_ISL.kdv_durum = 'Kdv Haric', ALIS_FAT_ISL.BRFIYAT, ALIS_FAT_ISL.BRFIYAT + (ALIS_FAT_ISL.kdv_tutar / ALIS_FAT_ISL.MIKTAR)), 2) end ) AS Txt
                           FROM FATURA
                                INNER JOIN FAT_ISL ON FAT_ISL.FAT_ID = FATURA.ID
                                LEFT OUTER JOIN(SELECT MAX(FATURA.ID) as Fatura_Id
@@ -544,8 +548,8 @@ namespace Csharp_Elnovan_Muhasebe
                                                    AND FATURA.FAT_TARIH <= (SELECT MIN(FATURA.FAT_TARIH)
                                                                               FROM FATURA INNER JOIN FAT_ISL ON FAT_ISL.FAT_ID = FATURA.ID
                                                                              WHERE FAT_ISL.STOK_ID = " + stokId + " AND FATURA.FATURA_TURU = '" + faturaTuruSql + "' AND FATURA.CARI_ID = " + SeciliCariId + @")
-                                                GROUP BY FATURA.FAT_TARIH) as TFatura on TFatura.Fatura_Id > 0
-                               LEFT OUTER JOIN FATURA as ALIS_FATURA INNER JOIN FAT_ISL as ALIS_FAT_ISL ON ALIS_FAT_ISL.FAT_ID = ALIS_FATURA.ID ON ALIS_FATURA.ID = TFatura.Fatura_Id
+                                                ) as TFatura on TFatura.Fatura_Id > 0
+                               LEFT OUTER JOIN FATURA as ALIS_FATURA INNER JOIN FAT_ISL as ALIS_FAT_ISL ON ALIS_FAT_ISL.FAT_ID = ALIS_FATURA.ID AND ALIS_FAT_ISL.STOK_ID = " + stokId + @" ON ALIS_FATURA.ID = TFatura.Fatura_Id
                          WHERE FAT_ISL.STOK_ID = " + stokId + " AND FATURA.FATURA_TURU = '" + faturaTuruSql + "' AND FATURA.CARI_ID =" + SeciliCariId + @"; ";
 
                     veriKumesi = VeriServisleri.goster(komut, false);
