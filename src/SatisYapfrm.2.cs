@@ -21,8 +21,8 @@ namespace Csharp_Elnovan_Muhasebe
                     // CurrentRow is assumed non-null whenever rows exist; if it is null, the
                     // exception is reported by the catch.
                     int rowindex = dgvSatisUrun.CurrentRow.Index;
-                    // When AD is empty, none of the fields are refreshed, but the dialog still
-                    // opens in edit mode with whatever values the previous line left behind.
+                    // When AD is empty, none of the fields are refreshed and the dialog is not
+                    // opened.
                     if (dgvSatisUrun.Rows[rowindex].Cells["Ad"].Value != null)
                     {
                         VeriServisleri.satisYapUrun_Ad = dgvSatisUrun.Rows[rowindex].Cells["Ad"].Value.ToString();
@@ -153,6 +153,8 @@ namespace Csharp_Elnovan_Muhasebe
 
                        
                     }
+                    else
+                        return;
                     VeriServisleri.satisYapEkleDuzenleMi = "duzelt";
                     // Shows the existing SatisYapUrunEklefrm instance if one is open, otherwise a
                     // new one. ShowDialog blocks, so BringToFront runs only after the dialog
