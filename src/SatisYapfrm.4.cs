@@ -249,7 +249,7 @@ namespace Csharp_Elnovan_Muhasebe
 
                                 // An empty but non-null driver list skips the driver loop. So in
                                 // that case the plates alone let the save continue.
-                                if (SoforBilgileriList == null || SoforBilgileriList.Count < 1)
+                                if (SoforBilgileriList == null || SoforBilgileriList.Count > 0)
                                 {
                                     if (SoforBilgileriList == null)
                                     {
@@ -699,8 +699,9 @@ namespace Csharp_Elnovan_Muhasebe
                                             // The amount in the message is formatted under enGB
                                             // and switched back right after. Any number parsing
                                             // after this point relies on trTR being restored.
+                                            double kasaGirisTutari = Convert.ToDouble(txtOdenen.Text) - Convert.ToDouble(txtParaUstu.Text);
                                             VeriServisleri.enGB();
-                                            MessageBox.Show("Kasaya " + (Convert.ToDouble(txtOdenen.Text) - Convert.ToDouble(txtParaUstu.Text)).ToString() + " TL giriş yapıldı.", "Açık Hesap'ta Kasaya Giriş",
+                                            MessageBox.Show("Kasaya " + kasaGirisTutari.ToString() + " TL giriş yapıldı.", "Açık Hesap'ta Kasaya Giriş",
                                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
                                             VeriServisleri.trTR();
                                         }
