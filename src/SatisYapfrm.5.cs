@@ -22,7 +22,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (dgvOzelKodlar.Rows[i].Cells["kod"].Value != null)
                 {
                     string kod = dgvOzelKodlar.Rows[i].Cells["kod"].Value.ToString();
-                    string deger = dgvOzelKodlar.Rows[i].Cells["deger"].Value.ToString();
+                    string deger = dgvOzelKodlar.Rows[i].Cells["deger"].Value == null ? "" : dgvOzelKodlar.Rows[i].Cells["deger"].Value.ToString();
                     // A row without a table name or id is stored against the invoice itself, with
                     // table id "0".
                     string tablo_adi = dgvOzelKodlar.Rows[i].Cells["tablo_adi"].Value == null ? "fatura" : dgvOzelKodlar.Rows[i].Cells["tablo_adi"].Value.ToString();
