@@ -57,6 +57,7 @@ namespace Csharp_Elnovan_Muhasebe
                 if (Application.OpenForms["SatisYapSevkBilgilerifrm"].Visible)
                 {
                     Application.OpenForms["SatisYapSevkBilgilerifrm"].Visible = false;
+                    Application.OpenForms["frmGolge"].Visible = false;
                 }
                 else
                 {
