@@ -222,9 +222,8 @@ namespace Csharp_Elnovan_Muhasebe
             txtKdv = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Kdv"].Value);
             txtOiv = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["Oiv"].Value);
 
-            // The open invoice form is looked up by name; when it is not open, fatura is null and
-            // the fatura_turu check throws.
-            var fatura = (SatisYapfrm)Application.OpenForms["SatisYapfrm"];
+            // The invoice type and checkbox are read from this form itself.
+            var fatura = this;
 
             // For purchase and producer receipts linked to a stock item, the base price starts
             // from the stock's unit purchase price.
@@ -324,6 +323,7 @@ namespace Csharp_Elnovan_Muhasebe
             // The first discount is applied to the running unit price before the second and third,
             // so the discounts compound. Example: 100 with 10% then 10% gives 90 and then 81.
             brfiyat = brfiyat - brfiyat * iskonto_oran / 100;
+            double iskontoOranEnBuyuk = iskonto_oran;
             // A zero rate still enters this block, but it only adds a zero discount. Only a
             // negative value skips it. For indexes 0 and 1, when the base is not positive, the
             // rate from the previous discount is carried over and applied again.
@@ -348,11 +348,16 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran2"].Value);
                 }
+                else if (cbIskontoHangiToplamdan.SelectedIndex == 4)
+                {
+                    iskonto_oran = brfiyat > 0 ? EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran2"].Value) * 100 / brfiyat : 0;
+                }
 
                 // The second discount is taken from the already-discounted unit price, not from
                 // the original one.
                 iskonto_tutar2 = brfiyat * iskonto_oran / 100;
                 brfiyat = brfiyat - iskonto_tutar2;
+                iskontoOranEnBuyuk = Math.Max(iskontoOranEnBuyuk, iskonto_oran);
             }
 
             if (EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran3"].Value) >= 0)
@@ -375,8 +380,13 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     iskonto_oran = EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran3"].Value);
                 }
+                else if (cbIskontoHangiToplamdan.SelectedIndex == 4)
+                {
+                    iskonto_oran = brfiyat > 0 ? EnumCeviri.ToDouble(dgvSatisUrun.Rows[index].Cells["iskonto_oran3"].Value) * 100 / brfiyat : 0;
+                }
                 iskonto_tutar3 = brfiyat * iskonto_oran / 100;
                 brfiyat = brfiyat - iskonto_tutar3;
+                iskontoOranEnBuyuk = Math.Max(iskontoOranEnBuyuk, iskonto_oran);
             }
 
             //iskconto 3 kadar ama maximum iskonto uygulamak için bu değer gerekli diğer ifbloğu için
@@ -386,9 +396,9 @@ namespace Csharp_Elnovan_Muhasebe
             // missing, so the setting has to exist.
             if (Convert.ToDecimal(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger) != 0)
             {
-                // Only the last rate computed (the third discount's rate when its block ran) is
-                // compared with the maximum, not the sum of the three discounts.
-                if (iskonto_oran > Convert.ToDouble(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
+                // The largest of the rates applied is compared with the maximum, not the sum of
+                // the three discounts.
+                if (iskontoOranEnBuyuk > Convert.ToDouble(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
                 {
                     MessageBox.Show("Bu miktarda iskonto uygulama yetkiniz yoktur. Lütfen yöneticinize başvurunuz.", "İskonto Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
