@@ -124,7 +124,7 @@ namespace Csharp_Elnovan_Muhasebe
                 double alinanTutar = 0;
                 try { alinanTutar = (Convert.ToDouble(invoice.LegalMonetaryTotal.LineExtensionAmount.Value.ToString("N"))); } catch (Exception ex) { }
                 double iskonto = 0;
-                try { iskonto = (Convert.ToDouble(invoice.LegalMonetaryTotal.ChargeTotalAmount.Value.ToString())); } catch (Exception ex) { }
+                try { iskonto = (Convert.ToDouble(invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value.ToString())); } catch (Exception ex) { }
                 string faks = "";
                 try { faks = invoice.AccountingSupplierParty.Party.Contact.Telefax.Value.ToString(); } catch (Exception ex) { }
                 string telefon = "";
@@ -220,7 +220,7 @@ namespace Csharp_Elnovan_Muhasebe
                         else
                         {
                             VeriServisleri.cariKaydetDuzenleMi = "";
-                            Application.OpenForms["CariHesapCariEklefrm"].ShowDialog();
+                            Application.OpenForms["CariHesapCariEklefrm"].Activate();
                             Application.OpenForms["CariHesapCariEklefrm"].BringToFront();
                         }
                     }
@@ -277,7 +277,7 @@ namespace Csharp_Elnovan_Muhasebe
                       "','" + kdv.ToString() + "','" + genelToplam.ToString() + "','" + yaziylaToplamTutar.Replace("'", "") + "','" + SqlMetniKacis(cariIl.Replace("'", "")) + "','" + SqlMetniKacis(cariIlce.Replace("'", "")) + "','" + faturaOdemeSekli + "','" + faturaTuru + "','" + SqlMetniKacis(cariYetkili.Replace("'", "")) +
                       "','" + parabirimikur.ToString() + "','" + SqlMetniKacis(evrakNo.Replace("'", "")) + "','" + alinanTutar.ToString() + "','" + maliyet.ToString() + "','" + iskonto.ToString() + "'," + fisno.ToString() + ",'" + SqlMetniKacis(faks.Replace("'", "")) + "','" + SqlMetniKacis(telefon.Replace("'", "")) +
                       "','" + SqlMetniKacis(eposta.Replace("'", "")) + "','" + SqlMetniKacis(sevkAdresi.Replace("'", "")) + "','" + ozelkod1.Replace("'", "") + "','" + SqlMetniKacis(stopaj.Replace("'", "")) + "','" + SqlMetniKacis(stopajkomisyonorani) + "','" + stopajkomisyontutari.ToString() + "','" + tevkifatoran.ToString() + "','" + tevkifattutar.ToString() + "','" + aciklama.Replace("'", "") + "','" + SqlMetniKacis(FaturaId) +
-                      "','" + eFaturaTur + "','" + SqlMetniKacis(eFaturaSenaryo) + "','" + SqlMetniKacis(EfaturaDurumu) + "','" + SqlMetniKacis(eFaturaSenaryoTipi) + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "','" + satisCariGrup + "','" + satisMail + "','" + txtFtraOzelAlan1.Text + "','" + txtFtraOzelAlan2.Text + "','" + sFirstTaxRate.ToString() + "','" + sFirstTaxAmount.ToString() + "','" + sSecondTaxRate.ToString() + "','" + sSecondTaxAmount.ToString() + "','" + sThirdTaxRate.ToString() + "','" + sThirdTaxAmount.ToString() + "','" + sFourthTaxRate.ToString() + "','" + sFourthTaxAmount.ToString() + "','" + SqlMetniKacis(siparisNo) + "','" + SipTarih + "','" + SqlMetniKacis(irsaliyeNo) + "','" + IrsTarih + "')";
+                      "','" + eFaturaTur + "','" + SqlMetniKacis(eFaturaSenaryo) + "','" + SqlMetniKacis(EfaturaDurumu) + "','" + SqlMetniKacis(eFaturaSenaryoTipi) + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "','" + satisCariGrup + "','" + satisMail + "','" + SqlMetniKacis(txtFtraOzelAlan1.Text) + "','" + SqlMetniKacis(txtFtraOzelAlan2.Text) + "','" + sFirstTaxRate.ToString() + "','" + sFirstTaxAmount.ToString() + "','" + sSecondTaxRate.ToString() + "','" + sSecondTaxAmount.ToString() + "','" + sThirdTaxRate.ToString() + "','" + sThirdTaxAmount.ToString() + "','" + sFourthTaxRate.ToString() + "','" + sFourthTaxAmount.ToString() + "','" + SqlMetniKacis(siparisNo) + "','" + SipTarih + "','" + SqlMetniKacis(irsaliyeNo) + "','" + IrsTarih + "')";
                 VeriServisleri.calistir(HstrFat, "", false, true);
                 VeriServisleri.trTR();
 
@@ -362,6 +362,7 @@ namespace Csharp_Elnovan_Muhasebe
 
 
                     VeriServisleri.calistir(HfatIsl, "", false, true);
+                    int fatIslId = VeriServisleri.sonKayitId;
                     VeriServisleri.trTR();
 
                     #endregion
@@ -422,6 +423,8 @@ namespace Csharp_Elnovan_Muhasebe
                             }
 
                         }
+
+                        VeriServisleri.calistir("update FAT_ISL set STOK_ID = " + satisStoklarID.ToString() + " where ID = " + fatIslId.ToString(), "", false, true);
 
                         if (faturaTuru == "SATIŞ FATURASI" || faturaTuru == "SATIŞ İRSALİYESİ")
                         {
@@ -558,11 +561,11 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Mysql)
                     {
-                        siparisKontrolSet = VeriServisleri.goster("SELECT * FROM FATURA WHERE ifnull(vn,'') = '" + txtVN.Text + "' and ifnull(SiparisNo,'') = '" + txtSiparisNo.Text + "';", false);
+                        siparisKontrolSet = VeriServisleri.goster("SELECT * FROM FATURA WHERE ifnull(vn,'') = '" + SqlMetniKacis(txtVN.Text) + "' and ifnull(SiparisNo,'') = '" + SqlMetniKacis(txtSiparisNo.Text) + "';", false);
                     }
                     else
                     {
-                        siparisKontrolSet = VeriServisleri.goster("SELECT * FROM FATURA WHERE IIF(vn Is Null, '', vn) = '" + txtVN.Text + "' and IIF(SiparisNo Is Null, '', SiparisNo) = '" + txtSiparisNo.Text + "';", false);
+                        siparisKontrolSet = VeriServisleri.goster("SELECT * FROM FATURA WHERE IIF(vn Is Null, '', vn) = '" + SqlMetniKacis(txtVN.Text) + "' and IIF(SiparisNo Is Null, '', SiparisNo) = '" + SqlMetniKacis(txtSiparisNo.Text) + "';", false);
                     }
                 }
 
@@ -577,14 +580,14 @@ namespace Csharp_Elnovan_Muhasebe
                                 "(CARI_ID,UNVAN,ADRES,VD,VN,FAT_TARIH,SEVK_TARIH,SAAT,TOPLAM,KDV,GTOPLAM,YAZI,IL,ILCE,odeme_sekli,FATURA_TURU,YETKILI,odenen,EVRAK_NO,ALINAN,MALIYET,ISKONTO" +
                                 ",fisno,tel,cep,postakodu,sevk_adresi,aciklama,kullaniciAdi,subeAdi,ticaretsicilno,tevkifat_oran,tevkifat_tutar,otv_tutar,cari_kod,CARI_GRUP,CARI_MAIL,OzelAlan1,OzelAlan2,stopajOran1,stopajTutar1,stopajOran2,stopajTutar2,stopajOran3,stopajTutar3,stopajOran4,stopajTutar4,ULKE,SiparisNo,SiparisTarihi,IrsaliyeNo,IrsaliyeTarihi,DokumanNo,PeriyotBaslangic,PeriyotBitis,oiv_tutar,mukellefKodu, mukellefAdi) " +
                                 "values (" + VeriServisleri.satisSecilenCariId.ToString() + ",'" + txtUnvan.Text.Replace("'", "") + "','" + txtAdres.Text.Replace("'", "") +
-                                "','" + txtVD.Text + "','" + txtVN.Text + "','" + STarih + "','" + VTarih + "','" + txtFaturaSaat.Text + "','" + aratoplam.ToString() +
-                                "','" + kdv.ToString() + "','" + gtoplam.ToString() + "','" + yaziIle + "','" + txtIL.Text + "','" + txtIlce.Text + "','" + cbOdemeSekli.Text +
-                                "','" + fatura_turu + "','" + txtYetkili.Text + "','" + odenen.ToString() + "','" + txtFaturaNo.Text + "','" + aratoplam.ToString() + "','" + maliyet.ToString() + "','" + iskonto.ToString() +
-                                "'," + fisno.ToString() + ",'" + satisTel + "','" + satisCep + "','" + satisPostaKodu + "','" + satisSevkAdresi + "','" + VeriServisleri.JokerKarakterSil(txtAciklama.Text) +
-                                "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "','" + satisTicaretsicilno + "','" + cbTevkifatOran.Text +
-                                "','" + tevkifatToplamTutari.ToString() + "','" + otv.ToString() + "','" + satisCariKod + "','" + satisCariGrup + "','" + satisMail + "','" + txtFtraOzelAlan1.Text + "','" + txtFtraOzelAlan2.Text + "','" + sFirstTaxRate.ToString() + "','" + sFirstTaxAmount.ToString() +
-                                "','" + sSecondTaxRate.ToString() + "','" + sSecondTaxAmount.ToString() + "','" + sThirdTaxRate.ToString() + "','" + sThirdTaxAmount.ToString() + "','" + sFourthTaxRate.ToString() + "','" + sFourthTaxAmount.ToString() + "','" + cbUlke.Text + "','" + txtSiparisNo.Text + "','" + SipTarih + "','" + txtIrsaliyeNo.Text + "','" + IrsTarih + "','" + txtDokumanNo.Text + "','"
-                                + VeriServisleri.tarihFormatla(dtpPeriyotBas.Value, "bas", false) + "','" + VeriServisleri.tarihFormatla(dtpPeriyotBit.Value, "bit", false) + "','" + oiv.ToString() + "' , '" + txtMukellefKodu.Text + "' , '" +  txtMukellefAdi.Text + "')";
+                                "','" + SqlMetniKacis(txtVD.Text) + "','" + SqlMetniKacis(txtVN.Text) + "','" + STarih + "','" + VTarih + "','" + SqlMetniKacis(txtFaturaSaat.Text) + "','" + aratoplam.ToString() +
+                                "','" + kdv.ToString() + "','" + gtoplam.ToString() + "','" + yaziIle + "','" + SqlMetniKacis(txtIL.Text) + "','" + SqlMetniKacis(txtIlce.Text) + "','" + SqlMetniKacis(cbOdemeSekli.Text) +
+                                "','" + fatura_turu + "','" + SqlMetniKacis(txtYetkili.Text) + "','" + odenen.ToString() + "','" + SqlMetniKacis(txtFaturaNo.Text) + "','" + aratoplam.ToString() + "','" + maliyet.ToString() + "','" + iskonto.ToString() +
+                                "'," + fisno.ToString() + ",'" + SqlMetniKacis(satisTel) + "','" + SqlMetniKacis(satisCep) + "','" + SqlMetniKacis(satisPostaKodu) + "','" + SqlMetniKacis(satisSevkAdresi) + "','" + VeriServisleri.JokerKarakterSil(txtAciklama.Text) +
+                                "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "','" + SqlMetniKacis(satisTicaretsicilno) + "','" + SqlMetniKacis(cbTevkifatOran.Text) +
+                                "','" + tevkifatToplamTutari.ToString() + "','" + otv.ToString() + "','" + SqlMetniKacis(satisCariKod) + "','" + SqlMetniKacis(satisCariGrup) + "','" + SqlMetniKacis(satisMail) + "','" + SqlMetniKacis(txtFtraOzelAlan1.Text) + "','" + SqlMetniKacis(txtFtraOzelAlan2.Text) + "','" + sFirstTaxRate.ToString() + "','" + sFirstTaxAmount.ToString() +
+                                "','" + sSecondTaxRate.ToString() + "','" + sSecondTaxAmount.ToString() + "','" + sThirdTaxRate.ToString() + "','" + sThirdTaxAmount.ToString() + "','" + sFourthTaxRate.ToString() + "','" + sFourthTaxAmount.ToString() + "','" + SqlMetniKacis(cbUlke.Text) + "','" + SqlMetniKacis(txtSiparisNo.Text) + "','" + SipTarih + "','" + SqlMetniKacis(txtIrsaliyeNo.Text) + "','" + IrsTarih + "','" + SqlMetniKacis(txtDokumanNo.Text) + "','"
+                                + VeriServisleri.tarihFormatla(dtpPeriyotBas.Value, "bas", false) + "','" + VeriServisleri.tarihFormatla(dtpPeriyotBit.Value, "bit", false) + "','" + oiv.ToString() + "' , '" + SqlMetniKacis(txtMukellefKodu.Text) + "' , '" +  SqlMetniKacis(txtMukellefAdi.Text) + "')";
                 VeriServisleri.calistir(strFat, "", false, true);
                 sonid = VeriServisleri.sonKayitId;
 
@@ -608,8 +611,8 @@ namespace Csharp_Elnovan_Muhasebe
                 fisnoSet = VeriServisleri.goster(strbulid , false);
                 if (fisnoSet.Tables[0].Rows.Count > 0)
                 {
-                    VeriServisleri.satisYapUrun_FaturaId = (Convert.ToInt32(fisnoSet.Tables[0].Rows[0]["ID"].ToString()));
-                    VeriServisleri.silinecekFaturaID = (Convert.ToInt32(fisnoSet.Tables[0].Rows[0]["ID"].ToString()));
+                    VeriServisleri.satisYapUrun_FaturaId = Convert.ToInt32(sonid);
+                    VeriServisleri.silinecekFaturaID = Convert.ToInt32(sonid);
                 }
 
                 #endregion
@@ -982,14 +985,14 @@ namespace Csharp_Elnovan_Muhasebe
                             ",tevkifat_oran,tevkifat_kodu,tevkifat_adi,tevkifat_tutar,kdv_muafiyet_adi,kdv_muafiyet_kodu,kdv_dahil,otv_dahil,oiv_dahil,stokRafi,stokOzelKod1,stokOzelKod2,stokOzelKod3,stokOzelKod4" +
                             ",lot_id,resimYolu,TeslimSartiKodu,TeslimSartiAdi,GonderilmeSekliKodu,GonderilmeSekliAdi,GtipNo,iskonto_oran2,iskonto_tutar2,iskonto_oran3,iskonto_tutar3,AliciUrunKodu,SaticiUrunKodu,SeriNo" +
                             ",KapCinsiKodu,KapCinsiAdi,KapNumarasi,KapAdedi,KunyeNo,MalSahibi,MalSahibiVknTckn,GumrukTakipNo) " +
-                            "values (" + VeriServisleri.satisYapUrun_FaturaId.ToString() + ",'" + VeriServisleri.satisYapUrun_Urun_Kodu + "','" + VeriServisleri.satisYapUrun_Barkod + "','" + VeriServisleri.satisYapUrun_Ad + "','" + VeriServisleri.satisYapUrun_Miktar +
+                            "values (" + VeriServisleri.satisYapUrun_FaturaId.ToString() + ",'" + SqlMetniKacis(VeriServisleri.satisYapUrun_Urun_Kodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_Barkod) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_Ad) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_Miktar) +
                             "','" + birimFiyati.ToString() + "','" + toplamFiyat.ToString() + "','" + satirGenelToplam.ToString() + "','" + kdvToplam.ToString() + "','" + kdvRakami.ToString() +
                             "','" + VeriServisleri.satisYapUrun_Stok_id + "','" + VeriServisleri.satisYapUrun_AlisFiyati.ToString() + "','" + iskonto_oran.ToString() + "','" + iskonto_tutar.ToString() +
-                            "','" + VeriServisleri.satisYapUrun_Birim + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "', '" + DepoId.ToString() + "','" + otvToplam.ToString() +
-                            "','" + otvOrani.ToString() + "','" + VeriServisleri.satisYapUrun_OtvKodu + "','" + VeriServisleri.satisYapUrun_OtvAdi + "','" + oivToplam.ToString() + "','" + oivOrani.ToString() + "','" + VeriServisleri.satisYapUrun_OivKodu + "','" + VeriServisleri.satisYapUrun_OivAdi + "','" + VeriServisleri.satisYapUrun_TevkifatOrani + "','" + VeriServisleri.satisYapUrun_TevkifatKodu + "','" + VeriServisleri.satisYapUrun_TevkifatAdi + "','" + tevkifatToplam.ToString() +
-                            "','" + VeriServisleri.satisYapUrun_KdvMuafiyetAdi + "','" + VeriServisleri.satisYapUrun_KdvMuafiyetKodu + "','" + VeriServisleri.satisYapUrun_KdvDurumu + "','" + VeriServisleri.satisYapUrun_OtvDurumu + "','" + VeriServisleri.satisYapUrun_OivDurumu + "','" + VeriServisleri.satisYapUrun_StokRafi + "','" + VeriServisleri.satisYapUrun_stokOzelKod1 + "','" + VeriServisleri.satisYapUrun_stokOzelKod2 + "','" + VeriServisleri.satisYapUrun_stokOzelKod3 + "','" + VeriServisleri.satisYapUrun_stokOzelKod4 +
-                            "'," + VeriServisleri.satisYapUrun_stok_lot_id + ",'" + VeriServisleri.satisYapUrun_resimYolu + "','" + VeriServisleri.satisYapUrun_TeslimSartiKodu + "','" + VeriServisleri.satisYapUrun_TeslimSartiAdi + "','" + VeriServisleri.satisYapUrun_GonderilmeSekliKodu + "','" + VeriServisleri.satisYapUrun_GonderilmeSekliAdi + "','" + VeriServisleri.satisYapUrun_GtipNo + "','" + iskonto_oran2.ToString() + "','" + iskonto_tutar2.ToString() + "','" + iskonto_oran3.ToString() + "','" + iskonto_tutar3.ToString() + "','" + VeriServisleri.satisYapUrun_AliciUrunKodu + "','" + VeriServisleri.satisYapUrun_SaticiUrunKodu + "','" + VeriServisleri.satisYapUrun_SeriNo + "','" +
-                            VeriServisleri.satisYapUrun_KapCinsiKodu + "','" + VeriServisleri.satisYapUrun_KapCinsiAdi + "','" + VeriServisleri.satisYapUrun_KapNumarasi + "','" + VeriServisleri.satisYapUrun_KapAdedi + "','" + VeriServisleri.satisYapUrun_KunyeNo + "','" + VeriServisleri.satisYapUrun_MalSahibi + "','" + VeriServisleri.satisYapUrun_MalSahibiVknTckn + "', '" + VeriServisleri.satisYapUrun_GumrukTakipNo + "')";
+                            "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_Birim) + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "', '" + DepoId.ToString() + "','" + otvToplam.ToString() +
+                            "','" + otvOrani.ToString() + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OtvKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OtvAdi) + "','" + oivToplam.ToString() + "','" + oivOrani.ToString() + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OivKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OivAdi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_TevkifatOrani) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_TevkifatKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_TevkifatAdi) + "','" + tevkifatToplam.ToString() +
+                            "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KdvMuafiyetAdi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KdvMuafiyetKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KdvDurumu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OtvDurumu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_OivDurumu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_StokRafi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod1) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod2) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod3) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod4) +
+                            "'," + VeriServisleri.satisYapUrun_stok_lot_id + ",'" + SqlMetniKacis(VeriServisleri.satisYapUrun_resimYolu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_TeslimSartiKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_TeslimSartiAdi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_GonderilmeSekliKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_GonderilmeSekliAdi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_GtipNo) + "','" + iskonto_oran2.ToString() + "','" + iskonto_tutar2.ToString() + "','" + iskonto_oran3.ToString() + "','" + iskonto_tutar3.ToString() + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_AliciUrunKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_SaticiUrunKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_SeriNo) + "','" +
+                            SqlMetniKacis(VeriServisleri.satisYapUrun_KapCinsiKodu) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KapCinsiAdi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KapNumarasi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KapAdedi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_KunyeNo) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_MalSahibi) + "','" + SqlMetniKacis(VeriServisleri.satisYapUrun_MalSahibiVknTckn) + "', '" + SqlMetniKacis(VeriServisleri.satisYapUrun_GumrukTakipNo) + "')";
 
 
                     VeriServisleri.calistir(strFatIsl, "", false, true);
@@ -1072,10 +1075,10 @@ namespace Csharp_Elnovan_Muhasebe
                     if (Convert.ToBoolean(VeriServisleri.genelAyarGetir("StokKartGuncelle")))
                     {
                         string ozelKodSorgu = "update stok set stokOzelKod1 = '"
-                      + VeriServisleri.satisYapUrun_stokOzelKod1 + "', stokOzelKod2 = '"
-                      + VeriServisleri.satisYapUrun_stokOzelKod2 + "', stokOzelKod3 = '"
-                      + VeriServisleri.satisYapUrun_stokOzelKod3 + "', stokOzelKod4 = '"
-                      + VeriServisleri.satisYapUrun_stokOzelKod4 + "' where id =" + VeriServisleri.satisYapUrun_Stok_id;
+                      + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod1) + "', stokOzelKod2 = '"
+                      + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod2) + "', stokOzelKod3 = '"
+                      + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod3) + "', stokOzelKod4 = '"
+                      + SqlMetniKacis(VeriServisleri.satisYapUrun_stokOzelKod4) + "' where id =" + VeriServisleri.satisYapUrun_Stok_id;
                         VeriServisleri.calistir(ozelKodSorgu, "", false, true);
                         VeriServisleri.trTR();
                     }
@@ -1209,7 +1212,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 {
 
 
-                                    DataTable dtPrim = VeriServisleri.goster("select primFiyat from primpersonel where stokGrup = '" + item.Group + "' and cari_id = " + cariIdPersonel.ToString(), false).Tables[0];
+                                    DataTable dtPrim = VeriServisleri.goster("select primFiyat from primpersonel where stokGrup = '" + SqlMetniKacis(Convert.ToString(item.Group)) + "' and cari_id = " + cariIdPersonel.ToString(), false).Tables[0];
 
 
                                     if (dtPrim.Rows.Count > 0)
@@ -1230,8 +1233,8 @@ namespace Csharp_Elnovan_Muhasebe
 
                                 VeriServisleri.enGB();
                                 string primKayit = "insert into cari_isl(cari_id,tarih,vade,odeme_sekli,aciklama,alacak,tip,fat_id,evrak_no,kullaniciAdi,subeAdi) " +
-                                   "values (" + cariIdPersonel.ToString() + ",'" + STarih + "','" + STarih + "','" + cbOdemeSekli.Text + "','" + item.Group + " hak edişi','" + hesap.ToString() + "','4'," +
-                                   VeriServisleri.satisYapUrun_FaturaId.ToString() + ",'" + txtFaturaNo.Text + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
+                                   "values (" + cariIdPersonel.ToString() + ",'" + STarih + "','" + STarih + "','" + SqlMetniKacis(cbOdemeSekli.Text) + "','" + SqlMetniKacis(Convert.ToString(item.Group)) + " hak edişi','" + hesap.ToString() + "','4'," +
+                                   VeriServisleri.satisYapUrun_FaturaId.ToString() + ",'" + SqlMetniKacis(txtFaturaNo.Text) + "','" + VeriServisleri.kullanici_kullanici + "','" + VeriServisleri.kullanici_subeAdi + "')";
                                 VeriServisleri.calistir(primKayit, "", false, true);
                                 VeriServisleri.trTR();
                             }

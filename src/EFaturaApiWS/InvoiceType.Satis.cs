@@ -106,6 +106,7 @@ namespace Csharp_Elnovan_Muhasebe.EFaturaApiWS {
     }
     public partial class MonetaryTotalType {
         public AmountType LineExtensionAmount { get; set; }
+        public AmountType AllowanceTotalAmount { get; set; }
         public AmountType ChargeTotalAmount { get; set; }
         public AmountType PayableAmount { get; set; }
     }
