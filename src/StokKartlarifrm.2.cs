@@ -153,6 +153,7 @@ namespace Csharp_Elnovan_Muhasebe
                 }
                 else
                 {
+                    dgvStoklar.Columns["subeAdi"].Visible = true;
                     dgvStoklar.Columns["subeAdi"].HeaderText = "Şube";
                     dgvStoklar.Columns["subeAdi"].DisplayIndex = 0;
                     dgvStoklar.Columns["BARKOD"].Width = 65;
