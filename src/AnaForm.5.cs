@@ -442,8 +442,8 @@ namespace Csharp_Elnovan_Muhasebe
                 dataSet = VeriServisleri.goster("select id,depo from stok_depo where subeAdi like '" + MySqlHelper.EscapeString(VeriServisleri.kullanici_subeAdi ?? "") + "' order by id asc", false);
                 cbDepo.DataSource = dataSet.Tables["tablo"];
                 cbDepo.DisplayMember = "depo";
-                // SelectedIndex = 0 requires at least one warehouse row for the branch.
-                cbDepo.SelectedIndex = 0;
+                // SelectedIndex = 0 is set only when the branch has a warehouse row.
+                if (cbDepo.Items.Count > 0) cbDepo.SelectedIndex = 0;
                 Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Text = "Listelemek istediğiniz depoyu seçiniz";
             }
             else

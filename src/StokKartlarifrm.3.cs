@@ -257,7 +257,7 @@ namespace Csharp_Elnovan_Muhasebe
                 ds = VeriServisleri.goster("select id,depo from stok_depo where subeAdi like '"+(VeriServisleri.kullanici_subeAdi ?? "").ToString().Replace("'", "''")+"' order by id asc",false);
                 cb3.DataSource = ds.Tables["tablo"];
                 cb3.DisplayMember = "depo";
-                cb3.SelectedIndex = 0;
+                if (cb3.Items.Count > 0) cb3.SelectedIndex = 0;
                 Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Text = "Listelemek istediğiniz depoyu seçiniz";
             }
             else
