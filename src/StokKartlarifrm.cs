@@ -276,8 +276,8 @@ namespace Csharp_Elnovan_Muhasebe
                     if (sorgu.Contains("Bakiye"))
                     {
                         sorgu = "";
-                        sorgu = " and ROUND((IF(ISNULL(stok_islGiris.girisBakiye), 0, stok_islGiris.girisBakiye) - IF(ISNULL(stok_islCikis.cikisBakiye), 0, stok_islCikis.cikisBakiye)), 2)"
-                        + " LIKE " + String.Join("ROUND((IF(ISNULL(stok_islGiris.girisBakiye),0,stok_islGiris.girisBakiye)-IF(ISNULL(stok_islCikis.cikisBakiye),0,stok_islCikis.cikisBakiye)),2) LIKE ", (from x in dgvStoklar.GetDoluTextBoxList() select "'%" + tirnakKacir(x.Text) + "%'").ToArray());
+                        sorgu = " and " + String.Join(" and ", (from x in dgvStoklar.GetDoluTextBoxList() select (x.Name.Contains("Bakiye") ? "ROUND((IF(ISNULL(stok_islGiris.girisBakiye),0,stok_islGiris.girisBakiye)-IF(ISNULL(stok_islCikis.cikisBakiye),0,stok_islCikis.cikisBakiye)),2)" : x.Name)
+                        + " LIKE '%" + tirnakKacir(x.Text) + "%'").ToArray());
                     }
                 }
                 if (sorgu.Trim() == "and") sorgu = "";
@@ -326,17 +326,16 @@ namespace Csharp_Elnovan_Muhasebe
 
             }
             string sorgu = " and " + String.Join(" and ", (from x in dgvStokIslem.GetDoluTextBoxList() select "stok_isl." + x.Name + " like '%" + tirnakKacir(x.Text) + "%'").ToArray());
-            string[] parcaStr;
-            parcaStr = sorgu.Split('%');
             int depoId = 0;
             if (sorgu.Trim() == "and") sorgu = "";
 
             sorgu = sorgu.Replace("stok_isl.UNVAN", "FATURA.UNVAN");
             if (sorgu.Contains("depo"))
             {
-                System.Data.DataTable dtDepo = VeriServisleri.goster("select id from stok_depo where depo like '%" + parcaStr[1] + "%'", false).Tables[0]; ;
-                depoId  = Convert.ToInt32(dtDepo.Rows[0][0]);
-                sorgu = " and stok_isl.depo_id = " + depoId;
+                string depoAranan = tirnakKacir(dgvStokIslem.GetAramaKutusu("depo").Text);
+                System.Data.DataTable dtDepo = VeriServisleri.goster("select id from stok_depo where depo like '%" + depoAranan + "%'", false).Tables[0]; ;
+                depoId  = dtDepo.Rows.Count > 0 ? Convert.ToInt32(dtDepo.Rows[0][0]) : -1;
+                sorgu = sorgu.Replace("stok_isl.depo like '%" + depoAranan + "%'", "stok_isl.depo_id = " + depoId);
             }
 
 

@@ -112,6 +112,11 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Empty(Ortam.Mesajlar(() => frm.dgvStokArama(true)));
             Assert.Equal(1, frm.dgvStoklar.Rows.Count);
             Assert.Equal(id, VeriServisleri.stok_id);
+
+            frm.dgvStoklar.GetAramaKutusu("ad").Text = "Muşmula";
+            frm.dgvStoklar.GetAramaKutusu("Bakiye").Text = "0";
+            Assert.Empty(Ortam.Mesajlar(() => frm.dgvStokArama(false)));
+            Assert.Equal(1, frm.dgvStoklar.Rows.Count);
         }
 
         [Fact]
