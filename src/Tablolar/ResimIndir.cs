@@ -21,7 +21,10 @@ namespace Csharp_Elnovan_Muhasebe.Tablolar
             {
                 WebClient web = new WebClient();
                 Stream stream = web.OpenRead(imageUrl);
-                bitmap = new Bitmap(stream);
+                using (Bitmap source = new Bitmap(stream))
+                {
+                    bitmap = new Bitmap(source);
+                }
                 stream.Flush();
                 stream.Close();
             }
