@@ -136,8 +136,11 @@ namespace Csharp_Elnovan_Muhasebe
 
                 if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Access)
                 {
-                    EFaturaAyariDic[EntegrasyonTur.EFatura].xsltEfatura = File.ReadAllText("Efatura.xslt", Encoding.UTF8);
-                    EFaturaAyariDic[EntegrasyonTur.EFatura].xsltEarsiv = File.ReadAllText("Earsiv.xslt", Encoding.UTF8);
+                    if (EFaturaAyariDic.ContainsKey(EntegrasyonTur.EFatura))
+                    {
+                        EFaturaAyariDic[EntegrasyonTur.EFatura].xsltEfatura = File.ReadAllText("Efatura.xslt", Encoding.UTF8);
+                        EFaturaAyariDic[EntegrasyonTur.EFatura].xsltEarsiv = File.ReadAllText("Earsiv.xslt", Encoding.UTF8);
+                    }
                     try
                     {
                         EFaturaAyariDic[EntegrasyonTur.EIrsaliye].xsltEfatura = File.ReadAllText("Eirsaliye.xslt", Encoding.UTF8);
