@@ -145,6 +145,7 @@ namespace Csharp_Elnovan_Muhasebe
             // Applies the first discount to the grossed-up price. It uses the resolved percentage,
             // whichever reading method produced it.
             silinecek_fiyat = silinecek_fiyat - (silinecek_fiyat * iskonto_oran / 100);
+            double enYuksekIskontoOran = iskonto_oran;
 
 
             // The second discount is taken from the price already reduced by the first, so the
@@ -173,6 +174,7 @@ namespace Csharp_Elnovan_Muhasebe
                 }
 
                 iskonto2 = silinecek_fiyat * iskonto_oran / 100;
+                enYuksekIskontoOran = Math.Max(enYuksekIskontoOran, iskonto_oran);
 
                 silinecek_fiyat = silinecek_fiyat - iskonto2;
             }
@@ -202,6 +204,7 @@ namespace Csharp_Elnovan_Muhasebe
                 }
 
                 iskonto3 = silinecek_fiyat * iskonto_oran / 100;
+                enYuksekIskontoOran = Math.Max(enYuksekIskontoOran, iskonto_oran);
 
                 silinecek_fiyat = silinecek_fiyat - iskonto3;
             }
@@ -211,9 +214,8 @@ namespace Csharp_Elnovan_Muhasebe
             // user's settings just above, so a changed limit applies at once.
             if(System.Convert.ToDecimal(ProgramGenelAyarlarListe.Where(x=>x.AyarAdi== "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger) != 0)
             {
-                // Only the rate of the last discount stage applied is compared, because
-                // iskonto_oran is overwritten by the second and third stages.
-                if (iskonto_oran > System.Convert.ToDouble(ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
+                // The highest rate among the applied discount stages is compared.
+                if (enYuksekIskontoOran > System.Convert.ToDouble(ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmIskontoOranMax").FirstOrDefault().AyarDeger))
                 {
 
                     MessageBox.Show("Bu miktarda iskonto uygulama yetkiniz yoktur. Lütfen yöneticinize başvurunuz.", "İskonto Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);

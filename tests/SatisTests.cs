@@ -417,5 +417,28 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.Equal(top, Math.Round(satir.TOPFIYAT, 2));
             Ortam.FormlariKapat();
         }
+
+        [Fact]
+        public void IskontoSiniriIlkOranAsilincaReddedilir()
+        {
+            YeniSatis("SATIŞ FATURASI", CariEkle());
+            VeriServisleri.satisYapEkleDuzenleMi = "ekle";
+            SatisYapfrm.satisStok_id = 0;
+            VeriServisleri.AyarGetir("SatisYapfrmIskontoOranMax").AyarDeger = "15";
+            VeriServisleri.KullaniciAyarKaydet();
+            try
+            {
+                var satir = new fat_isl { MIKTAR = "2", BRFIYAT = 100, kdv_oran = "18", kdv_dahil = "Kdv Haric", otv_oran = 0, otv_dahil = "Ötv Haric", oiv_oran = "0", oiv_dahil = "Öiv Haric", iskonto_oran = 20, tevkifat_oran = "0" };
+                var mesajlar = Ortam.Mesajlar(() => VeriServisleri.SatisYapUrunHesapla(satir, false, 0));
+                Assert.Contains(mesajlar, x => x.Contains("iskonto uygulama yetkiniz yoktur"));
+                Assert.Equal(0, satir.iskonto_oran);
+            }
+            finally
+            {
+                VeriServisleri.AyarGetir("SatisYapfrmIskontoOranMax").AyarDeger = "0";
+                VeriServisleri.KullaniciAyarKaydet();
+            }
+            Ortam.FormlariKapat();
+        }
     }
 }
