@@ -100,9 +100,9 @@ namespace Csharp_Elnovan_Muhasebe.Verifone
                 // Liste returns null when mapping fails, which this check guards against.
                 if (dtF != null)
                 {
-                    for (int i = 0; i < dtF.Where(x => x.Makine_Id == makineId && x.Makine_Ip == makineIp).ToList().Count; i++)
+                    for (int i = 0; i < dtF.Count; i++)
                     {
-                        dtF[i].FaturaIslem = Liste<FaturaIslem>("SELECT * FROM  TMP_FAT_ISL WHERE FAT_ID=" + dtF[i].Id.ToString() + " AND (Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') or ComPort = '" + Kacis(comPort) + "'");
+                        dtF[i].FaturaIslem = Liste<FaturaIslem>("SELECT * FROM  TMP_FAT_ISL WHERE FAT_ID=" + dtF[i].Id.ToString() + " AND ((Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') or ComPort = '" + Kacis(comPort) + "')");
                     }
                 }
             }
@@ -166,12 +166,12 @@ namespace Csharp_Elnovan_Muhasebe.Verifone
             List<FaturaIslem> dtaFI = new List<FaturaIslem>();
             try
             {
-                dtaFI = Liste<FaturaIslem>("select Id from TMP_FAT_ISL WHERE FAT_ID IN(" + Idd.ToString() + ") AND (Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') OR ComPort= '" + Kacis(comPort) + "'");
+                dtaFI = Liste<FaturaIslem>("select Id from TMP_FAT_ISL WHERE FAT_ID IN(" + Idd.ToString() + ") AND ((Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') OR ComPort= '" + Kacis(comPort) + "')");
                 // Any non-null list counts as success, including an empty one. Only a mapping
                 // failure leads to false.
                 if (dtaFI != null)
                 {
-                    int y = (int)VeriServisleri.calistir("DELETE FROM TMP_FAT_ISL WHERE FAT_ID IN(" + Idd.ToString() + ") AND (Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') OR ComPort= '" + Kacis(comPort) + "'", "", false, true);
+                    int y = (int)VeriServisleri.calistir("DELETE FROM TMP_FAT_ISL WHERE FAT_ID IN(" + Idd.ToString() + ") AND ((Makine_Ip='" + Kacis(makineIp) + "' AND Makine_Id='" + Kacis(makineId) + "') OR ComPort= '" + Kacis(comPort) + "')", "", false, true);
                     return result;
                 }
 
