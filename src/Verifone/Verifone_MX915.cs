@@ -196,7 +196,7 @@ namespace Csharp_Elnovan_Muhasebe.Verifone
                             #endregion
 
                         }
-                        if (UrunlerListesi.Count + 1 < 40)
+                        if (UrunlerListesi.Count < 40)
                         {
                             Urunler urn = new Urunler();
                             urn.ID = UrunlerListesi.Count + 1;
