@@ -45,13 +45,13 @@ namespace Csharp_Elnovan_Muhasebe
                     {
                         if (barkodBarkod.Substring(0, 2) == "27" || barkodBarkod.Substring(0, 2) == "28" || barkodBarkod.Substring(0, 2) == "29")
                         {
-                            if (Csharp_Elnovan_Muhasebe.Properties.Settings.Default.GramajPasif == false)
+                            if (Csharp_Elnovan_Muhasebe.Properties.Settings.Default.GramajPasif == false && barkodBarkod.Length >= 12)
                             {
                                 // Scale barcodes starting with 27, 28 or 29 carry a weight in
                                 // grams in characters 7 to 11. For example, "2712345012505" gives
                                 // "01250", so the quantity is 1.25. The first 7 characters are
                                 // kept as the stock barcode. A code shorter than 12 characters
-                                // makes Substring throw before the try block is reached.
+                                // is looked up as it is.
                                 barkodMiktar = Convert.ToDouble(barkodBarkod.Substring(7, 5)) / 1000;
                                 barkodBarkod = barkodBarkod.Substring(0, 7); //stok koddaydı
                             }
@@ -588,10 +588,11 @@ namespace Csharp_Elnovan_Muhasebe
             if (Convert.ToBoolean(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmStopajMustahsilGenelToplamDus").FirstOrDefault().AyarDeger))
                 stopaj -= stopajTutar;
 
-            // Before the third rate is applied, the base is also reduced by the running total of
-            // rates 1, 2 and 4. So with the setting off, rate 3 applies to 1000 − 20 = 980 in the
-            // example above.
-            stopaj -= stopajtoplamtutar;
+            // When the setting is off, the base is still reduced by the running total of rates
+            // 1, 2 and 4 before the third rate is applied. So with the setting off, rate 3 applies
+            // to 1000 − 20 = 980 in the example above.
+            if (!Convert.ToBoolean(VeriServisleri.ProgramGenelAyarlarListe.Where(x => x.AyarAdi == "SatisYapfrmStopajMustahsilGenelToplamDus").FirstOrDefault().AyarDeger))
+                stopaj -= stopajtoplamtutar;
 
             var stopajorani3 = Convert.ToDouble(txtVergiStopajOran3.Text);
 

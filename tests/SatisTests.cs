@@ -240,6 +240,20 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Assert.True(150m == Tutar(frm.txtAraToplam), string.Join(" | ", mesajlar) + frm.txtAraToplam.Text);
             Assert.Equal(30m, Tutar(frm.txtKdvTutar));
             Assert.Equal(180m, Tutar(frm.txtGenelToplam));
+
+            // Stopaj %2 ve %10; "Genel Toplam Düş" açıkken %10, 150 − 3 = 147 üzerinden alınır.
+            var dus = VeriServisleri.AyarGetir("SatisYapfrmStopajMustahsilGenelToplamDus");
+            string eski = dus.AyarDeger;
+            dus.AyarDeger = "True";
+            try
+            {
+                frm.txtVergiStopajOran1.Text = "2";
+                frm.txtVergiStopajOran3.Text = "10";
+                frm.txtBilgiGirisleri();
+                Assert.Equal(14.7m, Tutar(frm.txtVergiStopajTutar3));
+                Assert.Equal(162.3m, Tutar(frm.txtGenelToplam));
+            }
+            finally { dus.AyarDeger = eski; }
             Ortam.FormlariKapat();
         }
 
