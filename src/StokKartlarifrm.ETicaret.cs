@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Csharp_Elnovan_Muhasebe
 {
-    // Moved from StokKartlarifrm.cs/.4.cs: the e-commerce tab (E_TicaretServisleri, E_TicaretClass, ETicaretGirisifrm, SatisYapUrunEklefrm.ComboboxItem).
+    // The e-commerce tab (E_TicaretServisleri, E_TicaretClass, ETicaretGirisifrm, SatisYapUrunEklefrm.ComboboxItem).
     public partial class StokKartlarifrm : Form
     {
         partial void ETicaretOlaylariniBagla()

@@ -6,7 +6,7 @@ using Csharp_Elnovan_Muhasebe.EFaturaApiWS;
 
 namespace Csharp_Elnovan_Muhasebe
 {
-    // Moved from StokKartlarifrm.3.cs: the parts that use RaporServisleri.Fatura (reports) and EFaturafrm/EIrsaliyefrm (e-invoice).
+    // The parts that use RaporServisleri.Fatura (reports) and EFaturafrm/EIrsaliyefrm (e-invoice).
     public partial class StokKartlarifrm : Form
     {
         partial void FaturaOlaylariniBagla()
