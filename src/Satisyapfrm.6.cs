@@ -611,8 +611,8 @@ namespace Csharp_Elnovan_Muhasebe
                 fisnoSet = VeriServisleri.goster(strbulid , false);
                 if (fisnoSet.Tables[0].Rows.Count > 0)
                 {
-                    VeriServisleri.satisYapUrun_FaturaId = Convert.ToInt32(sonid);
-                    VeriServisleri.silinecekFaturaID = Convert.ToInt32(sonid);
+                    VeriServisleri.satisYapUrun_FaturaId = sonid;
+                    VeriServisleri.silinecekFaturaID = sonid;
                 }
 
                 #endregion
