@@ -1,6 +1,6 @@
 -- E-fatura / e-irsaliye additions.
 -- apibilgileri: API users of the e-document services per branch (VeriServisleri.ApiBilgileriList,
--- AuthenticationDondur; EFaturafrm.2.cs elnovanApiBilgileriAl).
+-- AuthenticationDondur; EFaturafrm.Servis.cs elnovanApiBilgileriAl).
 CREATE TABLE IF NOT EXISTS apibilgileri (
   id INT NOT NULL AUTO_INCREMENT,
   entegrasyontur VARCHAR(50) NULL DEFAULT NULL,

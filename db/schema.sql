@@ -1,6 +1,6 @@
 -- MariaDB schema of the program's database, written from the SQL in src/.
 -- Load it into an existing database: mysql <dbname> < db/schema.sql
--- (the program connects to <Database>_<Donem>, see AnaForm.7.cs:532; this file creates no
+-- (the program connects to <Database>_<Donem>, see AnaForm.YazarKasa.cs:532; this file creates no
 -- database and selects none).
 -- Server settings the code relies on: lower_case_table_names=1 (the code writes FATURA and
 -- fatura, FAT_ISL and fat_isl, eFaturaAyari and efaturaayari ...: every table is created once,
@@ -16,13 +16,13 @@ SET NAMES utf8mb4;
 -- Written by KullaniciAyarlariIslemlerifrm (insert into users(kullanici,sifre,<rights>,subeAdi,
 -- programAyarListe,yonetim); update users set <AyarAdi> = 'True'/'False'), listed by
 -- KullaniciAyarlarifrm, and read at sign-in into VeriServisleri.kullaniciIzni, whose first row
--- is read as Rows[0]["<right>"] all over the program (AnaForm.3/4/5/6, EFaturafrm, StokKartlarifrm.2,
--- SatisYapUrunEklefrm.4 ...) and by yetkiKontrol("<module>").
+-- is read as Rows[0]["<right>"] all over the program (AnaForm.Menu/Butonlar/Rapor/Teklif, EFaturafrm, StokKartlarifrm.Acilis,
+-- SatisYapUrunEklefrm.Kaydet ...) and by yetkiKontrol("<module>").
 -- Rights are text: the code compares ToString() with "True" (and Convert.ToBoolean), so a right is
 -- allowed only when it holds exactly 'True'. yonetim is written as 'True'/'False' too.
 -- The password (sifre) is stored and compared as plain text.
--- Column order matters: SatisYapUrunEklefrm.2.cs:415 reads ordinal 12 (price/discount editing,
--- here fiyat_update) and StokKartlarifrm.2.cs:98-100 read ordinals 64, 65, 66 (edit, delete and
+-- Column order matters: SatisYapUrunEklefrm.Yukle.cs:415 reads ordinal 12 (price/discount editing,
+-- here fiyat_update) and StokKartlarifrm.Acilis.cs:98-100 read ordinals 64, 65, 66 (edit, delete and
 -- label printing of stock movements, here stok_btnDuzelt, stok_btnSil, stok_btnEtiketBas), as long
 -- as kullaniciIzni is filled with "select * from users where ...".
 -- programAyarListe holds the JSON list of {AyarAdi, AyarDeger} behind ProgramGenelAyarlarListe.
@@ -169,7 +169,7 @@ CREATE TABLE IF NOT EXISTS users (
 -- ---------------------------------------------------------------------------
 -- users_yetki: VeriServisleri.KullaniciYetkiler is read as
 -- "SELECT * FROM users_yetki LEFT JOIN users ON users.id=users_yetki.kullanici_id ..."
--- (KullaniciAyarlariIslemlerifrm.2.cs:322). Only kullanici_id is named in the code.
+-- (KullaniciAyarlariIslemlerifrm.Kaydet.cs:322). Only kullanici_id is named in the code.
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS users_yetki (
   id INT NOT NULL AUTO_INCREMENT,
@@ -179,7 +179,7 @@ CREATE TABLE IF NOT EXISTS users_yetki (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- subeler: branches (RaporServisleri.4.cs:148 "SELECT id, subeAdi from subeler").
+-- subeler: branches (RaporServisleri.Finans.cs:148 "SELECT id, subeAdi from subeler").
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS subeler (
   id INT NOT NULL AUTO_INCREMENT,
@@ -189,9 +189,9 @@ CREATE TABLE IF NOT EXISTS subeler (
 
 -- ---------------------------------------------------------------------------
 -- firma: the company's own details. Read as "select * from firma" by every report
--- (RaporServisleri*.cs, registered as "Firma"), by EFaturafrm.2.cs:106 / EIrsaliyefrm.2.cs:450
--- (sender of e-documents), AnaForm.2.cs:398 (smsOnaylandiMi, mailOnaylandiMi, sektor; needs a row),
--- AnaForm.7.cs:696-701 (cep, sirket_unvan) and VeriServisleri.2.cs:280 (vergi_no).
+-- (RaporServisleri*.cs, registered as "Firma"), by EFaturafrm.Servis.cs:106 / EIrsaliyefrm.Giden.cs:450
+-- (sender of e-documents), AnaForm.Grafik.cs:398 (smsOnaylandiMi, mailOnaylandiMi, sektor; needs a row),
+-- AnaForm.YazarKasa.cs:696-701 (cep, sirket_unvan) and VeriServisleri.Lisans.cs:280 (vergi_no).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS firma (
   id INT NOT NULL AUTO_INCREMENT,
@@ -230,7 +230,7 @@ CREATE TABLE IF NOT EXISTS firma_kodlar (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- ayar: VeriServisleri.2.cs:269 reads vergi_no from it ("select top 1, * from ayar").
+-- ayar: VeriServisleri.Lisans.cs:269 reads vergi_no from it ("select top 1, * from ayar").
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS ayar (
   id INT NOT NULL AUTO_INCREMENT,
@@ -251,8 +251,8 @@ CREATE TABLE IF NOT EXISTS genelayar (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- kullanici_islemler: the log row written after every write (VeriServisleri.3.cs:592,629 LogKaydet;
--- VeriServisleri.2.cs:727). Every value is written as quoted text.
+-- kullanici_islemler: the log row written after every write (VeriServisleri.Sql.cs:592,629 LogKaydet;
+-- VeriServisleri.Lisans.cs:727). Every value is written as quoted text.
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS kullanici_islemler (
   id INT NOT NULL AUTO_INCREMENT,
@@ -282,7 +282,7 @@ CREATE TABLE IF NOT EXISTS raporlar (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- rapordosyalari: report files kept as blobs (AnaForm.5.cs:672 "SELECT FileName, FileSize, Filee").
+-- rapordosyalari: report files kept as blobs (AnaForm.Rapor.cs:672 "SELECT FileName, FileSize, Filee").
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS rapordosyalari (
   id INT NOT NULL AUTO_INCREMENT,
@@ -294,7 +294,7 @@ CREATE TABLE IF NOT EXISTS rapordosyalari (
 
 -- ---------------------------------------------------------------------------
 -- eFaturaAyari: e-invoice / e-despatch / e-producer service settings per branch
--- (VeriServisleri.2.cs:45-140 eFaturaAyarBilgileriAl; class efaturaayari). GelenStokKaydet is
+-- (VeriServisleri.Lisans.cs:45-140 eFaturaAyarBilgileriAl; class efaturaayari). GelenStokKaydet is
 -- read through EnumCeviri.ToBoolean (accepts 1 or "true").
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS efaturaayari (
@@ -318,7 +318,7 @@ CREATE TABLE IF NOT EXISTS efaturaayari (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- MokaAyarlar: virtual-POS collection settings (VeriServisleri.2.cs:587 mokaayarlariyenile).
+-- MokaAyarlar: virtual-POS collection settings (VeriServisleri.Lisans.cs:587 mokaayarlariyenile).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS mokaayarlar (
   id INT NOT NULL AUTO_INCREMENT,
@@ -334,7 +334,7 @@ CREATE TABLE IF NOT EXISTS mokaayarlar (
 
 -- ---------------------------------------------------------------------------
 -- sanalsantralayar: phone-exchange settings, mapped onto Tablolar.SanalSantralAyar
--- (AnaForm.2.cs:416 goster<SanalSantralAyar>).
+-- (AnaForm.Grafik.cs:416 goster<SanalSantralAyar>).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS sanalsantralayar (
   id INT NOT NULL AUTO_INCREMENT,
@@ -345,7 +345,7 @@ CREATE TABLE IF NOT EXISTS sanalsantralayar (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- utsayar / utslog: product-tracking (UTS) token per branch (AnaForm.8.cs:435) and the call log
+-- utsayar / utslog: product-tracking (UTS) token per branch (AnaForm.EkModul.cs:435) and the call log
 -- (UTSClass/UTSClass.cs:50).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS utsayar (
@@ -367,7 +367,7 @@ CREATE TABLE IF NOT EXISTS utslog (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- eticaretayarlar: e-commerce integration settings (ETicaretGirisifrm.cs:114, AnaForm.8.cs:515
+-- eticaretayarlar: e-commerce integration settings (ETicaretGirisifrm.cs:114, AnaForm.EkModul.cs:515
 -- goster<ETicaretAyarlar>). entegrasyonTur holds the name ("Entegra", "Ticimax" ...).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS eticaretayarlar (
@@ -388,7 +388,7 @@ CREATE TABLE IF NOT EXISTS eticaretayarlar (
 
 -- ---------------------------------------------------------------------------
 -- stok_eticaret: a local stock item linked to a shop product (class Stok_ETicaret;
--- ETicaretUrunIslemlerifrm.cs:609, AnaForm.8.cs:450-495, Satisyapfrm.6.cs:1043).
+-- ETicaretUrunIslemlerifrm.cs:609, AnaForm.EkModul.cs:450-495, SatisYapfrm.FaturaIslemleri.cs:1043).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stok_eticaret (
   Id INT NOT NULL AUTO_INCREMENT,
@@ -402,7 +402,7 @@ CREATE TABLE IF NOT EXISTS stok_eticaret (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- fatura_etic / fat_isl_etic: invoices and lines made from shop orders (Satisyapfrm.6.cs:626,1043).
+-- fatura_etic / fat_isl_etic: invoices and lines made from shop orders (SatisYapfrm.FaturaIslemleri.cs:626,1043).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS fatura_etic (
   id INT NOT NULL AUTO_INCREMENT,
@@ -425,8 +425,8 @@ CREATE TABLE IF NOT EXISTS fat_isl_etic (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- cari_kart: customer/supplier accounts (RaporServisleri.cs:145 lists every column; HizliSatisYapfrm.4,
--- Satisyapfrm.6 vergi_no lookups; IstenilenBilgiVer("cari_kart", ...)).
+-- cari_kart: customer/supplier accounts (RaporServisleri.cs:145 lists every column; HizliSatisYapfrm.FaturaIslemleri,
+-- SatisYapfrm.FaturaIslemleri vergi_no lookups; IstenilenBilgiVer("cari_kart", ...)).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS cari_kart (
   id INT NOT NULL AUTO_INCREMENT,
@@ -466,7 +466,7 @@ CREATE TABLE IF NOT EXISTS cari_kart (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- cari_isl: account movements (HizliSatisYapfrm.4.cs:371-410, Satisyapfrm.6.cs:492,1267, reports in
+-- cari_isl: account movements (HizliSatisYapfrm.FaturaIslemleri.cs:371-410, SatisYapfrm.FaturaIslemleri.cs:492,1267, reports in
 -- RaporServisleri.cs / .4.cs). tip is written as '4'.
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS cari_isl (
@@ -493,7 +493,7 @@ CREATE TABLE IF NOT EXISTS cari_isl (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- FATURA: invoice / despatch headers (HizliSatisYapfrm.4.cs:239, Satisyapfrm.6.cs:292,596, the
+-- FATURA: invoice / despatch headers (HizliSatisYapfrm.FaturaIslemleri.cs:239, SatisYapfrm.FaturaIslemleri.cs:292,596, the
 -- e-invoice and e-despatch screens, Faturafrm, reports). Both FATURA and fatura are written in the
 -- code: one table with lower_case_table_names=1. EVRAK_NO is text (checked with concat('',EVRAK_NO*1));
 -- tevkifat_oran and the stopaj fields take text ('Yok'); fisno is numbered by "order by fisno desc".
@@ -572,7 +572,7 @@ CREATE TABLE IF NOT EXISTS fatura (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- FAT_ISL: invoice lines (class fat_isl; HizliSatisYapfrm.4.cs:336, Satisyapfrm.6.cs:376,1007,
+-- FAT_ISL: invoice lines (class fat_isl; HizliSatisYapfrm.FaturaIslemleri.cs:336, SatisYapfrm.FaturaIslemleri.cs:376,1007,
 -- Faturafrm.cs reads them back). MIKTAR is text with a decimal comma (summed with
 -- REPLACE(MIKTAR, ',', '.')); STOK_ID is text cast AS UNSIGNED in reports.
 -- ---------------------------------------------------------------------------
@@ -647,7 +647,7 @@ CREATE TABLE IF NOT EXISTS fat_isl (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- Invoice extras written by SatisYapfrm.5.cs: fatura_kodlar (:32), sevk_bilgileri (:47),
+-- Invoice extras written by SatisYapfrm.EkKayitlar.cs: fatura_kodlar (:32), sevk_bilgileri (:47),
 -- sofor_bilgileri (:61), fatura_teslim_adres (:73).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS fatura_kodlar (
@@ -708,8 +708,8 @@ CREATE TABLE IF NOT EXISTS fatura_teslim_adres (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- stok: stock cards (StokKartlarifrm*.cs, satisYapfrm.3.cs:91, HizliSatisYapfrm.2/5,
--- Satisyapfrm.6.cs:431). kdv_dahil/otv_dahil/oiv_dahil hold 'Kdv Dahil'/'Kdv Haric' etc.;
+-- stok: stock cards (StokKartlarifrm*.cs, SatisYapfrm.UrunEkle.cs:91, HizliSatisYapfrm.UrunEkle/UrunIslemleri,
+-- SatisYapfrm.FaturaIslemleri.cs:431). kdv_dahil/otv_dahil/oiv_dahil hold 'Kdv Dahil'/'Kdv Haric' etc.;
 -- otv_oran and oiv_oran may be '' or '-', so they are text.
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stok (
@@ -744,7 +744,7 @@ CREATE TABLE IF NOT EXISTS stok (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- stok_isl: stock movements (HizliSatisYapfrm.4.cs:347, Satisyapfrm.6.cs:471,1084, StokKartlarifrm*).
+-- stok_isl: stock movements (HizliSatisYapfrm.FaturaIslemleri.cs:347, SatisYapfrm.FaturaIslemleri.cs:471,1084, StokKartlarifrm*).
 -- tur is 'GİRİŞ'/'ÇIKIŞ'; adet is text with a decimal comma (summed with REPLACE(adet, ',', '.')).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stok_isl (
@@ -770,7 +770,7 @@ CREATE TABLE IF NOT EXISTS stok_isl (
 
 -- ---------------------------------------------------------------------------
 -- stok_depo / stok_grup / stok_birim: warehouses, stock groups and units per branch
--- (StokKartlarifrm.cs:383-393, AnaForm.5.cs:444, SatisYapUrunEklefrm.2.cs:213,405, Faturafrm.cs:355).
+-- (StokKartlarifrm.cs:383-393, AnaForm.Rapor.cs:444, SatisYapUrunEklefrm.Yukle.cs:213,405, Faturafrm.cs:355).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stok_depo (
   id INT NOT NULL AUTO_INCREMENT,
@@ -794,7 +794,7 @@ CREATE TABLE IF NOT EXISTS stok_birim (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- stoklot: lots of a stock item (SatisYapfrm.4.cs:522,982, Faturafrm.cs:479, reports).
+-- stoklot: lots of a stock item (SatisYapfrm.Kaydet.cs:522,982, Faturafrm.cs:479, reports).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stoklot (
   id INT NOT NULL AUTO_INCREMENT,
@@ -817,9 +817,9 @@ CREATE TABLE IF NOT EXISTS stoklot (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- stok_hammadde: raw materials of a product (class Tablolar.StokHammadde; SatisYapfrm.7.cs:133,
--- RaporServisleri.3.cs:501,541). fat_hammadde_isl: raw materials used by an invoice
--- (SatisYapfrm.7.cs:144-177, RaporServisleri.3.cs:426-436).
+-- stok_hammadde: raw materials of a product (class Tablolar.StokHammadde; SatisYapfrm.Olaylar.cs:133,
+-- RaporServisleri.TeklifUretim.cs:501,541). fat_hammadde_isl: raw materials used by an invoice
+-- (SatisYapfrm.Olaylar.cs:144-177, RaporServisleri.TeklifUretim.cs:426-436).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stok_hammadde (
   id INT NOT NULL AUTO_INCREMENT,
@@ -853,7 +853,7 @@ CREATE TABLE IF NOT EXISTS fat_hammadde_isl (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- StokPaketGrup: a package barcode and the stock barcodes it holds (SatisYapfrm.2.cs:293).
+-- StokPaketGrup: a package barcode and the stock barcodes it holds (SatisYapfrm.Klavye.cs:293).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS stokpaketgrup (
   id INT NOT NULL AUTO_INCREMENT,
@@ -865,10 +865,10 @@ CREATE TABLE IF NOT EXISTS stokpaketgrup (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- kasalar / kasalar_isl: cash boxes and their movements (class kasa; HizliSatisYapfrm.4.cs:388,
--- AnaForm.2.cs, RaporServisleri.2.cs:283-446, .4.cs:135,297). tip is 'GİRİŞ(+)'/'ÇIKIŞ(-)'.
+-- kasalar / kasalar_isl: cash boxes and their movements (class kasa; HizliSatisYapfrm.FaturaIslemleri.cs:388,
+-- AnaForm.Grafik.cs, RaporServisleri.FaturaKasa.cs:283-446, .4.cs:135,297). tip is 'GİRİŞ(+)'/'ÇIKIŞ(-)'.
 -- The link fields are strings in class kasa (cari_isl_id may be '-'), so they stay text.
--- tarih is a DATE: AnaForm.2.cs:299 matches a day by its midnight value.
+-- tarih is a DATE: AnaForm.Grafik.cs:299 matches a day by its midnight value.
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS kasalar (
   id INT NOT NULL AUTO_INCREMENT,
@@ -904,7 +904,7 @@ CREATE TABLE IF NOT EXISTS kasalar_isl (
 
 -- ---------------------------------------------------------------------------
 -- banka / banka_isl: bank accounts and their movements (classes banka, banka_isl;
--- HizliSatisYapfrm.4.cs:405, RaporServisleri.4.cs:121,298). tip is 'GİRİŞ'/'ÇIKIŞ'.
+-- HizliSatisYapfrm.FaturaIslemleri.cs:405, RaporServisleri.Finans.cs:121,298). tip is 'GİRİŞ'/'ÇIKIŞ'.
 -- AcquirerId is looked up with IstenilenSonBilgiVerInt("banka", "AcquirerId", "id", ...).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS banka (
@@ -944,7 +944,7 @@ CREATE TABLE IF NOT EXISTS banka_isl (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- cek: cheques and notes (AnaForm.2.cs:156-174 with vade_tarihi, RaporServisleri.cs:249,262,
+-- cek: cheques and notes (AnaForm.Grafik.cs:156-174 with vade_tarihi, RaporServisleri.cs:249,262,
 -- .4.cs:96,171, RaporTasarimfrm.cs:381 "select * from cek" dated by tarih).
 -- cek_turu is 'MÜŞTERİ EVRAĞI' / 'KENDİ EVRAĞIMIZ'.
 -- ---------------------------------------------------------------------------
@@ -962,7 +962,7 @@ CREATE TABLE IF NOT EXISTS cek (
 
 -- ---------------------------------------------------------------------------
 -- taksit / taksit_isl: instalment plans (taksitturu 1 = paid out, 2 = received) and their
--- instalments (RaporServisleri.4.cs:111).
+-- instalments (RaporServisleri.Finans.cs:111).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS taksit (
   id INT NOT NULL AUTO_INCREMENT,
@@ -983,7 +983,7 @@ CREATE TABLE IF NOT EXISTS taksit_isl (
 
 -- ---------------------------------------------------------------------------
 -- gider / gider_isl: income-expense definitions and their entries (classes gider, gider_isl;
--- RaporServisleri.4.cs:216-300 goster<gider>, goster<gider_isl>).
+-- RaporServisleri.Finans.cs:216-300 goster<gider>, goster<gider_isl>).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS gider (
   id INT NOT NULL AUTO_INCREMENT,
@@ -1016,8 +1016,8 @@ CREATE TABLE IF NOT EXISTS gider_isl (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- teklifsiparis / teklifsiparis_isl: quotes and orders (RaporServisleri.3.cs:79-201,
--- SatisYapfrm.4.cs:793-828). TEKSIP_TURU is 'VERİLEN TEKLİF', 'ALINAN SİPARİŞ' ...
+-- teklifsiparis / teklifsiparis_isl: quotes and orders (RaporServisleri.TeklifUretim.cs:79-201,
+-- SatisYapfrm.Kaydet.cs:793-828). TEKSIP_TURU is 'VERİLEN TEKLİF', 'ALINAN SİPARİŞ' ...
 -- teklifsiparis_aciklamalari: saved note templates (TeklifSiparisOlustur.cs:18,26).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS teklifsiparis (
@@ -1061,8 +1061,8 @@ CREATE TABLE IF NOT EXISTS ts_isemri (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 -- ---------------------------------------------------------------------------
--- primpersonel: commission per staff account and stock group (Satisyapfrm.6.cs:1247).
--- ajanda: diary entries (SatisYapfrm.4.cs:739).
+-- primpersonel: commission per staff account and stock group (SatisYapfrm.FaturaIslemleri.cs:1247).
+-- ajanda: diary entries (SatisYapfrm.Kaydet.cs:739).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS primpersonel (
   id INT NOT NULL AUTO_INCREMENT,
@@ -1086,10 +1086,10 @@ CREATE TABLE IF NOT EXISTS ajanda (
 
 -- ---------------------------------------------------------------------------
 -- Quick sale (HizliSatisYapfrm*): HizliSatisButonAyarlari (quick buttons, HizliSatisYapfrm.cs:604),
--- PosMakineBilgileri (payment terminal of a user, HizliSatisYapfrm.3.cs:29, .4.cs:25),
--- PosIslemDetay (terminal results, Verifone_MX915.cs:570-614, HizliSatisYapfrm.6.cs:117,
+-- PosMakineBilgileri (payment terminal of a user, HizliSatisYapfrm.Verifone.cs:29, .4.cs:25),
+-- PosIslemDetay (terminal results, Verifone_MX915.cs:570-614, HizliSatisYapfrm.Odeme.cs:117,
 -- .4.cs:354; Amonth is the amount in minor units as text), TMP_FATURA / TMP_FAT_ISL (the sale
--- handed to the terminal, HizliSatisYapfrm.4.cs:34,141, Verifone/VeriYonetimi.cs; MIKTAR and
+-- handed to the terminal, HizliSatisYapfrm.FaturaIslemleri.cs:34,141, Verifone/VeriYonetimi.cs; MIKTAR and
 -- BRFIYAT are zero-padded text).
 -- ---------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS hizlisatisbutonayarlari (
@@ -1214,7 +1214,7 @@ CREATE TABLE IF NOT EXISTS tmp_fat_isl (
 
 -- ---------------------------------------------------------------------------
 -- hizlisatisayarlari: the quick-sale defaults row that the code reads as
--- VeriServisleri.drPublicHizliAyar (HizliSatisYapfrm.2.cs:459-505, .6.cs, Verifone_MX915.cs:595).
+-- VeriServisleri.drPublicHizliAyar (HizliSatisYapfrm.UrunEkle.cs:459-505, .6.cs, Verifone_MX915.cs:595).
 -- The code never names this table (the form that loads the row is missing), so the table name is
 -- chosen here; the column names are the code's. Flags are read with Convert.ToBoolean(x.ToString()),
 -- so they hold 'True'/'False'.
@@ -1243,11 +1243,11 @@ CREATE TABLE IF NOT EXISTS hizlisatisayarlari (
 -- Rows a first start needs
 -- ===========================================================================
 
--- subeler: the branch every row is filed under (subeAdi); the reports in RaporServisleri.4.cs
+-- subeler: the branch every row is filed under (subeAdi); the reports in RaporServisleri.Finans.cs
 -- filter on 'Merkez'.
 INSERT IGNORE INTO subeler (id, subeAdi) VALUES (1, 'Merkez');
 
--- firma: AnaForm.2.cs:398 reads Rows[0] of firma at start, the reports and e-documents read the
+-- firma: AnaForm.Grafik.cs:398 reads Rows[0] of firma at start, the reports and e-documents read the
 -- company details from it.
 INSERT IGNORE INTO firma (id, subeAdi, sirket_unvan, vergi_no, smsOnaylandiMi, mailOnaylandiMi, sektor)
 VALUES (1, 'Merkez', 'Merkez', '1234567890', 'False', 'False', '');
@@ -1255,10 +1255,10 @@ VALUES (1, 'Merkez', 'Merkez', '1234567890', 'False', 'False', '');
 -- kasalar: one cash box (quick sale, cash entries and the cash reports need one).
 INSERT IGNORE INTO kasalar (id, kasaAdi, subeAdi) VALUES (1, 'Merkez Kasa', 'Merkez');
 
--- stok_depo: one warehouse (Faturafrm.cs:355 and Satisyapfrm.6.cs:369 take the first depot).
+-- stok_depo: one warehouse (Faturafrm.cs:355 and SatisYapfrm.FaturaIslemleri.cs:369 take the first depot).
 INSERT IGNORE INTO stok_depo (id, depo, subeAdi) VALUES (1, 'Merkez Depo', 'Merkez');
 
--- stok_birim: one unit; SatisYapUrunEklefrm.2.cs:426 sets cbBirim.SelectedIndex = 0 on the list
+-- stok_birim: one unit; SatisYapUrunEklefrm.Yukle.cs:426 sets cbBirim.SelectedIndex = 0 on the list
 -- it loads from stok_birim, which throws on an empty list.
 INSERT IGNORE INTO stok_birim (id, birim, subeAdi) VALUES (1, 'Adet', 'Merkez');
 
