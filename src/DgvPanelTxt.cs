@@ -85,23 +85,7 @@ namespace Csharp_Elnovan_Muhasebe
                     txtTemp.AutoCompleteMode = AutoCompleteMode.Suggest;
                         txtTemp.AutoCompleteSource = AutoCompleteSource.CustomSource;
                         toplam += item.Width;
-                    txtTemp.KeyDown += (p1, p2) =>
-                    {
-                        // A box is remembered as holding a search only once a key is pressed while
-                        // it has text. It is added once and never removed here.
-                        if (((TextBox)p1).Text != "")
-                        {
-                            // Kutular is keyed by the outer panel name. The box sits in the inner
-                            // panel, so Parent.Parent is the outer panel.
-                            if (!Kutular.ContainsKey(txtTemp.Parent.Parent.Name)) return;
-                            List<TextBox> lst = Kutular[txtTemp.Parent.Parent.Name];
-                            if (!lst.Contains((TextBox)p1))
-                                lst.Add((TextBox)p1);
-                        }
-                    };
-                    // aramaFonk is added after the tracking handler, so it runs after the box has
-                    // been recorded.
-                    txtTemp.KeyDown += aramaFonk.Invoke;
+                    aramaIsleyicileriEkle(txtTemp, aramaFonk);
                         icPanel.Controls.Add(txtTemp);
                     }
                 }
@@ -118,6 +102,26 @@ namespace Csharp_Elnovan_Muhasebe
             // Brings the row to the front so it is drawn over anything it overlaps.
             disPanel.BringToFront();
             }
+        static void aramaIsleyicileriEkle(TextBox txtTemp, Action<object,KeyEventArgs> aramaFonk)
+        {
+            txtTemp.KeyDown += (p1, p2) =>
+            {
+                // A box is remembered as holding a search only once a key is pressed while
+                // it has text. It is added once and never removed here.
+                if (((TextBox)p1).Text != "")
+                {
+                    // Kutular is keyed by the outer panel name. The box sits in the inner
+                    // panel, so Parent.Parent is the outer panel.
+                    if (!Kutular.ContainsKey(txtTemp.Parent.Parent.Name)) return;
+                    List<TextBox> lst = Kutular[txtTemp.Parent.Parent.Name];
+                    if (!lst.Contains((TextBox)p1))
+                        lst.Add((TextBox)p1);
+                }
+            };
+            // aramaFonk is added after the tracking handler, so it runs after the box has
+            // been recorded.
+            txtTemp.KeyDown += aramaFonk.Invoke;
+        }
         public static void dgvTxtDuzenle(DataGridView dgvTemp, Action<object,KeyEventArgs> aramaFonk, object anchor=null)
         {
            bool varmi = false;
@@ -183,17 +187,7 @@ namespace Csharp_Elnovan_Muhasebe
                                 txtTemp.Top = 5;
                                 txtTemp.Left = toplam;
                                 toplam += column.Width;
-                                txtTemp.KeyDown += (p1, p2) =>
-                                {
-                                    if (((TextBox)p1).Text != "")
-                                    {
-                                        if (!Kutular.ContainsKey(txtTemp.Parent.Parent.Name)) return;
-                                        List<TextBox> lst = Kutular[txtTemp.Parent.Parent.Name];
-                                        if (!lst.Contains((TextBox)p1))
-                                            lst.Add((TextBox)p1);
-                                    }
-                                };
-                                txtTemp.KeyDown += aramaFonk.Invoke;
+                                aramaIsleyicileriEkle(txtTemp, aramaFonk);
 
                                 icPanel.Controls.Add(txtTemp);
                             }
