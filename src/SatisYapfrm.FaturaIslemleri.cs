@@ -607,13 +607,8 @@ namespace Csharp_Elnovan_Muhasebe
 
                 #region Fatura Id'sini Bulma
 
-                string strbulid = "select ID from FATURA where subeAdi like '" + VeriServisleri.kullanici_subeAdi + "' order by ID desc";
-                fisnoSet = VeriServisleri.goster(strbulid , false);
-                if (fisnoSet.Tables[0].Rows.Count > 0)
-                {
-                    VeriServisleri.satisYapUrun_FaturaId = sonid;
-                    VeriServisleri.silinecekFaturaID = sonid;
-                }
+                VeriServisleri.satisYapUrun_FaturaId = sonid;
+                VeriServisleri.silinecekFaturaID = sonid;
 
                 #endregion
 
