@@ -42,7 +42,7 @@ namespace Csharp_Elnovan_Muhasebe
             VeriServisleri.VSifre = Settings.Default.VSifre;
             VeriServisleri.Database = txtSirketKodu.Text.Trim();
             VeriServisleri.Donem = "_" + DateTime.Now.Year;
-            var baglantiCumlesi = "Server=" + VeriServisleri.Server + ";Port=" + VeriServisleri.Port + ";Database=" + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + ";Uid=" + VeriServisleri.VKullanici + ";Pwd=" + VeriServisleri.VSifre + ";SslMode=Disabled;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
+            var baglantiCumlesi = "Server=" + VeriServisleri.Server + ";Port=" + VeriServisleri.Port + ";Database=" + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + ";Uid=" + VeriServisleri.VKullanici + ";Pwd=" + VeriServisleri.VSifre + ";SslMode=Preferred;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
             VeriServisleri.baglanti = new MySqlConnection(baglantiCumlesi);
             VeriServisleri.baglanti2 = new MySqlConnection(baglantiCumlesi);
             VeriServisleri.vtBaglanti = new MySqlConnection(baglantiCumlesi);

@@ -36,7 +36,7 @@ namespace Csharp_Elnovan_Muhasebe
         /// <summary>Bağlantıları seçili dönemin veritabanına (Database_yıl) yeniden kurar; sunucu ve hesap aynı kalır.</summary>
         public static void DonemBaglantisiKur()
         {
-            var cumle = "Server=" + Server + ";Port=" + Port + ";Database=" + Database + "_" + Donem.Replace("_", "") + ";Uid=" + VKullanici + ";Pwd=" + VSifre + ";SslMode=Disabled;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
+            var cumle = "Server=" + Server + ";Port=" + Port + ";Database=" + Database + "_" + Donem.Replace("_", "") + ";Uid=" + VKullanici + ";Pwd=" + VSifre + ";SslMode=Preferred;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
             baglanti = new MySqlConnection(cumle);
             baglanti2 = new MySqlConnection(cumle);
             vtBaglanti = new MySqlConnection(cumle);

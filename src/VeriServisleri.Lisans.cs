@@ -811,7 +811,7 @@ namespace Csharp_Elnovan_Muhasebe
                         "Uid=" + kullanici + "; " +
                         "Pwd=" + sifre + ";" +
                         "Database=" + veritabani + ";" +
-                        "SslMode=Disabled; " +
+                        "SslMode=Preferred; " +
                         "AllowUserVariables=True; " +
                         "UseCompression=True; " +
                         "Character Set=latin5;" +
