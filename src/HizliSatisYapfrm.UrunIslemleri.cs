@@ -450,8 +450,7 @@ namespace Csharp_Elnovan_Muhasebe
                     dgvSatisUrun.Rows[i].Cells["birim"].Value = urunBulfrm.satisStok_birim;
                     dgvSatisUrun.Rows[i].Cells["resimYolu"].Value = urunBulfrm.satisStok_resimYolu;
                     dgvSatisUrun.Rows[i].Cells["Otv"].Value = urunBulfrm.satisStok_otvOran;
-                    // OtvDurumu receives the image path value as written.
-                    dgvSatisUrun.Rows[i].Cells["OtvDurumu"].Value = urunBulfrm.satisStok_resimYolu;
+                    dgvSatisUrun.Rows[i].Cells["OtvDurumu"].Value = ds.Tables[0].Rows[0]["otv_dahil"].ToString();
                     dgvSatisUrun.Rows[i].Cells["OtvToplam"].Value = otvDeger.ToString("N");
                     dgvSatisUrun.Rows[i].Cells["StokRafi"].Value = urunBulfrm.satisStok_stokRafi;
                     dgvSatisUrun.Rows[i].Cells["stokOzelKod1"].Value = urunBulfrm.satisStok_stokOzelKod1;
