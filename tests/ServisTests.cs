@@ -89,6 +89,21 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void UTSServisindenCevapGelmezseBasarisizDoner()
+        {
+            try
+            {
+                Properties.Settings.Default["UTSServisAdresi"] = "http://127.0.0.1:1/";
+                UTSServisleri.systemToken = "tok-servis";
+                Assert.Equal("basarisiz", UTSServisleri.AlmaBildirimiYap("UR1", "LOT1", 1).SNC);
+            }
+            finally
+            {
+                Properties.Settings.Default["UTSServisAdresi"] = "https://utsuygulama.saglik.gov.tr/";
+            }
+        }
+
+        [Fact]
         public void UTSAyarindaKaydedilenTokenHemenKullanilir()
         {
             VeriServisleri.calistir("delete from utsayar", "", false, false);

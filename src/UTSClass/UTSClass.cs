@@ -43,10 +43,10 @@ namespace Csharp_Elnovan_Muhasebe.UTSClass
             IRestResponse response = client.Execute(request);
 
             var deserializer = new RestSharp.Serialization.Json.JsonDeserializer();
-            var output = deserializer.Deserialize<UTSSonuc>(response);
             UTSSonuc dondurulecekDeger;
             try
             {
+                var output = deserializer.Deserialize<UTSSonuc>(response);
                 VeriServisleri.calistir("insert into utslog (IslemTur, UrunBilgiJson, Sonuc, Tarih, kullaniciAdi, subeAdi) values('" + Kacis(islemTur) + "', '" + Kacis(response.Content) + "', '" + Kacis(output.MSJ[0].MET) + "', '" + VeriServisleri.tarihFormatla(DateTime.Now, "bas", false) + "' , '" + Kacis(VeriServisleri.kullanici_kullanici) + "', '" + Kacis(VeriServisleri.kullanici_subeAdi) + "')", "", false, true);
                 dondurulecekDeger = new UTSSonuc() { MSJ = output.MSJ, SNC = "basarili" };
             }
