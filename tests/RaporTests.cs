@@ -88,6 +88,41 @@ namespace Csharp_Elnovan_Muhasebe.Tests
         }
 
         [Fact]
+        public void CariIslemRaporuTumCarilerdeHerCarininDevriniVerir()
+        {
+            int cariA = Ekle("insert into cari_kart (fatura_unvan, subeAdi) values ('Devir A', 'Merkez')", new { });
+            int cariB = Ekle("insert into cari_kart (fatura_unvan, subeAdi) values ('Devir B', 'Merkez')", new { });
+            foreach (var (cari, devir) in new[] { (cariA, 100), (cariB, 30) })
+            {
+                Ekle("insert into cari_isl (cari_id, tarih, borc, alacak, subeAdi) values (?cari?, curdate() - interval 400 day, ?devir?, 0, 'Merkez')", new { cari, devir });
+                Ekle("insert into cari_isl (cari_id, tarih, borc, alacak, subeAdi) values (?cari?, now(), 5, 0, 'Merkez')", new { cari });
+            }
+
+            VeriServisleri.RaporSubeHangiTablo = "cari_isl";
+            RaporServisleri.RaporTuru = "CariIslRapor";
+            RaporServisleri.SecilenMi = "Hepsi";
+            var form = new RaporTarihSec();
+            form.Show();
+            form.dtpilkTarih.Value = DateTime.Today.AddDays(-1);
+            var raporlar = Raporlar(() => form.btnRaporla.PerformClick());
+
+            var veri = Veri(raporlar.Single().Item2, "cariIslRap");
+            Assert.Equal(100.0, Convert.ToDouble(veri.Select("id1 = " + cariA).Single()["devir"]));
+            Assert.Equal(30.0, Convert.ToDouble(veri.Select("id1 = " + cariB).Single()["devir"]));
+        }
+
+        [Fact]
+        public void GunSonuRaporuBaskaRaporIcinAcikSecicidenGunSonuVerir()
+        {
+            AnaFormTests.Cagir("karZararAnaliziToolStripMenuItem_Click", null, EventArgs.Empty);
+            AnaFormTests.Cagir("günSonuRaporuToolStripMenuItem_Click", null, EventArgs.Empty);
+            var form = (RaporTarihSec)Application.OpenForms["RaporTarihSec"];
+            var raporlar = Raporlar(() => form.btnRaporla.PerformClick());
+
+            Assert.EndsWith("GunSonu.frx", raporlar.Single().Item2.FileName);
+        }
+
+        [Fact]
         public void FaturaCiktisiFaturaSatirlariniVeCarisiniVerir()
         {
             int cariId = Ekle("insert into cari_kart (fatura_unvan, subeAdi) values ('Rapor Cari', 'Merkez')", new { });
