@@ -86,8 +86,11 @@ namespace Csharp_Elnovan_Muhasebe
             }
             else
             {
-                // Unlike the other report items, this one re-applies the single-day layout to an
-                // already open picker.
+                // Unlike the other report items, this one re-applies the end-of-day report and its
+                // single-day layout to an already open picker.
+                VeriServisleri.RaporSubeHangiTablo = "FATURA";
+                RaporServisleri.RaporTuru = "GunSonuRapor";
+                RaporServisleri.DizaynMi = "Hayir";
                 Application.OpenForms["RaporTarihSec"].Show();
                 Application.OpenForms["RaporTarihSec"].Controls["lblListelemekKart"].Visible = false;
                 Application.OpenForms["RaporTarihSec"].Controls["panel5"].Controls["cbKartSeciniz"].Visible = false;
@@ -675,7 +678,7 @@ namespace Csharp_Elnovan_Muhasebe
                 myFileSize = (UInt32)myReader.GetInt32(myReader.GetOrdinal("FileSize"));
                 rawData = new byte[myFileSize];
                 myReader.GetBytes(myReader.GetOrdinal("Filee"), 0, rawData, 0, (Int32)myFileSize);
-                fs = new System.IO.FileStream("C:\\newfile.png", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
+                fs = new System.IO.FileStream("C:\\newfile.png", System.IO.FileMode.Create, System.IO.FileAccess.Write);
                 fs.Write(rawData, 0, (Int32)myFileSize);
                 fs.Close();
                 MessageBox.Show("File successfully written to disk!", "Success!",
