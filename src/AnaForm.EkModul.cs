@@ -265,10 +265,11 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Mysql)
                     {
-                        // Spaces in the connection string become '^' so the whole string is passed
-                        // as one space-free token. The arguments are separated by spaces, so the
-                        // order of the values here is the contract with the launched program.
-                        ProcessStartInfo.Arguments = VeriServisleri.mokaapianahtar + " " + VeriServisleri.mokaapisifre + " " + VeriServisleri.mokadealercode + " " + VeriServisleri.mokaelnovanapiid + " " + VeriServisleri.mokaelnovanapisifre + " " + VeriServisleri.paramPosGUID + " " + VeriServisleri.Donem.Replace("_", "") + " " + VeriServisleri.banka_cari_id + " 0 " + ("Server = " + VeriServisleri.Server + "; Port = " + VeriServisleri.Port + "; Database = " + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + "; Uid = " + VeriServisleri.VKullanici + "; Pwd = " + VeriServisleri.VSifre + "; Encrypt = false; AllowUserVariables = True; UseCompression = True; Character Set = latin5; Convert Zero Datetime = True").Replace(' ', '^') + " " + VeriServisleri.kullanici_kullanici + " " + VeriServisleri.Vno + " " + Application.OpenForms["AnaForm"].Controls["gbKullaniciBilgileri"].Controls["lblSube"].Text + " MokaAnaForm";
+                        // Each value is quoted by KomutArgumani, so a space in a name or credential
+                        // stays inside its own argument. Spaces in the connection string still become
+                        // '^', and the order of the values here is the contract with the launched
+                        // program.
+                        ProcessStartInfo.Arguments = KomutArgumani(VeriServisleri.mokaapianahtar) + " " + KomutArgumani(VeriServisleri.mokaapisifre) + " " + KomutArgumani(VeriServisleri.mokadealercode) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " " + KomutArgumani(VeriServisleri.mokaelnovanapisifre) + " " + KomutArgumani(VeriServisleri.paramPosGUID) + " " + KomutArgumani(VeriServisleri.Donem.Replace("_", "")) + " " + KomutArgumani(VeriServisleri.banka_cari_id) + " 0 " + KomutArgumani(("Server = " + VeriServisleri.Server + "; Port = " + VeriServisleri.Port + "; Database = " + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + "; Uid = " + VeriServisleri.VKullanici + "; Pwd = " + VeriServisleri.VSifre + "; Encrypt = false; AllowUserVariables = True; UseCompression = True; Character Set = latin5; Convert Zero Datetime = True").Replace(' ', '^')) + " " + KomutArgumani(VeriServisleri.kullanici_kullanici) + " " + KomutArgumani(VeriServisleri.Vno) + " " + KomutArgumani(Application.OpenForms["AnaForm"].Controls["gbKullaniciBilgileri"].Controls["lblSube"].Text) + " MokaAnaForm";
                     }
                     else
                     {
@@ -280,7 +281,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // Substring(1, Length - 1) drops only the first character of Donem. For
                         // example, "_A_1" becomes "A_1". Unlike the MySQL branch, underscores
                         // after the first are kept.
-                        ProcessStartInfo.Arguments = VeriServisleri.mokaapianahtar + " " + VeriServisleri.mokaapisifre + " " + VeriServisleri.mokadealercode + " " + VeriServisleri.mokaelnovanapiid + " " + VeriServisleri.mokaelnovanapisifre + " " + VeriServisleri.Donem.Substring(1, VeriServisleri.Donem.Length - 1) + " " + VeriServisleri.satisSecilenCariId + " 0 " + VeriServisleri.baglanti.ConnectionString.Replace(" ", "^") + " " + VeriServisleri.kullanici_kullanici + " " + VeriServisleri.Vno + " " + VeriServisleri.mokaelnovanapiid + " " + "MokaAnaForm";
+                        ProcessStartInfo.Arguments = KomutArgumani(VeriServisleri.mokaapianahtar) + " " + KomutArgumani(VeriServisleri.mokaapisifre) + " " + KomutArgumani(VeriServisleri.mokadealercode) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " " + KomutArgumani(VeriServisleri.mokaelnovanapisifre) + " " + KomutArgumani(VeriServisleri.Donem.Substring(1, VeriServisleri.Donem.Length - 1)) + " " + KomutArgumani(VeriServisleri.satisSecilenCariId) + " 0 " + KomutArgumani(VeriServisleri.baglanti.ConnectionString.Replace(" ", "^")) + " " + KomutArgumani(VeriServisleri.kullanici_kullanici) + " " + KomutArgumani(VeriServisleri.Vno) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " " + "MokaAnaForm";
                     }
 
                 }

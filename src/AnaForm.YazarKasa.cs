@@ -525,10 +525,11 @@ namespace Csharp_Elnovan_Muhasebe
                 {
                     if (VeriServisleri.veritabaniTuru == VeritabaniTuru.Mysql)
                     {
-                        // Spaces inside the connection string become '^' so it stays one
-                        // space-separated argument. The other program reads its arguments by
-                        // position, so the order here must not change.
-                        startInfo.Arguments = VeriServisleri.mokaapianahtar + " " + VeriServisleri.mokaapisifre + " " + VeriServisleri.mokadealercode + " " + VeriServisleri.mokaelnovanapiid + " " + VeriServisleri.mokaelnovanapisifre + " " + VeriServisleri.paramPosGUID + " " + VeriServisleri.Donem.Replace("_", "") + " " + VeriServisleri.banka_cari_id.ToString() + " 0 " + ("Server = " + VeriServisleri.Server + "; Port = " + VeriServisleri.Port + "; Database = " + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + "; Uid = " + VeriServisleri.VKullanici + "; Pwd = " + VeriServisleri.VSifre + "; Encrypt = false; AllowUserVariables = True; UseCompression = True; Character Set = latin5; Convert Zero Datetime = True").Replace(' ', '^') + " " + VeriServisleri.kullanici_kullanici + " " + VeriServisleri.Vno + " " + System.Windows.Forms.Application.OpenForms["AnaForm"].Controls["gbKullaniciBilgileri"].Controls["lblSube"].Text + " MokaAnaForm  " + VeriServisleri.sanalTahsilatEntegrator + "  ";
+                        // Each value is quoted by KomutArgumani, so a space in a name or credential
+                        // stays inside its own argument. Spaces inside the connection string still
+                        // become '^'. The other program reads its arguments by position, so the
+                        // order here must not change.
+                        startInfo.Arguments = KomutArgumani(VeriServisleri.mokaapianahtar) + " " + KomutArgumani(VeriServisleri.mokaapisifre) + " " + KomutArgumani(VeriServisleri.mokadealercode) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " " + KomutArgumani(VeriServisleri.mokaelnovanapisifre) + " " + KomutArgumani(VeriServisleri.paramPosGUID) + " " + KomutArgumani(VeriServisleri.Donem.Replace("_", "")) + " " + KomutArgumani(VeriServisleri.banka_cari_id.ToString()) + " 0 " + KomutArgumani(("Server = " + VeriServisleri.Server + "; Port = " + VeriServisleri.Port + "; Database = " + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + "; Uid = " + VeriServisleri.VKullanici + "; Pwd = " + VeriServisleri.VSifre + "; Encrypt = false; AllowUserVariables = True; UseCompression = True; Character Set = latin5; Convert Zero Datetime = True").Replace(' ', '^')) + " " + KomutArgumani(VeriServisleri.kullanici_kullanici) + " " + KomutArgumani(VeriServisleri.Vno) + " " + KomutArgumani(System.Windows.Forms.Application.OpenForms["AnaForm"].Controls["gbKullaniciBilgileri"].Controls["lblSube"].Text) + " MokaAnaForm  " + KomutArgumani(VeriServisleri.sanalTahsilatEntegrator) + "  ";
                     }
                     else
                     {
@@ -538,7 +539,7 @@ namespace Csharp_Elnovan_Muhasebe
                         // Substring(1, ...) drops only the first character of Donem, while the
                         // MySQL branch removes every underscore. For "_A1" both give "A1", but for
                         // "_A_1" this gives "A_1" and Replace gives "A1".
-                        startInfo.Arguments = VeriServisleri.mokaapianahtar + " " + VeriServisleri.mokaapisifre + " " + VeriServisleri.mokadealercode + " " + VeriServisleri.mokaelnovanapiid + " " + VeriServisleri.mokaelnovanapisifre + " " + VeriServisleri.Donem.Substring(1, VeriServisleri.Donem.Length - 1) + " " + VeriServisleri.satisSecilenCariId.ToString() + " 0 " + VeriServisleri.baglanti.ConnectionString.Replace(" ", "^") + " " + VeriServisleri.kullanici_kullanici + " " + VeriServisleri.Vno + " " + VeriServisleri.mokaelnovanapiid + " MokaAnaForm";
+                        startInfo.Arguments = KomutArgumani(VeriServisleri.mokaapianahtar) + " " + KomutArgumani(VeriServisleri.mokaapisifre) + " " + KomutArgumani(VeriServisleri.mokadealercode) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " " + KomutArgumani(VeriServisleri.mokaelnovanapisifre) + " " + KomutArgumani(VeriServisleri.Donem.Substring(1, VeriServisleri.Donem.Length - 1)) + " " + KomutArgumani(VeriServisleri.satisSecilenCariId.ToString()) + " 0 " + KomutArgumani(VeriServisleri.baglanti.ConnectionString.Replace(" ", "^")) + " " + KomutArgumani(VeriServisleri.kullanici_kullanici) + " " + KomutArgumani(VeriServisleri.Vno) + " " + KomutArgumani(VeriServisleri.mokaelnovanapiid) + " MokaAnaForm";
                     }
                 }
                 else
