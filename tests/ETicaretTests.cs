@@ -129,8 +129,22 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             Bekle(() => dgv.Rows.Count == 2 && Convert.ToBoolean(dgv.Rows[1].Cells["EslestirildiMi"].Value));
             Assert.False(Convert.ToBoolean(dgv.Rows[0].Cells["EslestirildiMi"].Value));
 
+            // Bağlı ürün ikinci tıklamada da içeri aktarılmaz.
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(x => x.Name == "ETicaretUrunEklefrm").ToList())
+                    form.Close();
+            };
+            zamanlayici.Start();
+            dgv.CurrentCell = dgv.Rows[1].Cells["productCode"];
+            var mesajlar = Ortam.Mesajlar(() => { Alan<Button>(liste, "btnIceriAktar").PerformClick(); Alan<Button>(liste, "btnIceriAktar").PerformClick(); });
+            zamanlayici.Stop();
+            Assert.Equal(2, mesajlar.Count(x => x.Contains("daha önceden eşleştirildiği")));
+
+            VeriServisleri.calistir("insert into stok_eticaret (stok_id, urun_bilgi, entegrasyonTur, product_id, product_code) values (1, ?urun_bilgi?, 'Entegra', '3', 'C3')", new { urun_bilgi = "{\"id\":\"3\",\"productCode\":\"C3\"}" });
             Alan<KullaniciKontrolKütüphane.ucSayfalama>(liste, "ucSayfalama").Controls[0].Controls.OfType<Button>().First(b => b.Text == ">").PerformClick();
-            Bekle(() => dgv.Rows.Count == 1 && (string)dgv.Rows[0].Cells["productCode"].Value == "C3");
+            Bekle(() => dgv.Rows.Count == 1 && (string)dgv.Rows[0].Cells["productCode"].Value == "C3" && Convert.ToBoolean(dgv.Rows[0].Cells["EslestirildiMi"].Value));
         }
 
         [Fact]

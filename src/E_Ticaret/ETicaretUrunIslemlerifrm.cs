@@ -519,11 +519,12 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
 
         private void btnIceriAktar_Click_1(object sender, EventArgs e)
         {
+            // Re-reads the selected row's link flag, which the warning below clears, as the
+            // link button does.
+            dgvUrunler_RowEnter(sender, null);
             if (urunEslestirildiMi)
             {
                 MessageBox.Show("Seçili ürün daha önceden eşleştirildiği için tekrar bu işlemi gerçekleştiremezsiniz!", "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // The flag is cleared after the warning. The next click acts on whatever the
-                // following RowEnter reads.
                 urunEslestirildiMi = false;
             }
             else
@@ -575,8 +576,7 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                 urunler.chbAlisFiyatGoster.Visible = false;
                 urunler.chbStoktaKalanlariGoster.Visible = false;
                 urunler.Text = "E-Ticaret Ürün Eşleştir";
-                // Set for the duration of the stock search dialog. It is cleared only when the
-                // dialog returns OK.
+                // Set for the duration of the stock search dialog and cleared when it closes.
                 VeriServisleri.eTicaretMi = true;
                 if (urunler.ShowDialog() == DialogResult.OK)
                 {
@@ -621,6 +621,8 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
                     UrunEslestirildiMi();
                     btnUrunGetir.PerformClick();
                 }
+                else
+                    VeriServisleri.eTicaretMi = false;
             }
         }
 
@@ -628,12 +630,14 @@ namespace Csharp_Elnovan_Muhasebe.E_Ticaret
         {
             index++;
             await GetProductsEntegra();
+            UrunEslestirildiMi();
         }
 
         private async void ucSayfalama_OncekiSayfa(object sender, EventArgs e)
         {
             index--;
             await GetProductsEntegra();
+            UrunEslestirildiMi();
         }
     }
 }
