@@ -975,10 +975,9 @@ namespace Csharp_Elnovan_Muhasebe
 
                                         // The date in the file name comes from the short date
                                         // format, which under Turkish culture contains only dots.
-                                        // OpenOrCreate without truncation overwrites the start of
-                                        // an existing file and keeps any longer tail.
+                                        // An existing file of the same name is replaced.
                                         string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\UtsSonuc-" + txtVN.Text + "-" + DateTime.Now.ToShortDateString() + ".txt";
-                                        FileStream fs = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
+                                        FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);
                                         StreamWriter str = new StreamWriter(fs);
                                         str.WriteLine(mesaj);
                                         str.Flush();
