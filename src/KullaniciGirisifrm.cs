@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using Csharp_Elnovan_Muhasebe.Properties;
 
 namespace Csharp_Elnovan_Muhasebe
@@ -42,10 +41,7 @@ namespace Csharp_Elnovan_Muhasebe
             VeriServisleri.VSifre = Settings.Default.VSifre;
             VeriServisleri.Database = txtSirketKodu.Text.Trim();
             VeriServisleri.Donem = "_" + DateTime.Now.Year;
-            var baglantiCumlesi = "Server=" + VeriServisleri.Server + ";Port=" + VeriServisleri.Port + ";Database=" + VeriServisleri.Database + "_" + VeriServisleri.Donem.Replace("_", "") + ";Uid=" + VeriServisleri.VKullanici + ";Pwd=" + VeriServisleri.VSifre + ";SslMode=Preferred;AllowUserVariables=True;UseCompression=True;Character Set=latin5;Convert Zero Datetime=True";
-            VeriServisleri.baglanti = new MySqlConnection(baglantiCumlesi);
-            VeriServisleri.baglanti2 = new MySqlConnection(baglantiCumlesi);
-            VeriServisleri.vtBaglanti = new MySqlConnection(baglantiCumlesi);
+            VeriServisleri.DonemBaglantisiKur();
         }
 
         private void btnGiris_Click(object sender, EventArgs e)
