@@ -22,7 +22,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             // Kullanıcının ayarlardan açtığı Hızlı Satış (yerel kurulumda HizliSatisAktif).
             Properties.Settings.Default.HizliSatisAktif = true;
             Properties.Settings.Default.VrfnYazarKasaAktif = false;
-            cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, grup, cari_kod, subeAdi) values (?unvan?, '', ?kod?, 'Merkez')", new { unvan = "Ali'nin Marketi " + ek, kod = "H" + ek });
+            cari = (int)VeriServisleri.calistir("insert into cari_kart (fatura_unvan, grup, cari_kod, postakodu, mail, subeAdi) values (?unvan?, '', ?kod?, '34710', 'ali@example.com', 'Merkez')", new { unvan = "Ali'nin Marketi " + ek, kod = "H" + ek });
             banka = (int)VeriServisleri.calistir("insert into banka (banka_adi, subeAdi) values (?ad?, 'Merkez')", new { ad = "Banka " + ek });
         }
 
@@ -131,6 +131,7 @@ namespace Csharp_Elnovan_Muhasebe.Tests
             int fatId = Convert.ToInt32(fat["ID"]);
             Assert.Equal("Nakit", fat["odeme_sekli"].ToString());
             Assert.Equal(180m, EnumCeviri.ToDecimal(fat["GTOPLAM"]));
+            Assert.Equal("34710", fat["postakodu"].ToString());
             Assert.Equal(2, Tablo("select * from FAT_ISL where FAT_ID = ?fatId?", new { fatId }).Rows.Count);
             Assert.Equal(2, Tablo("select * from stok_isl where fat_id = ?fatId? and tur = 'ÇIKIŞ'", new { fatId }).Rows.Count);
             var kasa = Tablo("select * from kasalar_isl where fatura_id = ?fatId?", new { fatId });
